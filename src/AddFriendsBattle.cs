@@ -1,0 +1,30 @@
+using UnityEngine;
+using socket_struct;
+using Lib_bw;
+
+/// <summary>
+/// Prompt asking whether to add friendName as a friend after a battle.
+/// </summary>
+public class AddFriendsBattle : MonoBehaviour
+{
+	public UILabel roleName;
+	public UITexture roleIcon;
+    public string friendName;
+	
+	void Start()
+    {
+	
+	}
+	
+	
+	
+	private void OnClickOkBtn()
+	{
+	}
+	
+
+	
+	private void OnClickNoBtn()
+	{
+	}
+}

@@ -1,0 +1,7 @@
+using UnityEngine;
+
+public class BuildMessage_bw {
+	public BuildMessage_bw()
+	{
+	}
+}

@@ -1,0 +1,338 @@
+using System;
+using System.IO;
+using System.Collections.Generic;
+using UnityEngine;
+using EasyMotion2D;
+
+/// <summary>
+/// 版本更新，下载主逻辑
+/// </summary>
+public partial class BundleDownLoadControl : MonoBehaviour
+{
+	public delegate void DownLoadCallbackDel(System.Object userData);
+	
+	public const string Md5FileName = "versionMD5";
+	public const string DependFileName = "bundleDepend";	
+	public const string DataFileName = "data";
+
+	/// <summary>
+	/// Asset Bundle 和 LocalBundlePath/BundleName.unity3d 的对应关系
+	/// 这些Bundle应该一直加载著，保证游戏能正常工作
+	/// </summary>
+	private Dictionary<string, AssetBundle> _dictLocalCatchs = new Dictionary<string, AssetBundle>();
+
+	/// <summary>
+	/// 逻辑类发起的加载请求队列
+	/// </summary>
+	private LinkedList<ResourceLoadInfo> mResourceLoadInfos = new LinkedList<ResourceLoadInfo>();
+
+	/// <summary>
+	/// 当前系统中本地保存的所有资源的版本MD5值
+	/// </summary>
+	private Dictionary<string, string> _dictLocalMD5 = new Dictionary<string, string>();
+
+	/// <summary>
+	/// 资源服务器网址-根目录 
+	/// </summary>
+	private string m_urlHttpRoot;
+
+	/// <summary>
+	/// 本地资源版本控制(管理下载的资源加载保存)
+	/// </summary>
+	private LocalBundleControl_bw _localResourceControl = new LocalBundleControl_bw();
+	
+	/// <summary>
+	/// 一次下载完成后，从缓冲队列中拿出下一次加载任务
+	/// </summary>
+	private bool _bInLoading = false;
+
+	/// <summary>
+	/// 服务器配置的版本号
+	/// </summary>
+	private ResVersionUrlConfig_bw _serverVersion = null;
+
+	/// <summary>
+	/// 资源下载超时判断
+	/// </summary>
+	private float _downLoadTimeout = 0f;
+	
+	/// <summary>
+	/// 线程下载任务监控
+	/// </summary>
+	private List<ThreadDownloadInfo> _threadIndownList = new List<ThreadDownloadInfo>();
+
+	/// <summary>
+	/// 当前下载任务
+	/// </summary>
+	private ResourceLoadInfo _currentLoadInfo = null;
+	/// <summary>
+	/// 线程数目
+	/// </summary>
+	private int _ThreadCount = 4;
+
+	/// <summary>
+	/// 线程迁移信息
+	/// </summary>
+	private List<ThreadMoveAssetInfo> _ThreadInMoveList = new List<ThreadMoveAssetInfo>();
+
+	/// <summary>
+	/// 正在迁移资源（很卡）
+	/// </summary>
+	private bool _bInMoving = false;
+
+	private bool isUpdateChannelType = false;
+	
+	private bool isInitEndOver = false;
+
+	
+	float _sliderVal = 0;
+	public UILabel m_textLabel;
+	
+	private string _version = "";
+
+	private int tempcout = 0;
+
+	public List<WWW> _wwwList = new List<WWW>();
+
+	private void GetVersionMd5List(AssetBundle ab, Dictionary<string, string> cacheMd5)
+	{
+		var abjson = (AbBundleJsonInfo)ab.Load("abjson");
+		JSONObject jsonObj = JSONConvert.DeserializeObject(abjson.text) as JSONObject;
+		string[] allAssetNames = ab.GetAllAssetNames();
+		foreach(var v in allAssetNames)
+		{
+			if (v.EndsWith(".unity3d") && jsonObj.ContainsKey(v))
+			{
+				cacheMd5[v] = jsonObj[v] as string;
+			}
+		}
+	}
+	 
+	private void InitBundleDepend(AssetBundle ab)
+	{
+		var abjson = (AbBundleJsonInfo)ab.Load("abjson");
+		JSONObject jsonObj = JSONConvert.DeserializeObject(abjson.text) as JSONObject;
+		 
+		DependControl.instance.Dictionary.Clear();
+		foreach(var v in jsonObj)
+		{
+			var bundleName = v.Key;
+			JSONObject jsonDep = jsonObj[bundleName] as JSONObject;
+			if (bundleName == "n_title_1.unity3d")
+			{
+				Debug.Log(bundleName + ":" + jsonObj[bundleName]);
+			}
+			foreach(var dep in jsonDep)
+			{
+                var depInfoItem = DependControl.instance.GetCreateDependInfoByAssetName(bundleName);
+				 
+                string depBundleName = dep.Key;
+				int maxLevel = (int)((long)jsonDep[depBundleName]);
+				
+				if (depBundleName == "n_title_1.unity3d")
+				{
+					Debug.Log(depBundleName + ":" + maxLevel);
+				}
+				 
+				depInfoItem._dictDepends[depBundleName] = maxLevel;
+				 	
+			}
+		}
+	}
+
+	/// <summary>
+	/// 卸载一个资源
+	/// </summary>
+	/// <param name='assetName'>
+	/// Asset name.
+	/// </param>
+	/// <param name='unloadAllLoadObjects'>
+	/// Unload all load objects.
+	/// </param>
+	public void DestroyBundle(string assetName, bool unloadAllLoadObjects)
+    {
+        TopLogWindowEx_bw.WndDebug_bw("DestroyBundle name " + assetName);
+		if ( _dictLocalCatchs.ContainsKey(assetName))
+		{
+			TopLogWindowEx_bw.WndDebug_bw("DestroyBundle contain name " + assetName);
+			_dictLocalCatchs[assetName].Unload(unloadAllLoadObjects);
+			_dictLocalCatchs.Remove(assetName);
+		}		
+	}
+	/// <summary>
+	/// 卸载该游戏所有资源包
+	/// </summary>
+	/// <param name="unloadAllLoadObjects"></param>
+	public void DestoryAllBundle( bool unloadAllLoadObjects)
+	{
+		foreach(KeyValuePair<string, AssetBundle> item in _dictLocalCatchs)
+		{
+			item.Value.Unload(unloadAllLoadObjects);
+		}
+		_dictLocalCatchs.Clear();		
+	}
+
+	
+	/// <summary>
+	/// 新的下载实现，一次下载一次写入
+	/// </summary>
+	public void DownLoad(List<string> assets, DownLoadCallbackDel callbackDel, System.Object userData, bool isMp3, bool useLocal = true)
+	{
+		foreach (var asset in assets)
+		{
+			string fullname = SpecialCutFile(asset);
+
+			string fileName = StringUtil.ExtractFileName(fullname);
+			if (!isMp3)
+			{
+				fileName = fullname;
+			}
+
+			string localPath = PathTool_bw.GetLocalResRoot() + fileName;
+			string urlPath = ConfigureCenter_bw.getsDecompressUrlPath_bw();
+
+			ResourceLoadInfo info = new ResourceLoadInfo(asset, localPath, urlPath + fileName, callbackDel, userData);
+			DoResourceDownLoad(info);
+		}
+	}
+	
+	public void StopAllDownloads()
+	{
+		string endstr = "MusicLoadTag";
+		LinkedListNode<ResourceLoadInfo> ll = mResourceLoadInfos.First;
+		while(ll != null)
+		{
+			if (ll.Value._url.Length > endstr.Length)
+			{
+				string str = ll.Value._url.Substring(ll.Value._url.Length-endstr.Length);
+				if (str == endstr)
+				{
+					ll = ll.Next;
+					continue;
+				}
+			}
+			
+			LinkedListNode<ResourceLoadInfo> temp = ll.Next;
+			mResourceLoadInfos.Remove(ll);			
+			ll = temp;
+		}
+	}
+	
+	/// <summary>
+	///  每次下载资源块，由线程下载
+	/// </summary>
+	/// <param name="downLoadUnit">
+	/// A <see cref="ResourceLoadInfo"/>
+	/// </param>
+	void ThreadDownload(ResourceLoadInfo downLoadUnit)
+	{
+		if (downLoadUnit._bIsThreadDown)
+		{
+			return;
+		}
+		
+		downLoadUnit._bIsThreadDown = true;
+		
+		int threadId = ConfigureCenter_bw.GetOneSetThreadId();
+		StartCoroutine(DoDownLoadProcessThread(threadId, downLoadUnit));
+	}
+	
+	public void InitLocalData()
+	{
+		ConfigureCenter_bw._version = LocalBundleControl_bw._LocalVersion;
+		
+		WWW www = new WWW(ConfigureCenter_bw.getCurrentAssetSet().GetSharedDependUrl());
+		
+		while (!www.isDone)
+		{			
+			
+		}
+		
+		if (www.error != null)
+		{			
+			Debug.Log(www.error);
+		}
+		else
+		{			
+			InitBundleDepend(www.assetBundle);
+		}
+		www.Dispose();
+	}
+	
+	public void CompareVersions()
+	{
+		StartCoroutine(CompareVersionNew());
+	}
+	
+	public void InitNew()
+	{
+		if (AssetProgressBar.Instance != null)
+		{
+			AssetProgressBar.Instance.ShowProgressBar();
+		}
+		
+		_sliderVal = 0;
+		CompareVersions();
+	}
+	
+	void Update()
+	{
+		if (AssetProgressBar.Instance != null)
+		{
+			if (_sliderVal > AssetProgressBar.Instance.progress)
+			{
+				AssetProgressBar.Instance.progress = _sliderVal;
+			}	
+		}
+		
+		DependControl.instance.Update();
+		SharedMemoryControl_bw.sInstance.UpDate(Time.deltaTime);
+		
+		foreach (var threadInfo in _threadIndownList)
+		{
+			threadInfo._cout++;
+		}
+	}
+
+	void WriteLocalMd5File(KeyValuePair<string, string> kv)
+	{
+		LogWnd_bw.DoDebug_bw("WriteLocalMd5File name " + kv.Key + " " + kv.Value);
+		
+		string path = PathTool_bw.GetLocalResRoot() + kv.Key;
+		var ab = _bUsedAssetBundleSystem ? _dictLocalCatchs[kv.Key] : AssetBundle.CreateFromMemoryImmediate(File.ReadAllBytes(path));
+		
+		if (_localResourceControl._dictCatchFileMD5.ContainsKey(kv.Key))
+		{
+			LogWnd_bw.DoDebug_bw("WriteLocalMd5File contain name " + kv.Key + " " + kv.Value);
+			_localResourceControl.ReplaceMd5ToFile(kv.Key, kv.Value);
+			
+		}
+		else
+		{
+			LogWnd_bw.DoDebug_bw("WriteLocalMd5File not contain name " + kv.Key + " " + kv.Value);
+			_localResourceControl.AppendMD5ToFile(kv.Key, kv.Value);
+		}
+		
+		if (_bUsedAssetBundleSystem)
+		{
+			if (kv.Key.EndsWith(DependControl._dependXmlFile))
+			{
+				DependControl.instance.Begin_bw();
+			}
+		}
+	}
+}
+
+public class ThreadDownloadInfo
+{
+	public bool _inLoading = false;
+	public int _cout = 0;
+}
+
+public class ThreadMoveAssetInfo
+{
+	public bool _inMove = false;
+	public int _cout = 0;
+	public int _totalCount = 0;
+	public Dictionary<string, string> _fileInfo = new Dictionary<string, string>();
+}

@@ -1,0 +1,14 @@
+/// <summary>
+/// Column positions in a system limit row, holding up to three limits and one reward triple.
+/// </summary>
+public class ExlField_SystemLimit
+{
+	public static readonly int Id;
+	public static readonly int LimitTpye;
+	public static readonly int Limit_1;
+	public static readonly int Limit_2;
+	public static readonly int Limit_3;
+	public static readonly int RewardType_1;
+	public static readonly int Reward_1_1;
+	public static readonly int Reward_1_2;
+}

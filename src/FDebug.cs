@@ -1,0 +1,11 @@
+using UnityEngine;
+
+public class FDebug
+{
+    static bool debug = false;
+
+    public static void Log(object message)
+    {
+        UnityEngine.Debug.Log(message);
+    }
+}

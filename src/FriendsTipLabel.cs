@@ -1,0 +1,32 @@
+using UnityEngine;
+using System.Collections.Generic;
+using socket_struct;
+
+/// <summary>
+/// 道具信息tip	
+/// </summary>
+public class FriendsTipLabel : MonoBehaviour
+{	
+	public GameObject labObj;
+	
+	public int _DailyId;
+	
+	public UISprite bg;
+	
+	private int lineWidth;    	//单行最大tip宽度
+	private int cntPerLine; 	//每行最大物品数
+	private int lineHeight;  	//每行高度
+	private int xOffset;
+	
+	void Start()
+	{
+	}
+	
+	public void Fill(List<socket_struct.StructActivityRewardInfo> awardList,int awardId)
+	{
+		
+	}
+	
+	
+	
+}

@@ -1,0 +1,117 @@
+using UnityEngine;
+using System.Timers;
+ 
+public class Global : MonoBehaviour {
+	public UISprite _BgSprite;
+	public UISlider _JingDu;
+	GameObject quitMB;
+	
+	private static Global mInstance = null;
+	float _Index = 0;
+	bool _Inited = false;
+	public bool _isLoading = false;
+	int _SocketRevPing = 0;
+	float _SocketPingSendCurrTime = 0.0f;
+	float _SocketSendPingTime = 40.0f;
+	float _SocketPingCurrTime = 0.0f;
+	float _SocketRevPingTime = 3.0f;
+	int _SocketRevPingCount = 0;
+	int _SocketNoRevPingCount = 0;
+	public bool _SendPing = false;
+	int _platform = 0;
+	HttpMgr _httpMgr;
+	BundleDownLoadControl mBundleManager;
+	BackSoundMgr_bw mBackMusic;
+	bool _LastNetWorkState = false;
+	public string _uid = "";
+	public string _sid = "";
+		void Start() {
+		}
+	
+	void Update() {
+	}
+	
+	void OnEscapeKeyDown() {
+	}
+	
+	public void ResetSlider() {
+	}
+
+	public void SetJindu(float jindu) {
+	}
+	
+	public void BattleGameStart_bw() {
+	}
+	
+	public void ScreenTweenBegin() {
+			
+	}
+	
+	void ScreentTweenBeginOver(){
+			
+	}
+	
+	public void DownJoyLoginSuccessCallback(string msg) {
+	}
+
+	public void TBTLoginSuccessCallback(string msg) {
+	}
+
+	public void IOS91LoginSuccessCallback(string result)
+	{
+			
+	}
+	
+	public void SendIOS91SendLogin()
+	{
+		
+	}
+	
+	public void GameLogin() {
+	}
+
+	void ConnectCallBack_bw(){
+	}
+	
+	public void DownJoyLogOutCallback(string info) {
+				
+	}
+
+	public void TBTLogOutCallback(string info) {
+	}
+
+	void CallBackGameExit(string param) {
+	}
+	
+	void LogoutGame(string msg) {
+	}
+	
+	/// <summary>
+	/// Runs when the screen transition finishes. The appointed interface opens only when
+	/// GameCommon.NoticeOpenAppenEnable is true. The bundle load below runs on every call, whatever
+	/// that flag holds.
+	/// </summary>
+	public void ScreenTweenEnd() {
+		if (GameCommon.NoticeOpenAppenEnable == true) {
+			StaticValue._Inst.OpenAppointInterFace_bw(GameCommon.uiNoticeOpenAppenName);
+		}
+
+		//加载宠物饲养等ui图片
+		BundleManager.GetInstance().StartLoadBundle(BundleManager.loadPetRaiseUISourse,BundleManager.loadPetRaiseUIType,null);
+	}
+	
+	void OnDestroy() {
+			
+	}
+	
+	void OnApplicationQuit() {
+			
+	}
+	
+
+	public void SocketPing () {
+	}
+
+	public void SendSocketPing() {
+	}
+}

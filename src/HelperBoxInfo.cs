@@ -1,0 +1,13 @@
+using UnityEngine;
+
+public class HelperBoxInfo : MonoBehaviour
+{
+    void Start()
+    {
+
+    }
+
+    void Update()
+    {
+    }
+}

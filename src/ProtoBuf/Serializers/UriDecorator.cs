@@ -1,0 +1,9 @@
+namespace ProtoBuf.Serializers
+{
+    internal sealed partial class UriDecorator : ProtoDecoratorBase
+    {
+        public override void Write(object value, ProtoWriter dest)
+        {
+        }
+    }
+}

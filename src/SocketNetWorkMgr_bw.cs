@@ -1,0 +1,47 @@
+using System.Net.Sockets;
+using UnityEngine;
+
+public class SocketNetWorkMgr_bw
+{
+    private SocketNetWork_bw _SocketNetWork;
+
+    public SocketNetWorkMgr_bw()
+    {
+    }
+
+    public void RegisterNetWorkStateLister(SocketStateHandler_bw handler)
+    {
+    }
+
+    public void SetEventProcessState(bool state)
+    {
+    }
+
+    public void UnRegisterNetWorkStateLister(SocketStateHandler_bw handler)
+    {
+    }
+
+    public void SocketClose()
+    {
+    }
+
+    public void DestoryAll()
+    {
+    }
+
+    public void ProcessMsg()
+    {
+    }
+
+    public void DisConnectSocket(string error)
+    {
+    }
+
+    public void SetSocketSendNoDeley(bool nodelay)
+    {
+    }
+
+    public void SetGameProcessMsgHandle(IGameProcess_bw handle)
+    {
+    }
+}

@@ -1,0 +1,17 @@
+using UnityEngine;
+
+public class TeambattleSuportItem : MonoBehaviour {
+    public UILabel Label1;
+    public UILabel Label2;
+    public UILabel Label3;
+
+    /// <summary>
+    /// 初始化数据
+    /// </summary>
+    public void Init(socket_struct.StructUnionWarVote vote)
+    {
+        Label1.text = vote.strName;
+        Label2.text = vote.first + "军";
+        Label3.text = vote.vote.ToString();
+    }
+}

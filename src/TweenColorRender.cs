@@ -1,0 +1,103 @@
+using UnityEngine;
+
+public class TweenColorRender : MonoBehaviour 
+{
+    public float duration = 1.000f;
+
+	public bool isLoop;
+	
+	private float _mRedSpeed;
+	private float _mGreenSpeed;
+	private float _mBlueSpeed;
+	private float _mAlphaSpeed;
+	
+	private int isReversed = 1;
+
+	void Start () 
+	{
+
+	}
+	
+	private void reverseSpeed()
+	{
+		_mRedSpeed = -_mRedSpeed;
+    	_mGreenSpeed = -_mGreenSpeed;
+    	_mBlueSpeed = -_mBlueSpeed;
+    	_mAlphaSpeed = -_mAlphaSpeed;
+			
+		isReversed = -isReversed;
+	}
+	
+	private void zeroSpeed()
+	{
+		_mRedSpeed = 0.000f;
+		_mGreenSpeed = 0.000f;
+		_mBlueSpeed = 0.000f;
+		_mAlphaSpeed = 0.000f;
+	}
+	
+	private void changeSpeed()
+	{
+		_mRedSpeed = 2 * (Color.red - Color.green).r / duration;
+		_mGreenSpeed = 2 * (Color.red - Color.green).g / duration;
+		_mBlueSpeed = 2 * (Color.red - Color.green).b / duration;
+		_mAlphaSpeed = 2 * (Color.red - Color.green).a / duration;
+	}
+	
+	void Update()
+	{
+		if(_mRedSpeed == 0 && _mAlphaSpeed == 0 && _mBlueSpeed == 0 && _mGreenSpeed == 0)
+		{
+			if(isLoop)
+			{
+				reverseSpeed();
+			}			
+			return;
+		}
+		
+		Color tempColor = gameObject.guiText.color;
+		tempColor.r += _mRedSpeed * Time.deltaTime / 2 * isReversed;
+    	tempColor.g += _mGreenSpeed * Time.deltaTime / 2 * isReversed;
+   	 	tempColor.b += _mBlueSpeed * Time.deltaTime / 2 * isReversed;
+    	tempColor.a += _mAlphaSpeed * Time.deltaTime / 2 * isReversed;
+			
+		gameObject.guiText.color = tempColor;
+			
+		if((tempColor.r >= Color.red.r && tempColor.g >= Color.red.g && tempColor.a >= Color.red.a) || (tempColor.r <= Color.green.r && tempColor.g <= Color.green.g && tempColor.a <= Color.green.a))
+		{
+			zeroSpeed();
+		}
+	}
+	
+	// Set the start color
+    public void setFromColor(Color color)
+	{
+		Color fromColor = color;
+		fromColor.a = 0.0f;
+		duration = duration * (1 - color.a);
+		gameObject.guiText.color = fromColor;
+		changeSpeed();
+	}
+	
+	// Set the end color
+	public void setToColor(Color color)
+	{
+		Color toColor = color;
+		toColor.a = 0.0f;
+		gameObject.guiText.color = toColor;
+		changeSpeed();
+	}
+	
+	// Set the duration of tween
+	public void setDuration(float newDuration)
+	{
+		duration = newDuration; 
+		changeSpeed();	
+	}
+	
+	// Refresh the speed
+	private void refreshSpeed()
+	{
+		changeSpeed();
+	}
+}

@@ -1,0 +1,35 @@
+using System;
+using ProtoBuf;
+
+namespace socket_struct
+{
+[Serializable, global::ProtoBuf.ProtoContract(Name=@"C2SStructGemFill")]
+public partial class C2SStructGemFill : IExtensible
+{
+	/// <summary>
+	/// equip_id and gem_id are 64-bit. gem_hole is 32-bit. All three are required.
+	/// </summary>
+	private long _equip_id;
+	[global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"equip_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+	public long equip_id
+	{
+		get { return _equip_id; }
+		set { _equip_id = value; }
+	}
+	private int _gem_hole;
+	[global::ProtoBuf.ProtoMember(2, IsRequired = true, Name=@"gem_hole", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+	public int gem_hole
+	{
+		get { return _gem_hole; }
+		set { _gem_hole = value; }
+	}
+	private long _gem_id;
+	[global::ProtoBuf.ProtoMember(3, IsRequired = true, Name=@"gem_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+	public long gem_id
+	{
+		get { return _gem_id; }
+		set { _gem_id = value; }
+	}
+  private IExtension extensionObject;
+}
+}

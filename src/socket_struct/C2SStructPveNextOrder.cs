@@ -1,0 +1,35 @@
+using System;
+using ProtoBuf;
+
+namespace socket_struct
+{
+[Serializable, global::ProtoBuf.ProtoContract(Name=@"C2SStructPveNextOrder")]
+public partial class C2SStructPveNextOrder : IExtensible
+{
+	/// <summary>
+	/// All three fields are required 32-bit varints, written even at 0.
+	/// </summary>
+	private int _room_id;
+	[global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"room_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+	public int room_id
+	{
+		get { return _room_id; }
+		set { _room_id = value; }
+	}
+	private int _order_id;
+	[global::ProtoBuf.ProtoMember(2, IsRequired = true, Name=@"order_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+	public int order_id
+	{
+		get { return _order_id; }
+		set { _order_id = value; }
+	}
+	private int _copy_id;
+	[global::ProtoBuf.ProtoMember(3, IsRequired = true, Name=@"copy_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+	public int copy_id
+	{
+		get { return _copy_id; }
+		set { _copy_id = value; }
+	}
+  private IExtension extensionObject;
+}
+}
