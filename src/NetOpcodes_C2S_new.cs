@@ -188,10 +188,10 @@ public class NetOpcodes_C2S_newEnum
     public static readonly int C2S_SERIAL_NO = 536874332;
     public static readonly int C2S_GET_SYS_ACTIVITY_REWARD = 536874333;
     /// <summary>
-    /// The upper bound comes from newEnum. It is read when this type is first initialised, so it
-    /// takes whatever value newEnum.MAX has at that moment.
+    /// The upper bound comes from NetOpcodes_S2C_newEnum. It is read when this type is first initialised, so it
+    /// takes whatever value NetOpcodes_S2C_newEnum.MAX has at that moment.
     /// </summary>
-    public static readonly int MAX = newEnum.MAX;
+    public static readonly int MAX = NetOpcodes_S2C_newEnum.MAX;
 }
 
 /// <summary>

@@ -293,9 +293,9 @@ public class NetOpcodes_S2CEnum
     public static readonly int S2C_TOWER_ENTER_SCENE = 536874245;
     public static readonly int S2C_TOWER_OUT_SCENE = 536874246;
     /// <summary>
-    /// The upper bound is taken from newEnum when this type is first initialised.
+    /// The upper bound is taken from NetOpcodes_S2C_newEnum when this type is first initialised.
     /// </summary>
-    public static readonly int MAX = newEnum.MAX;
+    public static readonly int MAX = NetOpcodes_S2C_newEnum.MAX;
 }
 
 /// <summary>

@@ -61,5 +61,7 @@ public partial class C2SStructAuth : IExtensible
 		set { _channel = value; }
 	}
   private IExtension extensionObject;
+  IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+  { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 }
 }

@@ -59,5 +59,7 @@ public partial class C2SStructBeAttacked : IExtensible
 		set { _stop_location = value; }
 	}
   private IExtension extensionObject;
+  IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+  { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 }
 }

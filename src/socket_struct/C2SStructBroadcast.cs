@@ -36,5 +36,7 @@ public partial class C2SStructBroadcast : IExtensible
 		set { _data = value; }
 	}
   private IExtension extensionObject;
+  IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+  { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 }
 }

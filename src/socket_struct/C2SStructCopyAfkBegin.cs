@@ -45,5 +45,7 @@ public partial class C2SStructCopyAfkBegin : IExtensible
 		set { _auto_sell = value; }
 	}
   private IExtension extensionObject;
+  IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+  { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 }
 }

@@ -18,5 +18,7 @@ public partial class C2SStructCopyAfkOffline : IExtensible
   }
 
   private IExtension extensionObject;
+  IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+  { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 }
 }

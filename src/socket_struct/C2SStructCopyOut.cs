@@ -104,5 +104,7 @@ public partial class C2SStructCopyOut : IExtensible
 		set { _pass_score = value; }
 	}
   private IExtension extensionObject;
+  IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+  { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 }
 }

@@ -35,5 +35,7 @@ public partial class C2SStructCreateUser : IExtensible
 		set { _password_again = value; }
 	}
   private IExtension extensionObject;
+  IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+  { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 }
 }

@@ -27,5 +27,7 @@ public partial class C2SStructDeath : IExtensible
 		set { _stop_location = value; }
 	}
   private IExtension extensionObject;
+  IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+  { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 }
 }

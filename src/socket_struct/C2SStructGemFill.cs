@@ -31,5 +31,7 @@ public partial class C2SStructGemFill : IExtensible
 		set { _gem_id = value; }
 	}
   private IExtension extensionObject;
+  IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+  { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 }
 }

@@ -24,5 +24,7 @@ public partial class C2SStructGemOpenHole : IExtensible
 		set { _gem_hole = value; }
 	}
   private IExtension extensionObject;
+  IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+  { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 }
 }

@@ -34,5 +34,7 @@ public partial class C2SStructGetGates : IExtensible
 		set { _user_id = value; }
 	}
   private IExtension extensionObject;
+  IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+  { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 }
 }

@@ -27,5 +27,7 @@ public partial class C2SStructItemMove : IExtensible
 		set { _target_hole = value; }
 	}
   private IExtension extensionObject;
+  IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+  { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 }
 }

@@ -24,5 +24,7 @@ public partial class C2SStructItemSell : IExtensible
 		set { _hole = value; }
 	}
   private IExtension extensionObject;
+  IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+  { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 }
 }

@@ -24,5 +24,7 @@ public partial class C2SStructLifeStoneEquip : IExtensible
 		set { _group_type = value; }
 	}
   private IExtension extensionObject;
+  IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+  { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 }
 }

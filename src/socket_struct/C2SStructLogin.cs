@@ -75,5 +75,7 @@ public partial class C2SStructLogin : IExtensible
 		set { _device_type = value; }
 	}
   private IExtension extensionObject;
+  IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+  { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 }
 }

@@ -51,5 +51,7 @@ public partial class C2SStructMerge : IExtensible
 		set { _group_type = value; }
 	}
   private IExtension extensionObject;
+  IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+  { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 }
 }

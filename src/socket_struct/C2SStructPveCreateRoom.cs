@@ -17,5 +17,7 @@ public partial class C2SStructPveCreateRoom : IExtensible
 		set { _copy_id = value; }
 	}
   private IExtension extensionObject;
+  IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+  { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 }
 }

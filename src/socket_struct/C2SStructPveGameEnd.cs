@@ -35,5 +35,7 @@ public partial class C2SStructPveGameEnd : IExtensible
 		set { _gold = value; }
 	}
   private IExtension extensionObject;
+  IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+  { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 }
 }

@@ -17,5 +17,7 @@ public partial class C2SStructPveLeaveRoom : IExtensible
 		set { _room_id = value; }
 	}
   private IExtension extensionObject;
+  IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+  { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 }
 }

@@ -31,5 +31,7 @@ public partial class C2SStructPveNextOrder : IExtensible
 		set { _copy_id = value; }
 	}
   private IExtension extensionObject;
+  IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+  { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 }
 }

@@ -31,5 +31,7 @@ public partial class C2SStructPveOptRoomPlace : IExtensible
 		set { _state = value; }
 	}
   private IExtension extensionObject;
+  IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+  { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 }
 }

@@ -24,5 +24,7 @@ public partial class C2SStructPvePlayerDeadOrRelive : IExtensible
 		set { _result = value; }
 	}
   private IExtension extensionObject;
+  IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+  { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 }
 }

@@ -59,5 +59,7 @@ public partial class C2SStructPvpRoomOpen : IExtensible
 		set { _room_mode = value; }
 	}
   private IExtension extensionObject;
+  IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+  { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 }
 }

@@ -24,5 +24,7 @@ public partial class C2SStructUnfreezeCD : IExtensible
 		set { _hole = value; }
 	}
   private IExtension extensionObject;
+  IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+  { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 }
 }

@@ -35,5 +35,7 @@ public partial class C2SStructUseItem : IExtensible
 		set { _is_batch = value; }
 	}
   private IExtension extensionObject;
+  IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+  { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 }
 }

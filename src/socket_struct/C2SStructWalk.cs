@@ -34,5 +34,7 @@ public partial class C2SStructWalk : IExtensible
 		set { _speed = value; }
 	}
   private IExtension extensionObject;
+  IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+  { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 }
 }

@@ -43,6 +43,8 @@ namespace socket_struct
 		/// The IExtensible contract uses this to store extension data for the message.
 		/// </summary>
 		private IExtension extensionObject;
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+		{ return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 
 		/// <summary>
 		/// TwosComplement writes a plain varint, so a negative int still costs ten bytes on the
@@ -142,6 +144,8 @@ namespace socket_struct
 		private int _rewardState;
 
 		private IExtension extensionObject;
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+		{ return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 
 		[ProtoMember(1, IsRequired = true, Name = "rewardId", DataFormat = DataFormat.TwosComplement)]
 		public int rewardId
@@ -169,6 +173,8 @@ namespace socket_struct
 		private readonly List<StructActivityReward> _rewards = new List<StructActivityReward>();
 
 		private IExtension extensionObject;
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+		{ return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 
 		[ProtoMember(1, IsRequired = true, Name = "activityId", DataFormat = DataFormat.TwosComplement)]
 		public int activityId
@@ -186,6 +192,8 @@ namespace socket_struct
 		private readonly List<StructActivityRewards> _activityRewards = new List<StructActivityRewards>();
 
 		private IExtension extensionObject;
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+		{ return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 	}
 
 	[ProtoContract(Name = "StructMail")]
@@ -203,6 +211,8 @@ namespace socket_struct
 		private int _state;
 
 		private IExtension extensionObject;
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+		{ return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 
 		[ProtoMember(1, IsRequired = true, Name = "mailId", DataFormat = DataFormat.TwosComplement)]
 		public int mailId
@@ -262,6 +272,8 @@ namespace socket_struct
 		private string _title;
 
 		private IExtension extensionObject;
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+		{ return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 
 		[ProtoMember(1, IsRequired = true, Name = "ranking", DataFormat = DataFormat.TwosComplement)]
 		public int ranking
@@ -327,6 +339,8 @@ namespace socket_struct
 		private readonly List<StructRankingInfo> _rankingDatas = new List<StructRankingInfo>();
 
 		private IExtension extensionObject;
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+		{ return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 
 		[ProtoMember(1, IsRequired = true, Name = "rankingName", DataFormat = DataFormat.Default)]
 		public string rankingName
@@ -350,6 +364,8 @@ namespace socket_struct
 		private long _role;
 
 		private IExtension extensionObject;
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+		{ return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 
 		[ProtoMember(1, IsRequired = true, Name = "petState", DataFormat = DataFormat.TwosComplement)]
 		public int petState
@@ -403,6 +419,8 @@ namespace socket_struct
 		private readonly List<StructMallActivityItem> _items = new List<StructMallActivityItem>();
 
 		private IExtension extensionObject;
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+		{ return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 
 		[ProtoMember(1, IsRequired = true, Name = "activityId", DataFormat = DataFormat.TwosComplement)]
 		public int activityId
@@ -474,6 +492,8 @@ namespace socket_struct
 		private int _isShow;
 
 		private IExtension extensionObject;
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+		{ return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 
 		[ProtoMember(1, IsRequired = true, Name = "itemId", DataFormat = DataFormat.TwosComplement)]
 		public int itemId
@@ -533,6 +553,8 @@ namespace socket_struct
 		private int _RewardState;
 
 		private IExtension extensionObject;
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+		{ return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 
 		[ProtoMember(1, IsRequired = true, Name = "LoginNum", DataFormat = DataFormat.TwosComplement)]
 		public int LoginNum
@@ -558,6 +580,8 @@ namespace socket_struct
 		private readonly List<StructReward> _rewards = new List<StructReward>();
 
 		private IExtension extensionObject;
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+		{ return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 	}
 
 	[ProtoContract(Name = "StructNewLand")]
@@ -585,6 +609,8 @@ namespace socket_struct
 		private int _isVote;
 
 		private IExtension extensionObject;
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+		{ return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 
 		[ProtoMember(1, IsRequired = true, Name = "landId", DataFormat = DataFormat.TwosComplement)]
 		public int landId
@@ -655,6 +681,8 @@ namespace socket_struct
 		private long _bid;
 
 		private IExtension extensionObject;
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+		{ return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 
 		/// <summary>
 		/// Field 1 is a required int carrying the bid entry's order; the union id and the bid
@@ -732,6 +760,8 @@ namespace socket_struct
 		private int _voteType;
 
 		private IExtension extensionObject;
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+		{ return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 
 		[ProtoMember(1, IsRequired = true, Name = "unionId", DataFormat = DataFormat.TwosComplement)]
 		public long unionId
@@ -795,6 +825,8 @@ namespace socket_struct
 		private int _tradeOfficialType;
 
 		private IExtension extensionObject;
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+		{ return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 
 		[ProtoMember(1, IsRequired = true, Name = "landId", DataFormat = DataFormat.TwosComplement)]
 		public int landId
@@ -875,6 +907,8 @@ namespace socket_struct
 		private readonly List<string> _params = new List<string>();
 
 		private IExtension extensionObject;
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+		{ return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 
 		[ProtoMember(1, IsRequired = true, Name = "type", DataFormat = DataFormat.TwosComplement)]
 		public int type
@@ -894,6 +928,8 @@ namespace socket_struct
 		private int _value;
 
 		private IExtension extensionObject;
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+		{ return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 
 		/// <summary>
 		/// With both key and value required, a sender has to write both; an entry missing either
@@ -925,6 +961,8 @@ namespace socket_struct
 		private long _value;
 
 		private IExtension extensionObject;
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+		{ return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 
 		/// <summary>
 		/// The same layout as StructIntKeyValue but with 64-bit key and value; the two are separate
@@ -958,6 +996,8 @@ namespace socket_struct
 		private int _arg3;
 
 		private IExtension extensionObject;
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+		{ return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 
 		[ProtoMember(1, IsRequired = true, Name = "arg1", DataFormat = DataFormat.TwosComplement)]
 		public int arg1
@@ -991,6 +1031,8 @@ namespace socket_struct
 		private readonly List<StructArg3> _args = new List<StructArg3>();
 
 		private IExtension extensionObject;
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+		{ return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 	}
 
 	[ProtoContract(Name = "StructStringKeyValue")]
@@ -1002,6 +1044,8 @@ namespace socket_struct
 		private string _value;
 
 		private IExtension extensionObject;
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+		{ return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 
 		/// <summary>
 		/// A string with the default format is written length-prefixed as UTF-8.
@@ -1044,6 +1088,8 @@ namespace socket_struct
 		private int _after_price;
 
 		private IExtension extensionObject;
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+		{ return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 
 		[ProtoMember(1, IsRequired = true, Name = "item_id", DataFormat = DataFormat.Default)]
 		public string item_id
@@ -1129,6 +1175,8 @@ namespace socket_struct
 		private readonly List<StructItemCountStr> _items = new List<StructItemCountStr>();
 
 		private IExtension extensionObject;
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+		{ return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 	}
 
 	[ProtoContract(Name = "StructType4LongsEntry")]
@@ -1140,6 +1188,8 @@ namespace socket_struct
 		private StructLongs _ids;
 
 		private IExtension extensionObject;
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+		{ return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 
 		[ProtoMember(1, IsRequired = true, Name = "type", DataFormat = DataFormat.TwosComplement)]
 		public int type
@@ -1173,6 +1223,8 @@ namespace socket_struct
 		private readonly List<StructType4LongsEntry> _type_map = new List<StructType4LongsEntry>();
 
 		private IExtension extensionObject;
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+		{ return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 	}
 
 	[ProtoContract(Name = "StructEggActivity")]
@@ -1188,6 +1240,8 @@ namespace socket_struct
 		private int _end_time;
 
 		private IExtension extensionObject;
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+		{ return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 
 		[ProtoMember(1, IsRequired = true, Name = "activity_id", DataFormat = DataFormat.TwosComplement)]
 		public int activity_id
@@ -1233,6 +1287,8 @@ namespace socket_struct
 		private readonly List<StructStringKeyValue> _entry = new List<StructStringKeyValue>();
 
 		private IExtension extensionObject;
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+		{ return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 	}
 
 	[ProtoContract(Name = "StructCompensate")]
@@ -1246,6 +1302,8 @@ namespace socket_struct
 		private string _reward_tip;
 
 		private IExtension extensionObject;
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+		{ return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 
 		[ProtoMember(1, IsRequired = true, Name = "compensate_id", DataFormat = DataFormat.TwosComplement)]
 		public int compensate_id

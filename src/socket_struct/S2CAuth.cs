@@ -22,5 +22,7 @@ namespace socket_struct
         private readonly global::System.Collections.Generic.List<StructRoleSchema> _roles = new global::System.Collections.Generic.List<StructRoleSchema>();
 
         private global::ProtoBuf.IExtension extensionObject;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+        { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 }

@@ -58,5 +58,7 @@ namespace socket_struct
         private readonly global::System.Collections.Generic.List<StructMonsterCount> _monster = new global::System.Collections.Generic.List<StructMonsterCount>();
 
         private global::ProtoBuf.IExtension extensionObject;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+        { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 }

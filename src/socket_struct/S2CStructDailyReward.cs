@@ -16,5 +16,7 @@ namespace socket_struct
         private readonly global::System.Collections.Generic.List<StructKeyValue> _reward_type = new global::System.Collections.Generic.List<StructKeyValue>();
 
         private global::ProtoBuf.IExtension extensionObject;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+        { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 }

@@ -15,5 +15,7 @@ namespace socket_struct
         private readonly global::System.Collections.Generic.List<StructDayCount> _day_count = new global::System.Collections.Generic.List<StructDayCount>();
 
         private global::ProtoBuf.IExtension extensionObject;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+        { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 }

@@ -32,5 +32,7 @@ namespace socket_struct
         private readonly global::System.Collections.Generic.List<string> _args = new global::System.Collections.Generic.List<string>();
 
         private global::ProtoBuf.IExtension extensionObject;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+        { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 }

@@ -92,6 +92,8 @@ namespace socket_struct {
     /// instance, and it is not a schema field.
     /// </summary>
     private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+    { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
     
     [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"StructTradeUnion")]
@@ -175,6 +177,8 @@ namespace socket_struct {
     	set { _fight_capacity = value; }
     }
     private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+    { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
     
     [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"StructTradeUnionApply")]
@@ -215,6 +219,8 @@ namespace socket_struct {
     	set { _fight_capacity = value; }
     }
     private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+    { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
     
     [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"StructRoleTraining")]
@@ -236,6 +242,8 @@ namespace socket_struct {
     	set { _attr2 = value; }
     }
     private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+    { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
     
     [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"StructChapterReward")]
@@ -248,6 +256,8 @@ namespace socket_struct {
     }
     private readonly global::System.Collections.Generic.List<StructReward> _rewards = new global::System.Collections.Generic.List<StructReward>();
     private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+    { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
     
     [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"StructMall")]
@@ -313,6 +323,8 @@ namespace socket_struct {
     	set { _type = value; }
     }
     private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+    { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
     
     [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"StructAssistant")]
@@ -349,6 +361,8 @@ namespace socket_struct {
     	set { _order = value; }
     }
     private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+    { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
     
     [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"StructAssistantReward")]
@@ -365,6 +379,8 @@ namespace socket_struct {
     	set { _is_reward = value; }
     }
     private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+    { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
     
     [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"StructAssistantAttr")]
@@ -387,6 +403,8 @@ namespace socket_struct {
     	set { _day = value; }
     }
     private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+    { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
     
     [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"StructTowerAttr")]
@@ -408,6 +426,8 @@ namespace socket_struct {
     	set { _max_floor = value; }
     }
     private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+    { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
     
     [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"StructServerInfo")]
@@ -467,6 +487,8 @@ namespace socket_struct {
     	set { _conn_ID = value; }
     }
     private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+    { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
     
     [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"StructGateInfo")]
@@ -489,6 +511,8 @@ namespace socket_struct {
     	set { _newServer = value; }
     }
     private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+    { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
     
     [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"StructMonsters")]
@@ -496,6 +520,8 @@ namespace socket_struct {
       public StructMonsters() {}
     private readonly global::System.Collections.Generic.List<StructMonsterCount> _monsters = new global::System.Collections.Generic.List<StructMonsterCount>();
     private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+    { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
     
     [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"StructItemCount")]
@@ -518,6 +544,8 @@ namespace socket_struct {
     	set { _state = value; }
     }
     private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+    { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
     
     [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"StructItemCountList")]
@@ -525,6 +553,8 @@ namespace socket_struct {
       public StructItemCountList() {}
     private readonly global::System.Collections.Generic.List<StructItemCount> _itemList = new global::System.Collections.Generic.List<StructItemCount>();
     private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+    { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
     
     [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"StructEggItemCount")]
@@ -551,6 +581,8 @@ namespace socket_struct {
     	set { _times = value; }
     }
     private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+    { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
     
     [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"StructPveBattleRoom")]
@@ -592,6 +624,8 @@ namespace socket_struct {
     	set { _ownerName = value; }
     }
     private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+    { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
     
     [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"StructPveBattleRoomPlace")]
@@ -622,6 +656,8 @@ namespace socket_struct {
     	set { _isMaster = value; }
     }
     private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+    { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
     
     [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"StructBattleRoomPlayer")]
@@ -652,6 +688,8 @@ namespace socket_struct {
     	set { _isReday = value; }
     }
     private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+    { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
     
     [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"StructPvaiPlayer")]
@@ -668,6 +706,8 @@ namespace socket_struct {
     	set { _playerInfo = value; }
     }
     private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+    { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
     
     [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"StructPvaiLog")]
@@ -703,6 +743,8 @@ namespace socket_struct {
     	set { _before_rank = value; }
     }
     private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+    { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
     
     [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"StructAchieve")]
@@ -719,6 +761,8 @@ namespace socket_struct {
     	set { _reach_time = value; }
     }
     private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+    { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
     
     [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"StructDragonBall")]
@@ -731,6 +775,8 @@ namespace socket_struct {
     }
     private readonly global::System.Collections.Generic.List<int> _light_ball = new global::System.Collections.Generic.List<int>();
     private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+    { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
     
     [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"StructActivityRewardInfo")]
@@ -766,6 +812,8 @@ namespace socket_struct {
     }
     private readonly global::System.Collections.Generic.List<StructReward> _rewards = new global::System.Collections.Generic.List<StructReward>();
     private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+    { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
     #endregion
   

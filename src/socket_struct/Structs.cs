@@ -101,6 +101,8 @@ namespace socket_struct
         /// server's extra fields survive a read and write round trip instead of being dropped.
         /// </summary>
         private IExtension extensionObject;
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+        { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
    
   [Serializable, ProtoBuf.ProtoContract(Name = @"StructLongs")]
@@ -111,6 +113,8 @@ namespace socket_struct
         /// </summary>
         private readonly List<long> _ids = new List<long>();
         private IExtension extensionObject;
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+        { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
   
   [Serializable, ProtoBuf.ProtoContract(Name = @"StructInts")]
@@ -118,6 +122,8 @@ namespace socket_struct
   {
       private readonly List<int> _ids = new List<int>();
       private IExtension extensionObject;
+      IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+      { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
     [Serializable, ProtoBuf.ProtoContract(Name = @"StructLong")]
   public partial class StructLong : IExtensible
@@ -133,6 +139,8 @@ namespace socket_struct
             set { _value = value; }
         }
       private IExtension extensionObject;
+      IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+      { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 
     [Serializable, ProtoBuf.ProtoContract(Name = @"StructULong")]
@@ -150,6 +158,8 @@ namespace socket_struct
             set { _value = value; }
         }
         private IExtension extensionObject;
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+        { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 
 
@@ -167,6 +177,8 @@ namespace socket_struct
           set { _value = value; }
       }
       private IExtension extensionObject;
+      IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+      { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 
     [Serializable, ProtoBuf.ProtoContract(Name = @"StructFixed64")]
@@ -183,6 +195,8 @@ namespace socket_struct
             set { _value = value; }
         }
         private IExtension extensionObject;
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+        { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 
     [Serializable, ProtoBuf.ProtoContract(Name = @"StructDimension3")]
@@ -218,6 +232,8 @@ namespace socket_struct
             set { _x = value; }
         }
         private IExtension extensionObject;
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+        { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 
     [Serializable, ProtoBuf.ProtoContract(Name = @"StructFightAttribute")]
@@ -356,6 +372,8 @@ namespace socket_struct
             set { _leftBlood = value; }
         }
         private IExtension extensionObject;
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+        { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 
     [Serializable, ProtoBuf.ProtoContract(Name = @"StructString")]
@@ -372,6 +390,8 @@ namespace socket_struct
             set { _value = value; }
         }
         private IExtension extensionObject;
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+        { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
     [Serializable, ProtoBuf.ProtoContract(Name = @"StructBytes")]
     public partial class StructBytes : IExtensible
@@ -387,6 +407,8 @@ namespace socket_struct
             set { _value = value; }
         }
         private IExtension extensionObject;
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+        { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
     [Serializable, ProtoBuf.ProtoContract(Name = @"StructInt")]
     public partial class StructInt : IExtensible
@@ -398,6 +420,8 @@ namespace socket_struct
             set { _value = value; }
         }
         private IExtension extensionObject;
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+        { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
     [Serializable, ProtoBuf.ProtoContract(Name = @"StructUInt")]
     public partial class StructUInt : IExtensible
@@ -413,6 +437,8 @@ namespace socket_struct
             set { _value = value; }
         }
         private IExtension extensionObject;
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+        { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
     [Serializable, ProtoBuf.ProtoContract(Name = @"StructPlayerInfo")]
     public partial class StructPlayerInfo : IExtensible
@@ -565,6 +591,8 @@ namespace socket_struct
             set { _fight_capacity = value; }
         }
         private IExtension extensionObject;
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+        { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
     [Serializable, ProtoBuf.ProtoContract(Name = @"StructItemInfo")]
     public partial class StructItemInfo : IExtensible
@@ -602,6 +630,8 @@ namespace socket_struct
             set { _destroy_time = value; }
         }
         private IExtension extensionObject;
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+        { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
     [Serializable, ProtoBuf.ProtoContract(Name = @"StructBuff")]
     public partial class StructBuff : IExtensible
@@ -629,6 +659,8 @@ namespace socket_struct
             set { _left_count = value; }
         }
         private IExtension extensionObject;
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+        { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
     [Serializable, ProtoBuf.ProtoContract(Name = @"StructSkill")]
     public partial class StructSkill : IExtensible
@@ -663,6 +695,8 @@ namespace socket_struct
             set { _location = value; }
         }
         private IExtension extensionObject;
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+        { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
     [Serializable, ProtoBuf.ProtoContract(Name = @"StructMonsterCount")]
     public partial class StructMonsterCount : IExtensible
@@ -680,6 +714,8 @@ namespace socket_struct
             set { _count = value; }
         }
         private IExtension extensionObject;
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+        { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
     [Serializable, ProtoBuf.ProtoContract(Name = @"StructReward")]
     public partial class StructReward : IExtensible
@@ -708,6 +744,8 @@ namespace socket_struct
             set { _arg2 = value; }
         }
         private IExtension extensionObject;
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+        { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
     [Serializable, ProtoBuf.ProtoContract(Name = @"StructMissionState")]
     public partial class StructMissionState : IExtensible
@@ -735,6 +773,8 @@ namespace socket_struct
             set { _level = value; }
         }
         private IExtension extensionObject;
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+        { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
    
   [Serializable, ProtoBuf.ProtoContract(Name = @"StructMissionRequire")]
@@ -772,6 +812,8 @@ namespace socket_struct
           set { _arg3 = value; }
       }
       private IExtension extensionObject;
+      IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+      { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
     [Serializable, ProtoBuf.ProtoContract(Name = @"StructPvpBattleRoom")]
     public partial class StructPvpBattleRoom : IExtensible
@@ -839,5 +881,7 @@ namespace socket_struct
             set { _ownerName = value; }
         }
         private IExtension extensionObject;
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+        { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 }

@@ -269,6 +269,8 @@ namespace socket_struct
         /// again.
         /// </summary>
         private IExtension extensionObject;
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+        { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 
 
@@ -293,6 +295,8 @@ namespace socket_struct
         public int star_type { set { } }
 
         private IExtension extensionObject;
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+        { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 
 
@@ -317,6 +321,8 @@ namespace socket_struct
         public int damage { set { } }
 
         private IExtension extensionObject;
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+        { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 
 
@@ -354,6 +360,8 @@ namespace socket_struct
         public int pos { set { } }
 
         private IExtension extensionObject;
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+        { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 
 
@@ -378,6 +386,8 @@ namespace socket_struct
         private readonly List<StructLifeStoneAttr> _lifeStoneAttr = new List<StructLifeStoneAttr>();
 
         private IExtension extensionObject;
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+        { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 
 
@@ -398,6 +408,8 @@ namespace socket_struct
         public int open_size { set { } }
 
         private IExtension extensionObject;
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+        { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 
 
@@ -431,6 +443,8 @@ namespace socket_struct
         public int group_type { set { } }
 
         private IExtension extensionObject;
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+        { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 
 
@@ -451,6 +465,8 @@ namespace socket_struct
         public int lose_times { set { } }
 
         private IExtension extensionObject;
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+        { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 
 
@@ -509,6 +525,8 @@ namespace socket_struct
         public int fashion { set { } }
 
         private IExtension extensionObject;
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+        { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 
 
@@ -528,6 +546,8 @@ namespace socket_struct
         private readonly List<StructReward> _rewards = new List<StructReward>();
 
         private IExtension extensionObject;
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+        { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 
 
@@ -548,6 +568,8 @@ namespace socket_struct
         public int count { set { } }
 
         private IExtension extensionObject;
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+        { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 
 
@@ -568,6 +590,8 @@ namespace socket_struct
         public int count { set { } }
 
         private IExtension extensionObject;
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+        { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 
 
@@ -605,6 +629,8 @@ namespace socket_struct
         public int buffer_time { set { } }
 
         private IExtension extensionObject;
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+        { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 
 
@@ -626,6 +652,8 @@ namespace socket_struct
         public int light_pro { set { } }
 
         private IExtension extensionObject;
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+        { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 
 
@@ -714,6 +742,8 @@ namespace socket_struct
         public int got_energy_state { set { } }
 
         private IExtension extensionObject;
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+        { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 
 
@@ -747,6 +777,8 @@ namespace socket_struct
         public int is_locked { set { } }
 
         private IExtension extensionObject;
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+        { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 
 
@@ -771,6 +803,8 @@ namespace socket_struct
         private readonly List<StructGlyphsInfo> _glyphs_infos = new List<StructGlyphsInfo>();
 
         private IExtension extensionObject;
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+        { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 
 }

@@ -19,6 +19,8 @@ namespace socket_struct
         /// Holds unknown fields read off the wire for IExtensible, so they survive a re-serialize.
         /// </summary>
         private IExtension extensionObject;
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+        { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 
         public C2SStructBeginAttack()
         {
@@ -67,6 +69,8 @@ namespace socket_struct
         private string _title;
         private string _content;
         private IExtension extensionObject;
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+        { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 
         public C2SStructBug()
         {
@@ -102,6 +106,8 @@ namespace socket_struct
     {
         private int _chapter_id;
         private IExtension extensionObject;
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+        { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 
         public C2SStructChapterReward()
         {
@@ -126,6 +132,8 @@ namespace socket_struct
         private int _missionId;
         private int _finishType;
         private IExtension extensionObject;
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+        { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 
         public C2SStructDeliverDailyMission()
         {
@@ -157,6 +165,8 @@ namespace socket_struct
         private string _friend_name;
         private int _result;
         private IExtension extensionObject;
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+        { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 
         public C2SStructFriendApplyResult()
         {
@@ -189,6 +199,8 @@ namespace socket_struct
         /// </summary>
         private readonly List<string> _command_args;
         private IExtension extensionObject;
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+        { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 
         public C2SStructGM()
         {
@@ -213,6 +225,8 @@ namespace socket_struct
         private int _land_id;
         private int _seed_type;
         private IExtension extensionObject;
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+        { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 
         public C2SStructLandSeed()
         {
@@ -241,6 +255,8 @@ namespace socket_struct
         private int _room_id;
         private string _pass;
         private IExtension extensionObject;
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+        { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 
         public C2SStructRoomEnter()
         {

@@ -251,6 +251,8 @@ namespace socket_struct
         /// kept instead of dropped.
         /// </summary>
         private global::ProtoBuf.IExtension extensionObject;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+        { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 	
     [global::System.Serializable, global::ProtoBuf.ProtoContract(Name = @"S2CStructEnterResp")]
@@ -282,6 +284,8 @@ namespace socket_struct
 			set { _data = value; }
 		}
         private global::ProtoBuf.IExtension extensionObject;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+        { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 	
     [global::System.Serializable, global::ProtoBuf.ProtoContract(Name = @"S2CStructUpdateCD")]
@@ -326,6 +330,8 @@ namespace socket_struct
 			set { _start_time = value; }
 		}
         private global::ProtoBuf.IExtension extensionObject;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+        { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 	
     [global::System.Serializable, global::ProtoBuf.ProtoContract(Name = @"S2CStructFightAttribute")]
@@ -341,6 +347,8 @@ namespace socket_struct
 			set { _fight_attr = value; }
 		}
         private global::ProtoBuf.IExtension extensionObject;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+        { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 	
     [global::System.Serializable, global::ProtoBuf.ProtoContract(Name = @"S2CStructSkills")]
@@ -354,6 +362,8 @@ namespace socket_struct
         private readonly System.Collections.Generic.List<StructSkill> _skills = new System.Collections.Generic.List<StructSkill>();
 		
         private global::ProtoBuf.IExtension extensionObject;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+        { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 	
     [global::System.Serializable, global::ProtoBuf.ProtoContract(Name = @"S2CStructMissionData")]
@@ -364,6 +374,8 @@ namespace socket_struct
         private readonly System.Collections.Generic.List<StructMissionRequire> _missionRequires = new System.Collections.Generic.List<StructMissionRequire>();
 		
         private global::ProtoBuf.IExtension extensionObject;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+        { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 	
     [global::System.Serializable, global::ProtoBuf.ProtoContract(Name = @"S2CStructMissions")]
@@ -374,6 +386,8 @@ namespace socket_struct
         private readonly System.Collections.Generic.List<StructMissionState> _missions = new System.Collections.Generic.List<StructMissionState>();
 		
         private global::ProtoBuf.IExtension extensionObject;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+        { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 
     [global::System.Serializable, global::ProtoBuf.ProtoContract(Name = @"S2cstructmissionUpStar")]
@@ -412,6 +426,8 @@ namespace socket_struct
         }
 
         private global::ProtoBuf.IExtension extensionObject;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+        { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 
     [global::System.Serializable, global::ProtoBuf.ProtoContract(Name = @"S2CStructPingTimeResp")]
@@ -442,6 +458,8 @@ namespace socket_struct
 			set { _client_time = value; }
 		}
         private global::ProtoBuf.IExtension extensionObject;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+        { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 	
     [global::System.Serializable, global::ProtoBuf.ProtoContract(Name = @"S2CStructTalkMessage")]
@@ -457,13 +475,13 @@ namespace socket_struct
 			/// <summary>
 			/// Value 0 is also the C# default for msg_type before any value is read.
 			/// </summary>
-			[global::ProtoBuf.ProtoEnum(Name = @"System", Value = 0)]
+			[global::ProtoBuf.ProtoEnum(Name = @"System")]
 			System = 0,   
-			[global::ProtoBuf.ProtoEnum(Name = @"WORLD", Value = 1)]
+			[global::ProtoBuf.ProtoEnum(Name = @"WORLD")]
 			WORLD = 1,   
-			[global::ProtoBuf.ProtoEnum(Name = @"TRADEUNION", Value = 2)]
+			[global::ProtoBuf.ProtoEnum(Name = @"TRADEUNION")]
 			TRADEUNION = 2,   
-			[global::ProtoBuf.ProtoEnum(Name = @"PRIVATE", Value = 3)]
+			[global::ProtoBuf.ProtoEnum(Name = @"PRIVATE")]
 			PRIVATE = 3
 		}
 
@@ -532,6 +550,8 @@ namespace socket_struct
 			set { _msg_type = value; }
 		}
         private global::ProtoBuf.IExtension extensionObject;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+        { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 	
     [global::System.Serializable, global::ProtoBuf.ProtoContract(Name = @"S2CStructPlayerAttrs")]
@@ -546,6 +566,8 @@ namespace socket_struct
         private readonly System.Collections.Generic.List<StructPlayerInfo> _player_attrs = new System.Collections.Generic.List<StructPlayerInfo>();
 		
         private global::ProtoBuf.IExtension extensionObject;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+        { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 	
     [global::System.Serializable, global::ProtoBuf.ProtoContract(Name = @"S2CStructlifeStoneFurnaces")]
@@ -562,6 +584,8 @@ namespace socket_struct
         private readonly System.Collections.Generic.List<int> _furnaces = new System.Collections.Generic.List<int>();
 		
         private global::ProtoBuf.IExtension extensionObject;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+        { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 	
     [global::System.Serializable, global::ProtoBuf.ProtoContract(Name = @"S2CStructLifeStoneEquip")]
@@ -575,6 +599,8 @@ namespace socket_struct
         private readonly System.Collections.Generic.List<StructLifeStoneEquip> _lifestone_equips = new System.Collections.Generic.List<StructLifeStoneEquip>();
 
         private global::ProtoBuf.IExtension extensionObject;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+        { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 	
     [global::System.Serializable, global::ProtoBuf.ProtoContract(Name = @"S2CStructLifestoneEquipOpenSize")]
@@ -588,6 +614,8 @@ namespace socket_struct
         private readonly System.Collections.Generic.List<StructLifeStoneEquipOpenSize> _equipOpenSize = new System.Collections.Generic.List<StructLifeStoneEquipOpenSize>();
 		
         private global::ProtoBuf.IExtension extensionObject;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+        { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 	}
 
     [global::System.Serializable, global::ProtoBuf.ProtoContract(Name = @"S2CStructLifeStoneBatchRefineResp")]
@@ -614,6 +642,8 @@ namespace socket_struct
 			set { _result = value; }
 		}
         private global::ProtoBuf.IExtension extensionObject;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+        { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 	
     [global::System.Serializable, global::ProtoBuf.ProtoContract(Name = @"S2CStructLifeStoneResp")]
@@ -635,6 +665,8 @@ namespace socket_struct
         private readonly System.Collections.Generic.List<int> _change = new System.Collections.Generic.List<int>();
 		
         private global::ProtoBuf.IExtension extensionObject;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+        { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 	
     [global::System.Serializable, global::ProtoBuf.ProtoContract(Name = @"S2CStructLifeStoneMerge")]
@@ -686,6 +718,8 @@ namespace socket_struct
 			set { _move_arg = value; }
 		}
         private global::ProtoBuf.IExtension extensionObject;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+        { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 	
     [global::System.Serializable, global::ProtoBuf.ProtoContract(Name = @"S2CStructBroadcastAchieve")]
@@ -719,6 +753,8 @@ namespace socket_struct
 			set { _message_type = value; }
 		}
         private global::ProtoBuf.IExtension extensionObject;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+        { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
     
     [global::System.Serializable, global::ProtoBuf.ProtoContract(Name = @"S2CStructPveRoomList")]
@@ -732,6 +768,8 @@ namespace socket_struct
         private readonly System.Collections.Generic.List<StructPveBattleRoom> _rooms = new System.Collections.Generic.List<StructPveBattleRoom>();
 		
         private global::ProtoBuf.IExtension extensionObject;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+        { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 	
     [global::System.Serializable, global::ProtoBuf.ProtoContract(Name = @"S2CStructPveRoomCreate")]
@@ -772,6 +810,8 @@ namespace socket_struct
 				set { _owner_name = value; }
 		  }
         private global::ProtoBuf.IExtension extensionObject;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+        { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
     
     [global::System.Serializable, global::ProtoBuf.ProtoContract(Name = @"S2CStructPveRoomEnter")]
@@ -803,6 +843,8 @@ namespace socket_struct
 				set { _copy_id = value; }
 		  }
         private global::ProtoBuf.IExtension extensionObject;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+        { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 
     [global::System.Serializable, global::ProtoBuf.ProtoContract(Name = @"S2CStructPveEnterRoomPlace")]
@@ -828,6 +870,8 @@ namespace socket_struct
             set { _room_place = value; }
         }
         private global::ProtoBuf.IExtension extensionObject;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+        { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 
     [global::System.Serializable, global::ProtoBuf.ProtoContract(Name = @"S2CStructPveOperateRoomPlace")]
@@ -860,6 +904,8 @@ namespace socket_struct
             set { _state = value; }
         }
         private global::ProtoBuf.IExtension extensionObject;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+        { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
     
     [global::System.Serializable, global::ProtoBuf.ProtoContract(Name = @"S2CStructPveRoomStart")]
@@ -888,6 +934,8 @@ namespace socket_struct
         private readonly System.Collections.Generic.List<StructPlayerInfo> _player_attrs = new System.Collections.Generic.List<StructPlayerInfo>();
 		
         private global::ProtoBuf.IExtension extensionObject;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+        { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
     	
     [global::System.Serializable, global::ProtoBuf.ProtoContract(Name = @"S2CStructPveLoadCopyConfig")]
@@ -903,6 +951,8 @@ namespace socket_struct
 			set { _copy_name = value; }
 		}
         private global::ProtoBuf.IExtension extensionObject;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+        { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 			
     [global::System.Serializable, global::ProtoBuf.ProtoContract(Name = @"S2CStructPveBeforeInit")]
@@ -984,6 +1034,8 @@ namespace socket_struct
 			  set { _next_copy = value; }
         }
         private global::ProtoBuf.IExtension extensionObject;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+        { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
     	
     [global::System.Serializable, global::ProtoBuf.ProtoContract(Name = @"S2CStructPveVia")]
@@ -1055,6 +1107,8 @@ namespace socket_struct
 				set { _count = value; }
 		  }
         private global::ProtoBuf.IExtension extensionObject;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+        { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
     	
     [global::System.Serializable, global::ProtoBuf.ProtoContract(Name = @"S2CStructPveLocation")]
@@ -1088,6 +1142,8 @@ namespace socket_struct
 			set { _location = value; }
 		}
         private global::ProtoBuf.IExtension extensionObject;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+        { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
     
 }

@@ -34,6 +34,8 @@ namespace socket_struct {
     /// it is not a numbered field.
     /// </summary>
     private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+    { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
   
   [global::ProtoBuf.ProtoContract(Name=@"S2CStructCreateTradeUnionResp")]
@@ -57,6 +59,8 @@ namespace socket_struct {
       set { _tradeUnion = value; }
     }
     private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+    { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
   
   [global::ProtoBuf.ProtoContract(Name=@"S2CStructTradeUnionList")]
@@ -70,6 +74,8 @@ namespace socket_struct {
     /// </summary>
     private readonly global::System.Collections.Generic.List<StructTradeUnion> _tradeUnions = new global::System.Collections.Generic.List<StructTradeUnion>();
     private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+    { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
   
   [global::ProtoBuf.ProtoContract(Name=@"S2CStructInviteTradeUnion")]
@@ -107,6 +113,8 @@ namespace socket_struct {
       set { _tradeName = value; }
     }
     private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+    { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
   
   [global::ProtoBuf.ProtoContract(Name=@"S2CStructTradeUnionUpdateNotice")]
@@ -130,6 +138,8 @@ namespace socket_struct {
       set { _roleName = value; }
     }
     private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+    { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
   
   [global::ProtoBuf.ProtoContract(Name=@"S2CStructTradeUnionKickRole")]
@@ -153,6 +163,8 @@ namespace socket_struct {
       set { _kickedRoleId = value; }
     }
     private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+    { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
   
   [global::ProtoBuf.ProtoContract(Name=@"S2CStructTradeUnionExamineResp")]
@@ -166,6 +178,8 @@ namespace socket_struct {
     /// </summary>
     private readonly global::System.Collections.Generic.List<StructTradeUnionMember> _member = new global::System.Collections.Generic.List<StructTradeUnionMember>();
     private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+    { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
   
   [global::ProtoBuf.ProtoContract(Name=@"S2CStructQuitTradeUnion")]
@@ -182,6 +196,8 @@ namespace socket_struct {
       set { _roleId = value; }
     }
     private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+    { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
   
   [global::ProtoBuf.ProtoContract(Name=@"S2CStructTradeUnionApplyList")]
@@ -195,6 +211,8 @@ namespace socket_struct {
     /// </summary>
     private readonly global::System.Collections.Generic.List<StructTradeUnionApply> _applies = new global::System.Collections.Generic.List<StructTradeUnionApply>();
     private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+    { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
   
   [global::ProtoBuf.ProtoContract(Name=@"S2CStructTradeUnionApplySuccess")]
@@ -221,6 +239,8 @@ namespace socket_struct {
       set { _flag = value; }
     }
     private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+    { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
   
   [global::ProtoBuf.ProtoContract(Name=@"S2CStructTradeUnionRefuseInvite")]
@@ -237,6 +257,8 @@ namespace socket_struct {
       set { _roleName = value; }
     }
     private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+    { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
   
   [global::ProtoBuf.ProtoContract(Name=@"S2CStructTradeUnionDelApplyResp")]
@@ -253,6 +275,8 @@ namespace socket_struct {
       set { _roleId = value; }
     }
     private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+    { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
   
   [global::ProtoBuf.ProtoContract(Name=@"S2CStructChapterReward")]
@@ -285,6 +309,8 @@ namespace socket_struct {
       set { _hasReward = value; }
     }
     private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+    { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
   
   [global::ProtoBuf.ProtoContract(Name=@"S2CStructMallList")]
@@ -295,6 +321,8 @@ namespace socket_struct {
     
     private readonly global::System.Collections.Generic.List<StructMall> _mallList = new global::System.Collections.Generic.List<StructMall>();
     private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+    { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
   
   [global::ProtoBuf.ProtoContract(Name=@"S2CStructMallResult")]
@@ -318,6 +346,8 @@ namespace socket_struct {
       set { _mall_count = value; }
     }
     private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+    { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
   
   [global::ProtoBuf.ProtoContract(Name=@"S2CStructAssistantReward")]
@@ -341,6 +371,8 @@ namespace socket_struct {
       set { _type = value; }
     }
     private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+    { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
   
   [global::ProtoBuf.ProtoContract(Name=@"S2CStructTowerInfo")]
@@ -354,6 +386,8 @@ namespace socket_struct {
     /// </summary>
     private readonly global::System.Collections.Generic.List<StructTowerAttr> _towerAttrs = new global::System.Collections.Generic.List<StructTowerAttr>();
     private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+    { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
   
   [global::ProtoBuf.ProtoContract(Name=@"S2CStructTowerPassed")]
@@ -399,6 +433,8 @@ namespace socket_struct {
     /// </summary>
     private readonly global::System.Collections.Generic.List<StructReward> _copyRewards = new global::System.Collections.Generic.List<StructReward>();
     private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+    { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
   
   [global::ProtoBuf.ProtoContract(Name=@"S2CStructLogined")]
@@ -465,6 +501,8 @@ namespace socket_struct {
       set { _access_token = value; }
     }
     private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+    { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
   
   [global::ProtoBuf.ProtoContract(Name=@"S2CStructGates")]
@@ -478,6 +516,8 @@ namespace socket_struct {
     /// </summary>
     private readonly global::System.Collections.Generic.List<StructGateInfo> _gates = new global::System.Collections.Generic.List<StructGateInfo>();
     private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+    { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
   
   [global::ProtoBuf.ProtoContract(Name=@"S2CStructOutGame")]
@@ -491,6 +531,8 @@ namespace socket_struct {
     /// </summary>
     private readonly global::System.Collections.Generic.List<StructGateInfo> _gates = new global::System.Collections.Generic.List<StructGateInfo>();
     private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+    { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
   
   [global::ProtoBuf.ProtoContract(Name=@"S2CStructItemCount")]
@@ -504,6 +546,8 @@ namespace socket_struct {
     /// </summary>
     private readonly global::System.Collections.Generic.List<StructItemCount> _itemCounts = new global::System.Collections.Generic.List<StructItemCount>();
     private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+    { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
   
   [global::ProtoBuf.ProtoContract(Name=@"S2CStructVip")]
@@ -530,6 +574,8 @@ namespace socket_struct {
       set { _totalAccount = value; }
     }
     private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+    { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
   
   [global::ProtoBuf.ProtoContract(Name=@"S2CStructGodLampInfo")]
@@ -566,6 +612,8 @@ namespace socket_struct {
       set { _money = value; }
     }
     private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+    { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
   
   [global::ProtoBuf.ProtoContract(Name=@"S2CStructGodLampRewards")]
@@ -579,6 +627,8 @@ namespace socket_struct {
     /// </summary>
     private readonly global::System.Collections.Generic.List<StructReward> _rewards = new global::System.Collections.Generic.List<StructReward>();
     private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+    { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
   
   [global::ProtoBuf.ProtoContract(Name=@"S2CStructResetGodLamp")]
@@ -610,6 +660,8 @@ namespace socket_struct {
       set { _lamp_info = value; }
     }
     private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+    { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
   
   [global::ProtoBuf.ProtoContract(Name=@"S2CStructCopyPassed")]
@@ -683,6 +735,8 @@ namespace socket_struct {
       set { _extra = value; }
     }
     private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+    { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
   
   [global::ProtoBuf.ProtoContract(Name=@"S2CUseSerial")]
@@ -696,6 +750,8 @@ namespace socket_struct {
     /// </summary>
     private readonly global::System.Collections.Generic.List<StructReward> _rewards = new global::System.Collections.Generic.List<StructReward>();
     private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+    { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
   
   [global::ProtoBuf.ProtoContract(Name=@"S2CActivitys")]
@@ -710,6 +766,8 @@ namespace socket_struct {
     private readonly global::System.Collections.Generic.List<StructActivityInfo> _activitys = new global::System.Collections.Generic.List<StructActivityInfo>();
     private readonly global::System.Collections.Generic.List<StructActivityRewards> _activityRewards = new global::System.Collections.Generic.List<StructActivityRewards>();
     private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+    { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
   
   [global::ProtoBuf.ProtoContract(Name=@"S2CGetActivityReward")]
@@ -744,6 +802,8 @@ namespace socket_struct {
       set { _state = value; }
     }
     private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+    { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
   
   [global::ProtoBuf.ProtoContract(Name=@"S2CNewActivityReward")]
@@ -757,6 +817,8 @@ namespace socket_struct {
     /// </summary>
     private readonly global::System.Collections.Generic.List<StructActivityRewards> _newRewards = new global::System.Collections.Generic.List<StructActivityRewards>();
     private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+    { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
   
   [global::ProtoBuf.ProtoContract(Name=@"S2CDayOnlineRewards")]
@@ -770,6 +832,8 @@ namespace socket_struct {
     /// </summary>
     private readonly global::System.Collections.Generic.List<StructActivityReward> _rewards = new global::System.Collections.Generic.List<StructActivityReward>();
     private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+    { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
   
   [global::ProtoBuf.ProtoContract(Name=@"S2CUserFirstChargeInfo")]
@@ -796,6 +860,8 @@ namespace socket_struct {
       set { _isReward = value; }
     }
     private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+    { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
   
   [global::ProtoBuf.ProtoContract(Name=@"S2CGardenGrow")]
@@ -819,6 +885,8 @@ namespace socket_struct {
       set { _seed_type = value; }
     }
     private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+    { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
   
   [global::ProtoBuf.ProtoContract(Name=@"S2CGardenHarvest")]
@@ -852,6 +920,8 @@ namespace socket_struct {
       set { _reward = value; }
     }
     private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+    { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
   
   [global::ProtoBuf.ProtoContract(Name=@"S2CMailList")]
@@ -865,6 +935,8 @@ namespace socket_struct {
     /// </summary>
     private readonly global::System.Collections.Generic.List<StructMail> _mails = new global::System.Collections.Generic.List<StructMail>();
     private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+    { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
   
   [global::ProtoBuf.ProtoContract(Name=@"S2CRankingList")]
@@ -895,6 +967,8 @@ namespace socket_struct {
     /// </summary>
     private readonly global::System.Collections.Generic.List<StructRanking> _list = new global::System.Collections.Generic.List<StructRanking>();
     private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+    { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
   
   [global::ProtoBuf.ProtoContract(Name=@"S2CCheckVersion")]
@@ -935,6 +1009,8 @@ namespace socket_struct {
       set { _text2 = value; }
     }
     private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+    { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
   
   [global::ProtoBuf.ProtoContract(Name=@"S2CConsumeInfo")]
@@ -970,6 +1046,8 @@ namespace socket_struct {
       set { _consumeType = value; }
     }
     private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+    { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
   
   [global::ProtoBuf.ProtoContract(Name=@"S2CStructKnockEggResp")]
@@ -1005,6 +1083,8 @@ namespace socket_struct {
       set { _type = value; }
     }
     private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+    { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
   
   [global::ProtoBuf.ProtoContract(Name=@"S2CStructGotFundReward")]
@@ -1025,6 +1105,8 @@ namespace socket_struct {
     /// </summary>
     private readonly global::System.Collections.Generic.List<StructReward> _rewards = new global::System.Collections.Generic.List<StructReward>();
     private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+    { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
   
   [global::ProtoBuf.ProtoContract(Name=@"S2CNewLands")]
@@ -1038,6 +1120,8 @@ namespace socket_struct {
     /// </summary>
     private readonly global::System.Collections.Generic.List<StructNewLand> _newLands = new global::System.Collections.Generic.List<StructNewLand>();
     private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+    { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
   
   [global::ProtoBuf.ProtoContract(Name=@"S2CUnionWarPlayers")]
@@ -1051,6 +1135,8 @@ namespace socket_struct {
     /// </summary>
     private readonly global::System.Collections.Generic.List<StructUnionWarPlayer> _unionWarPlayers = new global::System.Collections.Generic.List<StructUnionWarPlayer>();
     private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+    { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
   
   [global::ProtoBuf.ProtoContract(Name=@"S2COuterUnionWar")]
@@ -1084,6 +1170,8 @@ namespace socket_struct {
       set { _roleId = value; }
     }
     private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+    { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
   
   [global::ProtoBuf.ProtoContract(Name=@"S2CUnionWarBidOver")]
@@ -1110,6 +1198,8 @@ namespace socket_struct {
       set { _unionName = value; }
     }
     private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+    { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
   
   [global::ProtoBuf.ProtoContract(Name=@"S2CPvpTeam")]
@@ -1144,5 +1234,7 @@ namespace socket_struct {
       set { _roleId2 = value; }
     }
     private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+    { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
 }

@@ -1,0 +1,27 @@
+// The scenes the host can build, each a short method standing in for a Unity scene file.
+using System;
+using System.Collections.Generic;
+using System.Reflection;
+using UnityEngine;
+
+namespace Host
+{
+	public static partial class Scenes
+	{
+		/// <summary>Builds the scene of that name on a fresh player; false when there is none.</summary>
+		public static bool Load(string name)
+		{
+			MethodInfo m = typeof(Scenes).GetMethod(name, BindingFlags.Public | BindingFlags.Static, null, Type.EmptyTypes, null);
+			if (m == null || m.ReturnType != typeof(void)) return false;
+			EngineLoop.Reset();
+			m.Invoke(null, null);
+			return true;
+		}
+
+		public static IEnumerable<string> Names()
+		{
+			foreach (MethodInfo m in typeof(Scenes).GetMethods(BindingFlags.Public | BindingFlags.Static))
+				if (m.GetParameters().Length == 0 && m.ReturnType == typeof(void)) yield return m.Name;
+		}
+	}
+}

@@ -1,0 +1,249 @@
+// Stand-in for Unity's GameObject: components, activity, lookups by name and tag, messages by
+// name, and the copy that Instantiate makes.
+using System;
+using System.Collections.Generic;
+using System.Reflection;
+
+namespace UnityEngine
+{
+	public sealed class GameObject : Object
+	{
+		internal readonly List<Component> mComponents = new List<Component>();
+		internal bool mActiveSelf = true;
+		internal bool mPersistent;
+		readonly Transform mTransform;
+
+		public string tag = "Untagged";
+		public int layer;
+
+		public GameObject() : this("New Game Object") { }
+
+		public GameObject(string name) : this(name, new Type[0]) { }
+
+		public GameObject(string name, params Type[] components)
+		{
+			this.name = name;
+			mTransform = new Transform();
+			mTransform.mGameObject = this;
+			mComponents.Add(mTransform);
+			EngineLoop.Register(this);
+			foreach (Type t in components) AddComponent(t);
+		}
+
+		public Transform transform { get { return mTransform; } }
+		public GameObject gameObject { get { return this; } }
+		public bool activeSelf { get { return mActiveSelf; } }
+		public bool activeInHierarchy { get { return mActiveSelf && (mTransform.parent == null || mTransform.parent.gameObject.activeInHierarchy); } }
+
+		/// <summary>Unity 3's name for activeSelf; setting it changes this object alone.</summary>
+		public bool active { get { return activeInHierarchy; } set { SetActive(value); } }
+
+		public void SetActive(bool value)
+		{
+			if (mActiveSelf == value) return;
+			bool was = activeInHierarchy;
+			mActiveSelf = value;
+			if (was != activeInHierarchy) EngineLoop.ActivityChanged(this, activeInHierarchy);
+		}
+
+		public void SetActiveRecursively(bool state)
+		{
+			SetActive(state);
+			foreach (Transform child in mTransform.Children()) child.gameObject.SetActiveRecursively(state);
+		}
+
+		public bool CompareTag(string t) { return tag == t; }
+
+		public T AddComponent<T>() where T : Component { return (T)AddComponent(typeof(T)); }
+
+		public Component AddComponent(Type type)
+		{
+			if (type == typeof(Transform)) return mTransform;
+			foreach (object a in type.GetCustomAttributes(typeof(RequireComponent), true))
+			{
+				Type need = ((RequireComponent)a).m_Type0;
+				if (need != null && GetComponent(need) == null) AddComponent(need);
+			}
+			Component c = (Component)Activator.CreateInstance(type, true);
+			Attach(c);
+			return c;
+		}
+
+		internal void Attach(Component c)
+		{
+			c.mGameObject = this;
+			mComponents.Add(c);
+			if (c is MonoBehaviour && activeInHierarchy) EngineLoop.Activate((MonoBehaviour)c);
+		}
+
+		public T GetComponent<T>()
+		{
+			foreach (Component c in mComponents) if (c is T && !c.mDestroyed) return (T)(object)c;
+			return default(T);
+		}
+
+		public Component GetComponent(Type type)
+		{
+			foreach (Component c in mComponents) if (type.IsInstanceOfType(c) && !c.mDestroyed) return c;
+			return null;
+		}
+
+		public Component GetComponent(string type)
+		{
+			foreach (Component c in mComponents) if (c.GetType().Name == type && !c.mDestroyed) return c;
+			return null;
+		}
+
+		public T[] GetComponents<T>()
+		{
+			List<T> list = new List<T>();
+			foreach (Component c in mComponents) if (c is T && !c.mDestroyed) list.Add((T)(object)c);
+			return list.ToArray();
+		}
+
+		public T GetComponentInChildren<T>()
+		{
+			T[] all = GetComponentsInChildren<T>(false);
+			return all.Length > 0 ? all[0] : default(T);
+		}
+
+		public T[] GetComponentsInChildren<T>() { return GetComponentsInChildren<T>(false); }
+
+		public T[] GetComponentsInChildren<T>(bool includeInactive)
+		{
+			List<T> list = new List<T>();
+			Collect(list, includeInactive);
+			return list.ToArray();
+		}
+
+		void Collect<T>(List<T> list, bool includeInactive)
+		{
+			if (!includeInactive && !activeInHierarchy) return;
+			list.AddRange(GetComponents<T>());
+			foreach (Transform child in mTransform.Children()) child.gameObject.Collect(list, includeInactive);
+		}
+
+		public T GetComponentInParent<T>()
+		{
+			for (Transform t = mTransform; t != null; t = t.parent)
+			{
+				T c = t.gameObject.GetComponent<T>();
+				if (c != null) return c;
+			}
+			return default(T);
+		}
+
+		public void SendMessage(string methodName) { SendMessage(methodName, null, SendMessageOptions.RequireReceiver); }
+		public void SendMessage(string methodName, object value) { SendMessage(methodName, value, SendMessageOptions.RequireReceiver); }
+		public void SendMessage(string methodName, SendMessageOptions options) { SendMessage(methodName, null, options); }
+
+		/// <summary>Calls the method of that name on every MonoBehaviour of this object, as Unity does.</summary>
+		public void SendMessage(string methodName, object value, SendMessageOptions options)
+		{
+			bool received = false;
+			foreach (Component c in mComponents.ToArray())
+			{
+				MonoBehaviour mb = c as MonoBehaviour;
+				if (mb == null || mb.mDestroyed) continue;
+				if (EngineLoop.Call(mb, methodName, value)) received = true;
+			}
+			if (!received && options == SendMessageOptions.RequireReceiver)
+				Debug.LogError("SendMessage " + methodName + " has no receiver!");
+		}
+
+		public void BroadcastMessage(string methodName) { BroadcastMessage(methodName, null, SendMessageOptions.RequireReceiver); }
+		public void BroadcastMessage(string methodName, object value) { BroadcastMessage(methodName, value, SendMessageOptions.RequireReceiver); }
+		public void BroadcastMessage(string methodName, SendMessageOptions options) { BroadcastMessage(methodName, null, options); }
+
+		public void BroadcastMessage(string methodName, object value, SendMessageOptions options)
+		{
+			if (!activeInHierarchy) return;
+			SendMessage(methodName, value, SendMessageOptions.DontRequireReceiver);
+			foreach (Transform child in mTransform.Children()) child.gameObject.BroadcastMessage(methodName, value, options);
+		}
+
+		/// <summary>Finds an active object by name, or by a path of names from a root ("a/b").</summary>
+		public static GameObject Find(string name)
+		{
+			if (string.IsNullOrEmpty(name)) return null;
+			string path = name.TrimStart('/');
+			int slash = path.IndexOf('/');
+			string head = slash < 0 ? path : path.Substring(0, slash);
+			foreach (GameObject go in EngineLoop.AllObjects())
+			{
+				if (!go.activeInHierarchy) continue;
+				if (name.StartsWith("/") && go.transform.parent != null) continue;
+				if (slash < 0) { if (go.name == path) return go; continue; }
+				if (go.name != head) continue;
+				Transform t = go.transform.Find(path.Substring(slash + 1));
+				if (t != null && t.gameObject.activeInHierarchy) return t.gameObject;
+			}
+			return null;
+		}
+
+		public static GameObject FindWithTag(string tag) { return FindGameObjectWithTag(tag); }
+
+		public static GameObject FindGameObjectWithTag(string tag)
+		{
+			foreach (GameObject go in EngineLoop.AllObjects()) if (go.tag == tag && go.activeInHierarchy) return go;
+			return null;
+		}
+
+		public static GameObject[] FindGameObjectsWithTag(string tag)
+		{
+			List<GameObject> list = new List<GameObject>();
+			foreach (GameObject go in EngineLoop.AllObjects()) if (go.tag == tag && go.activeInHierarchy) list.Add(go);
+			return list.ToArray();
+		}
+
+		public static GameObject CreatePrimitive(PrimitiveType type) { return new GameObject(type.ToString()); }
+
+		/// <summary>The copy Instantiate makes: the hierarchy with every component and its fields,
+		/// references inside the copied hierarchy pointing at the copies.</summary>
+		internal GameObject Clone(Transform parent)
+		{
+			Dictionary<Object, Object> map = new Dictionary<Object, Object>();
+			GameObject copy = CloneTree(parent, map, true);
+			foreach (Object o in map.Values)
+			{
+				Component c = o as Component;
+				if (c == null || c is Transform) continue;
+				for (Type t = c.GetType(); t != null && t != typeof(Component); t = t.BaseType)
+					foreach (FieldInfo f in t.GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
+					{
+						Object v = f.GetValue(c) as Object;
+						Object mapped;
+						if (!ReferenceEquals(v, null) && map.TryGetValue(v, out mapped)) f.SetValue(c, mapped);
+					}
+			}
+			if (copy.activeInHierarchy) EngineLoop.ActivityChanged(copy, true);
+			return copy;
+		}
+
+		GameObject CloneTree(Transform parent, Dictionary<Object, Object> map, bool root)
+		{
+			GameObject copy = new GameObject(root ? name + "(Clone)" : name);
+			copy.mActiveSelf = false;
+			copy.tag = tag;
+			copy.layer = layer;
+			map[this] = copy;
+			map[mTransform] = copy.mTransform;
+			copy.mTransform.CopyFrom(mTransform);
+			if (parent != null) copy.mTransform.SetParentSilently(parent);
+			foreach (Component c in mComponents)
+			{
+				if (c is Transform || c.mDestroyed) continue;
+				Component cc = (Component)c.MemberwiseCloneObject();
+				if (cc is MonoBehaviour) ((MonoBehaviour)cc).ResetRuntimeState();
+				cc.mGameObject = copy;
+				copy.mComponents.Add(cc);
+				map[c] = cc;
+			}
+			foreach (Transform child in mTransform.Children()) child.gameObject.CloneTree(copy.mTransform, map, false);
+			copy.mActiveSelf = mActiveSelf;
+			return copy;
+		}
+	}
+
+	public enum PrimitiveType { Sphere, Capsule, Cylinder, Cube, Plane, Quad }
+}
