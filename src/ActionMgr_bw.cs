@@ -471,7 +471,8 @@ public class ActionMgr_bw : MonoBehaviour
     /// <param name="fy"></param>
     void JumpMove(out float fx, out float fy, float deltaTime)
     {
-
+        fx = _currentXDirection * _currentMoveSpeed * deltaTime;
+        fy = _currentYDirection * _currentMoveSpeed * deltaTime;
     }
 
     void FlyEnd()
@@ -486,7 +487,27 @@ public class ActionMgr_bw : MonoBehaviour
     /// <param name="y"></param>
     void CommonMove(out float x, out float y, float deltaTime)
     {
+        x = _currentXDirection * _currentMoveSpeed * deltaTime;
+        y = _currentYDirection * _currentMoveSpeed * deltaTime;
+    }
 
+    /// <summary>
+    /// 停止移动
+    /// </summary>
+    public void StopMove_bw()
+    {
+        _ifMoving = false;
+        _currentXDirection = 0;
+        _currentYDirection = 0;
+    }
+
+    /// <summary>
+    /// Plays the clip named name (action and direction) as playType at speed; the clips themselves
+    /// (the cartoon tree) are left empty by the first commit, so only the current name is kept.
+    /// </summary>
+    public void Play(string name, clipsPlayType_bw playType, float speed)
+    {
+        _currentAnimationName = name;
     }
 
     public Vector3 StopPoint

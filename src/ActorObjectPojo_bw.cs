@@ -4,7 +4,7 @@ using UnityEngine;
 /// Bundles the per-fighter managers and scene state; most members do nothing until _valid is set
 /// through Valid.
 /// </summary>
-public class ActorObjectPojo_bw
+public class ActorObjectPojo_bw : MonoBehaviour
 {
     private bool _disappear;
     private bool _display;
@@ -31,6 +31,28 @@ public class ActorObjectPojo_bw
     public int _currentBattleSceneId;
     public int _anyMoney;
     public bool _valid;
+
+    // 战斗状态
+    public uint _ID;                                    // 角色id
+    public FightGlobe.MONSTERSTYLE_ENUM _camp;           // 阵营
+    public int _controlType;                            // 控制类型 (GlobalConfig.TYPE_*)
+    public MonsterPojo_bw _baseMonsterData;             // 怪物表数据
+    public BattleAttr_bw _battleAttr = new BattleAttr_bw(); // 战斗属性
+    public float _currentLife;                          // 当前血量
+    public BattleProperties_bw _curBattle;              // 当前战斗
+    public EventMgr_bw _Action;                         // 动作事件
+    public PlayerPojo_bw _attackTargetPo;               // 攻击目标
+    public Vector3 _attackTargetPosition;
+    public int _attackTargetDirection;
+    public int m_currDirection;                         // 当前朝向, 0左 1右
+    public bool _ifRuning;                              // 是否在跑动
+    public bool _ifRun;                                 // 是否要逃跑
+    public bool _isRunAway;                             // 逃跑后是否销毁
+    public bool _ifBlast;                               // 爆发攻击
+    public bool _ifReturnBlood;                         // 回血
+    public bool _isSoldier;                             // 是否小兵
+    public string _standActionName;
+    public string _runActionName;
 
     public ActorObjectPojo_bw()
     {

@@ -1,6 +1,5 @@
 using UnityEngine;
 using socket_struct;
-using Lib_bw;
 
 /// <summary>
 /// Prompt asking whether to add friendName as a friend after a battle.

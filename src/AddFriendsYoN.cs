@@ -1,6 +1,5 @@
 using UnityEngine;
 using socket_struct;
-using Lib_bw;
 
 /// <summary>
 /// Incoming friend request prompt. Call StructFriend before the buttons are used.

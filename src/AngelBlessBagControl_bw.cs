@@ -1,4 +1,3 @@
-using BeautyList.Repository;
 using UnityEngine;
 
 /// <summary>

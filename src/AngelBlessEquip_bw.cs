@@ -1,4 +1,3 @@
-using BeautyList.Repository;
 
 /// <summary>
 /// Plain class, not a MonoBehaviour: it links one equipment bag to an IAngelEquipOwner_bw, which

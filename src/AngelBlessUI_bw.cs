@@ -1,6 +1,3 @@
-using BeautyList.Repository;
-using LinError;
-using socket_object;
 using UnityEngine;
 
 /// <summary>

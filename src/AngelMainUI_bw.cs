@@ -1,5 +1,3 @@
-using BeautyList.Repository;
-using socket_object;
 using System.Collections;
 using System.Collections.Generic;
 using UnityEngine;

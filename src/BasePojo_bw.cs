@@ -5,7 +5,7 @@ using UnityEngine;
 /// Base class for table records, holding an id and a name; it can be filled from JSON or from a
 /// table row.
 /// </summary>
-public class BasePojo_bw {
+public class BasePojo_bw : MonoBehaviour {
 	protected int _baseId;
     protected string _name;
 
@@ -20,7 +20,9 @@ public class BasePojo_bw {
 
 	public int Id
 	{
+		get { return _baseId; }
 		set{
+			_baseId = value;
 		}
 	}
 

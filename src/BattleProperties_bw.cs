@@ -26,6 +26,18 @@ public class BattleProperties_bw
     int _sceneId;
     int _roomId;
 
+    public int _fightId;    /*战斗编号*/
+    public int _battleId;   /*战场编号*/
+    public List<PlayerVo_bw> _teamMembers = new List<PlayerVo_bw>();   /*本方队员*/
+
+    /// <summary>
+    /// Whether vo belongs to this battle's own team, so it must not be attacked.
+    /// </summary>
+    public bool IsTeamMemberAbortion_bw(PlayerVo_bw vo)
+    {
+        return _teamMembers.Contains(vo);
+    }
+
 
     public BattleProperties_bw()
     {

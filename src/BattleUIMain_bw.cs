@@ -12,9 +12,9 @@ public class BattleUIMain_bw : MonoBehaviour
     public UIPageSliderMgr_bw _pageSliderMgr;   /*翻页控制器*/
     /// <summary>
     /// Static, so the selected copy type outlives this panel and is shared by every instance; it
-    /// defaults to Normal.
+    /// defaults to OrdinaryCopy.
     /// </summary>
-    public static CopyType SelectCopyType = CopyType.Normal; /*选中副本类型（默认为经典副本）*/
+    public static CopyType SelectCopyType = CopyType.OrdinaryCopy; /*选中副本类型（默认为经典副本）*/
     private List<BattleUI> _battleUIList; /*副本列表*/
 
     private int _currentBattleId;   /*当前副本Id*/

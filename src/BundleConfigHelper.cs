@@ -29,4 +29,24 @@ public class ResourceLoadInfo
     //注意：当是文件下载的时候请传入相对地址，相对游戏根目录的地址
     public object userData;//用来作为回掉函数的参数
     public BundleDownLoadControl.DownLoadCallbackDel callbackDel;//回掉函数
+
+    /// <summary>
+    /// Address the file is downloaded from, and where it is saved.
+    /// </summary>
+    public string _url;
+    public string _localPath;
+    /// <summary>
+    /// Set once a download thread has taken this request.
+    /// </summary>
+    public bool _bIsThreadDown;
+
+    public ResourceLoadInfo(string asset, string localPath, string url, BundleDownLoadControl.DownLoadCallbackDel callback, object data)
+    {
+        assets = new List<string>();
+        assets.Add(asset);
+        _localPath = localPath;
+        _url = url;
+        callbackDel = callback;
+        userData = data;
+    }
 }

@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Collections;
 using System.Collections.Generic;
 using UnityEngine;
 using EasyMotion2D;
@@ -94,9 +95,155 @@ public partial class BundleDownLoadControl : MonoBehaviour
 
 	public List<WWW> _wwwList = new List<WWW>();
 
+	/// <summary>
+	/// true: the resources are asset bundles loaded and kept in _dictLocalCatchs; false: raw files.
+	/// </summary>
+	public static bool _bUsedAssetBundleSystem = true;
+
+	/// <summary>
+	/// MD5 of each bundle on the server, read by CompareVersionNew.
+	/// </summary>
+	private Dictionary<string, string> _dictServerMD5 = new Dictionary<string, string>();
+
+	private int _downLoadTotal = 0;
+	private int _downLoadDone = 0;
+
+	/// <summary>
+	/// Asset names may be given from the project folder ("Assets/Resources/ui/a.unity3d"); the
+	/// server and the local folder hold them from below Resources/ ("ui/a.unity3d").
+	/// </summary>
+	string SpecialCutFile(string asset)
+	{
+		int cut = asset.LastIndexOf("Resources/");
+		return cut < 0 ? asset : asset.Substring(cut + "Resources/".Length);
+	}
+
+	/// <summary>
+	/// Queues a download request and starts queued ones while fewer than _ThreadCount run.
+	/// </summary>
+	void DoResourceDownLoad(ResourceLoadInfo info)
+	{
+		mResourceLoadInfos.AddLast(info);
+		DownLoadNext();
+	}
+
+	void DownLoadNext()
+	{
+		foreach (ResourceLoadInfo info in mResourceLoadInfos)
+		{
+			if (_threadIndownList.Count >= _ThreadCount)
+				return;
+			ThreadDownload(info);
+		}
+	}
+
+	/// <summary>
+	/// Downloads one request, saves it under its local path, keeps the bundle loaded, records its
+	/// new MD5 and calls back; then starts the next queued request.
+	/// </summary>
+	IEnumerator DoDownLoadProcessThread(int threadId, ResourceLoadInfo info)
+	{
+		ThreadDownloadInfo threadInfo = new ThreadDownloadInfo();
+		threadInfo._inLoading = true;
+		_threadIndownList.Add(threadInfo);
+
+		WWW www = new WWW(info._url);
+		_wwwList.Add(www);
+		yield return www;
+		_wwwList.Remove(www);
+		_threadIndownList.Remove(threadInfo);
+		mResourceLoadInfos.Remove(info);
+
+		string asset = SpecialCutFile(info.assets[0]);
+		if (www.error != null)
+		{
+			LogWnd_bw.DoDebug_bw("DownLoad error " + info._url + " " + www.error);
+			Debug.Log(www.error);
+		}
+		else
+		{
+			string fileDir = Path.GetDirectoryName(info._localPath);
+			if (!string.IsNullOrEmpty(fileDir) && !Directory.Exists(fileDir))
+				Directory.CreateDirectory(fileDir);
+			File.WriteAllBytes(info._localPath, www.bytes);
+			if (_bUsedAssetBundleSystem)
+			{
+				DestroyBundle(asset, false);
+				_dictLocalCatchs[asset] = www.assetBundle;
+			}
+
+			string md5;
+			if (_dictServerMD5.TryGetValue(asset, out md5))
+				WriteLocalMd5File(new KeyValuePair<string, string>(asset, md5));
+
+			if (info.callbackDel != null)
+				info.callbackDel(info.userData);
+		}
+		www.Dispose();
+		DownLoadNext();
+	}
+
+	/// <summary>
+	/// Reads the server's versionMD5 bundle and the local versionMD5 file, then downloads every
+	/// bundle that is missing here or whose MD5 differs. _sliderVal follows the downloads; at the
+	/// end isInitEndOver is set.
+	/// </summary>
+	IEnumerator CompareVersionNew()
+	{
+		m_urlHttpRoot = ConfigureCenter_bw.getsDecompressUrlPath_bw();
+		WWW www = new WWW(m_urlHttpRoot + Md5FileName + ".unity3d");
+		yield return www;
+		if (www.error != null)
+		{
+			Debug.Log(www.error);
+			www.Dispose();
+			yield break;
+		}
+		_dictServerMD5.Clear();
+		GetVersionMd5List(www.assetBundle, _dictServerMD5);
+		www.Dispose();
+
+		string localMd5File = _bUsedAssetBundleSystem ? PathTool_bw.GetLocalResRoot() + Md5FileName : PathTool_bw.GetLocalRawRoot() + Md5FileName + ".txt";
+		_dictLocalMD5.Clear();
+		if (File.Exists(localMd5File))
+		{
+			JSONObject localJson = JSONConvert.DeserializeObject(File.ReadAllText(localMd5File)) as JSONObject;
+			foreach (var v in localJson)
+			{
+				_dictLocalMD5[v.Key] = v.Value as string;
+				_localResourceControl._dictCatchFileMD5[v.Key] = v.Value as string;
+			}
+		}
+
+		List<string> changed = new List<string>();
+		foreach (var kv in _dictServerMD5)
+		{
+			string localMd5;
+			if (!_dictLocalMD5.TryGetValue(kv.Key, out localMd5) || localMd5 != kv.Value)
+				changed.Add(kv.Key);
+		}
+
+		_downLoadTotal = changed.Count;
+		_downLoadDone = 0;
+		if (changed.Count > 0)
+		{
+			DownLoad(changed, OneBundleDownLoaded, null, false);
+			while (_downLoadDone < _downLoadTotal && mResourceLoadInfos.Count > 0)
+				yield return null;
+		}
+		_sliderVal = 1;
+		isInitEndOver = true;
+	}
+
+	void OneBundleDownLoaded(System.Object userData)
+	{
+		_downLoadDone++;
+		_sliderVal = _downLoadDone / (float)_downLoadTotal;
+	}
+
 	private void GetVersionMd5List(AssetBundle ab, Dictionary<string, string> cacheMd5)
 	{
-		var abjson = (AbBundleJsonInfo)ab.Load("abjson");
+		var abjson = (TextAsset)ab.Load("abjson");
 		JSONObject jsonObj = JSONConvert.DeserializeObject(abjson.text) as JSONObject;
 		string[] allAssetNames = ab.GetAllAssetNames();
 		foreach(var v in allAssetNames)
@@ -110,10 +257,10 @@ public partial class BundleDownLoadControl : MonoBehaviour
 	 
 	private void InitBundleDepend(AssetBundle ab)
 	{
-		var abjson = (AbBundleJsonInfo)ab.Load("abjson");
+		var abjson = (TextAsset)ab.Load("abjson");
 		JSONObject jsonObj = JSONConvert.DeserializeObject(abjson.text) as JSONObject;
 		 
-		DependControl.instance.Dictionary.Clear();
+		DependControl.Instance.Dictionary.Clear();
 		foreach(var v in jsonObj)
 		{
 			var bundleName = v.Key;
@@ -124,7 +271,7 @@ public partial class BundleDownLoadControl : MonoBehaviour
 			}
 			foreach(var dep in jsonDep)
 			{
-                var depInfoItem = DependControl.instance.GetCreateDependInfoByAssetName(bundleName);
+                var depInfoItem = DependControl.Instance.GetCreateDependInfoByAssetName(bundleName);
 				 
                 string depBundleName = dep.Key;
 				int maxLevel = (int)((long)jsonDep[depBundleName]);
@@ -285,7 +432,7 @@ public partial class BundleDownLoadControl : MonoBehaviour
 			}	
 		}
 		
-		DependControl.instance.Update();
+		DependControl.Instance.Update();
 		SharedMemoryControl_bw.sInstance.UpDate(Time.deltaTime);
 		
 		foreach (var threadInfo in _threadIndownList)
@@ -317,7 +464,7 @@ public partial class BundleDownLoadControl : MonoBehaviour
 		{
 			if (kv.Key.EndsWith(DependControl._dependXmlFile))
 			{
-				DependControl.instance.Begin_bw();
+				DependControl.Instance.Begin_bw();
 			}
 		}
 	}

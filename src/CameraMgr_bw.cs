@@ -40,6 +40,19 @@ public class CameraMgr_bw : MonoBehaviour
     /// Cached view size.
     /// </summary>
     private float _cameraHeight;
+    //是否自动跟随角色
+    public bool _autoFollow;
+    //跟随的角色
+    private Transform _followTarget;
+
+    /// <summary>
+    /// Sets the fighter the camera follows and turns following on.
+    /// </summary>
+    public void Init_bw(Transform target)
+    {
+        _followTarget = target;
+        _autoFollow = true;
+    }
 
     #region Update移动控制
     //初次加载场景，移动摄像机根节点时，开场行走

@@ -1,7 +1,5 @@
 using socket_struct;
-using TableTool;
 using UnityEngine;
-using Utage;
 
 public class ChatMsgMgr_bw : MonoBehaviour
 {
@@ -51,6 +49,7 @@ public class ChatMsgMgr_bw : MonoBehaviour
     {
         set
         {
+            _curChannel = value;
         }
     }
 

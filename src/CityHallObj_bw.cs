@@ -1,5 +1,4 @@
 using UnityEngine;
-using Lib_bw;
 
 /// <summary>
 /// Base for town objects that can be moved or approached. It sets a draw depth, which _DepthLimit

@@ -1,5 +1,4 @@
 using UnityEngine;
-using Lib_bw;
 
 /// <summary>
 /// Town trigger identified by _TriggerID that leads into a battle when clicked.

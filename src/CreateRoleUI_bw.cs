@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using GameSocketLib.Socket.Protocols;
 using socket_struct;
 using UnityEngine;
 

@@ -32,6 +32,37 @@ public class DependControl : Singleton<DependControl>
     private const string _DependXml = "Assets/ClientVersion/Depend.xml";
     private Dictionary<string, DependInfo_bw> _dictDepends =
         new Dictionary<string, DependInfo_bw>(StringComparer.OrdinalIgnoreCase);
+    public const string _DependXmlPath = _DependXml;
+    public const string _dependXmlFile = "Depend.xml";
+
+    /// <summary>
+    /// Each bundle's dependencies read from the shared depend bundle, by bundle name.
+    /// </summary>
+    private Dictionary<string, AssetDependInfo> _dictAssetDepends =
+        new Dictionary<string, AssetDependInfo>(StringComparer.OrdinalIgnoreCase);
+
+    public Dictionary<string, AssetDependInfo> Dictionary
+    {
+        get { return _dictAssetDepends; }
+    }
+
+    public AssetDependInfo GetCreateDependInfoByAssetName(string assetName)
+    {
+        AssetDependInfo info;
+        if (!_dictAssetDepends.TryGetValue(assetName, out info))
+        {
+            info = new AssetDependInfo(assetName);
+            _dictAssetDepends.Add(assetName, info);
+        }
+        return info;
+    }
+
+    /// <summary>
+    /// Per-frame tick from BundleDownLoadControl; the first commit gives it no work.
+    /// </summary>
+    public void Update()
+    {
+    }
 
     public void Begin_bw(string xmlfile = "")
     {

@@ -1,5 +1,4 @@
 using UnityEngine;
-using Lib_bw;
 
 /// <summary>
 /// Opens the NPC dialog for a given NPC ID through _NPCDialog.

@@ -1,5 +1,4 @@
 using UnityEngine;
-using Lib_bw;
 
 /// <summary>
 /// Shows _SmallWnd while this object is pressed.

@@ -1,5 +1,4 @@
 using UnityEngine;
-using LuaInterface;
 
 /// <summary>
 /// One egg. _bSmashed switches between _FullImg and _BrokenImg.

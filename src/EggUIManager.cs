@@ -1,9 +1,6 @@
 using System.Collections.Generic;
 using UnityEngine;
-using Utility;
-using socket_game_bw;
 using socket_struct;
-using LuaInterface;
 using System.Timers;
 
 public class EggUIManager : MonoBehaviour

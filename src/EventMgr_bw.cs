@@ -18,6 +18,27 @@ public class EventMgr_bw : MonoBehaviour {
     public int _fallDown;
 
 	private List<EventPojo_bw> _eventPoList;
+
+	/// <summary>What runs when an action's clip ends, by action name; setting one again replaces it.</summary>
+	public Dictionary<string, System.Action> _completeHandlers = new Dictionary<string, System.Action>();
+	/// <summary>What runs at a point (0..1 of the clip) of an action, by action name.</summary>
+	public Dictionary<string, List<KeyValuePair<float, System.Action>>> _triggers = new Dictionary<string, List<KeyValuePair<float, System.Action>>>();
+
+	public void SetCompleteHandler_bw(string action, System.Action handler)
+	{
+		_completeHandlers[action] = handler;
+	}
+
+	public void AddTrigger_bw(string action, float time, System.Action handler)
+	{
+		List<KeyValuePair<float, System.Action>> list;
+		if (_triggers.TryGetValue(action, out list) == false)
+		{
+			list = new List<KeyValuePair<float, System.Action>>();
+			_triggers[action] = list;
+		}
+		list.Add(new KeyValuePair<float, System.Action>(time, handler));
+	}
     
 	private void AddMEvent(ExlRow_bw l) {
     }

@@ -1,5 +1,4 @@
 using UnityEngine;
-using Lib_bw;
 
 /// <summary>
 /// One row in the feature-unlock list: the name, icon, description, reward and unlock level, plus a

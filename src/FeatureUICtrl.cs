@@ -1,5 +1,4 @@
 using UnityEngine;
-using Lib_bw;
 
 /// <summary>
 /// Builds the feature list from mCellPrefab under mGrid. mFirstCellYPos is where the rows start.

@@ -1,8 +1,6 @@
 using UnityEngine;
 using System.Collections.Generic;
 using socket_struct;
-using NGUITools = Lib_bw.NGUITools_bw;
-using Lib_bw;
 
 /// <summary>
 /// Friend search and invite input panel.

@@ -1,7 +1,4 @@
 using UnityEngine;
-using Lib_bw;
-using GF_3DActor;
-using SB_RoleWin_bw;
 
 /// <summary>
 /// Friend equipment and attribute viewer for _FriendName, using their _Career for the avatar.

@@ -1,6 +1,4 @@
 using UnityEngine;
-using Lib_bw;
-using NGUITools = Lib_bw.NGUITools_bw;
 
 //好友信息管理
 public class FriendInfoMgr_bw : MonoBehaviour

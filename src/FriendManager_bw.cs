@@ -66,11 +66,11 @@ public class FriendManager_bw
             // A new list replaces the old one, so items from an earlier friend are never mixed in.
             CurrentFriendEquip = new List<ClientItem>();
             //更新玩家装备列表
-            for (int i = 0; i < req.itemList.Count; i++)
+            for (int i = 0; i < req.bag.items.Count; i++)
             {
-                // Each server item is turned into a ClientItem in the server's order; an itemList
-                // of null would throw here.
-                CurrentFriendEquip.Add(ItemManager.Instance.CreatClientItem(req.itemList[i]));                
+                // Each server item is turned into a ClientItem in the server's order; a reply
+                // without its bag would throw here.
+                CurrentFriendEquip.Add(ItemManager.Instance.CreatClientItem(req.bag.items[i]));                
             }
             // The response is stored only after the list is fully built.
             m_curFriendInfo = req;

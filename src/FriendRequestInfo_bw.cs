@@ -1,7 +1,6 @@
 using UnityEngine;
 using System.Collections.Generic;
 using socket_struct;
-using Lib_bw;
 
 
 /// <summary>

@@ -1,8 +1,6 @@
 using System.Collections.Generic;
 using UnityEngine;
 using socket_struct;
-using NGUITools = Lib_bw.NGUITools_bw;
-using Lib_bw;
 
 /// <summary>
 /// Friend screen: the friend list, requests, rewards, signature, friendship points and the energy

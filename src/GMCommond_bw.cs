@@ -37,8 +37,7 @@ public class GMCommond_bw : Singleton<GMCommond_bw>
 
     private void Command2Server(string strsz, string[] strAward)
     {
-        // strsz must have at least three characters. Remove(0, 3) turns "gm output" into "output"
-        // and throws ArgumentOutOfRangeException on anything shorter.
+        // Remove(0, 3) drops the command name and its '&': "gm&output" gives "output".
         string _strCommand = strsz.Remove(0, 3);
 
         // 測試傷害計算輸出
@@ -77,9 +76,9 @@ public class GMCommond_bw : Singleton<GMCommond_bw>
         // name.
         if (Instance.gmList.ContainsKey(strsz))
         {
-            // Each handler receives the bare command name as strsz, e.g. "gm", not the text after
-            // '&'.
-            Instance.gmList[strsz].Invoke(strsz, strAward);
+            // Each handler receives the whole command as strsz, e.g. "gm&output", and the text
+            // after '&' split at '|'.
+            Instance.gmList[strsz].Invoke(str, strAward);
         }
     }
 }

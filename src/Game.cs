@@ -3,8 +3,6 @@ using UnityEngine;
 using System.Net.Sockets;
 using System.Collections;
 using System.Collections.Generic;
-using Socket_Client;
-using Socket_SimpleNet;
 using socket_struct;
 
 public partial class Game : Singleton<Game>
@@ -1329,9 +1327,9 @@ public partial class Game : Singleton<Game>
     }
 
     /// <summary>
-    /// Collapses a flat monster list into one StructCount per Sys_MonsterID, where CountNum is how
-    /// many times that ID occurs. For example, IDs 5, 5, 7 give two entries: (ID 5, CountNum 2) and
-    /// (ID 7, CountNum 1). An empty list yields an empty, non-null result. A null list throws at
+    /// Collapses a flat monster list into one StructCount per monster ID, where count is how
+    /// many times that ID occurs. For example, IDs 5, 5, 7 give two entries: (id 5, count 2) and
+    /// (id 7, count 1). An empty list yields an empty, non-null result. A null list throws at
     /// the foreach.
     /// </summary>
     public static void PBCountMonsterInfo_bw(List<MonsterData_bw> monsterList, out List<StructCount> monsters)
@@ -1346,25 +1344,25 @@ public partial class Game : Singleton<Game>
         foreach (MonsterData_bw mInfo in monsterList)
         {
             StructCount info;
-            if (monsterDir.ContainsKey(mInfo.Sys_MonsterID))
+            if (monsterDir.ContainsKey(mInfo.ID))
             {
                 // The entry is read out, changed, then stored back under the same key. If
                 // StructCount is a value type, the increment only lands in the dictionary because
                 // of that store.
-                info = monsterDir[mInfo.Sys_MonsterID];
-                info.CountNum += 1;
+                info = monsterDir[mInfo.ID];
+                info.count += 1;
                 // Dropping this write-back would leave the count at 1 whenever StructCount is a
                 // value type.
-                monsterDir[mInfo.Sys_MonsterID] = info;
+                monsterDir[mInfo.ID] = info;
             }
             else
             {
                 // First sighting of an ID starts its count at 1, not 0, because this monster
                 // itself is counted.
                 info = new StructCount();
-                info.ID = mInfo.Sys_MonsterID;
-                info.CountNum = 1;
-                monsterDir[mInfo.Sys_MonsterID] = info;
+                info.id = mInfo.ID;
+                info.count = 1;
+                monsterDir[mInfo.ID] = info;
             }
         }
 

@@ -1,5 +1,4 @@
 using UnityEngine;
-using wellalin;
 
 /// <summary>
 /// 游戏数据加载配置

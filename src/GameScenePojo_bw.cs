@@ -3,6 +3,8 @@
 /// </summary>
 public class GameScenePojo_bw : BasePojo_bw
 {
+    /// <summary>Scene type (GameDataKey).</summary>
+    public int type;
     private int _out_3;
     private int _outMin_3;
     private int _out_2;

@@ -1,4 +1,3 @@
-using wellalin;
 
 /// <summary>
 /// 游戏文本

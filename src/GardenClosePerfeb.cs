@@ -1,5 +1,4 @@
 using UnityEngine;
-using socket_game_bw;
 
 /// <summary>
 /// Close button for the garden panels garden_leixing and garden_zhongzhi.

@@ -1,5 +1,4 @@
 using UnityEngine;
-using socket_game_bw;
 
 /// <summary>
 /// Seed entry that plants on the selected land and updates the GardenZhongzhi panel.

@@ -1,5 +1,4 @@
 using UnityEngine;
-using socket_game_bw;
 
 /// <summary>
 /// Progress slider used for planting and harvesting. It reports back to the GardenUI it holds.

@@ -1,5 +1,4 @@
 using UnityEngine;
-using socket_game_bw;
 
 /// <summary>
 /// Main garden screen. It owns the land plots in grand_tudi and their cooldowns.

@@ -1,5 +1,4 @@
 using UnityEngine;
-using socket_game_bw;
 
 /// <summary>
 /// Planting panel for one land: shows the role's quality, level and cost, and offers max-level and

@@ -1,6 +1,4 @@
 using UnityEngine;
-using MessageBox = LuaInterface.MessageBox;
-using ProtobufSocket;
 
 /// <summary>
 /// Logout, role change and account change all lead to GoLogin.

@@ -1,6 +1,5 @@
 using UnityEngine;
 using System.Collections.Generic;
-using socket_game_bw;
 using socket_struct;
 
 /// <summary>

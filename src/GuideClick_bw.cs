@@ -1,5 +1,4 @@
 using UnityEngine;
-using LuaInterface;
 
 /// <summary>
 /// Guide click layer. It forwards input to the guide target and handles skipping.

@@ -1,6 +1,4 @@
 using UnityEngine;
-using Symbol;
-using LuaInterface;
 
 /// <summary>
 /// Routes guide steps to the dialog, button and menu managers.

@@ -1,6 +1,4 @@
 using UnityEngine;
-using LuaInterface;
-using CoroutineUtility;
 
 /// <summary>
 /// Arrow and block for pointing at a guide target on the left, right or bottom.

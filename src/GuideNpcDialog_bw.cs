@@ -1,9 +1,5 @@
 using UnityEngine;
 using System.Collections.Generic;
-using Symbol;
-using LuaInterface;
-using CoroutineUtility;
-using UtilityBw;
 
 /// <summary>
 /// NPC guide dialog that steps through _QuestDialog by _CurDialogId.

@@ -47,6 +47,18 @@ public class ClientItemPublican
 public class ClientStockTake_bw
 {
 	private ArrayList ContainerList;
+
+	/// <summary>
+	/// 主背包: the first of the player's containers, made on first use.
+	/// </summary>
+	public ClientContainerObj_bw GetMainBag()
+	{
+		if (ContainerList == null)
+			ContainerList = new ArrayList();
+		if (ContainerList.Count == 0)
+			ContainerList.Add(new ClientContainerObj_bw());
+		return (ClientContainerObj_bw)ContainerList[0];
+	}
 }
 
 public class ClientContainerObj_bw
@@ -57,6 +69,38 @@ public class ClientContainerObj_bw
 	public static readonly int INVAILD_SLOT = 0;
 	private int _ItemCountNum;
 	private ArrayList _ItemDataList;
+
+	/// <summary>
+	/// The item in that slot, or null for an empty slot or one past the bag's end.
+	/// </summary>
+	public ClientItem GetItem(uint slot)
+	{
+		if (_ItemDataList == null || slot >= _ItemDataList.Count)
+			return null;
+		return (ClientItem)_ItemDataList[(int)slot];
+	}
+
+	/// <summary>
+	/// 整理: the items move to the first slots, keeping their order, and learn their new slot.
+	/// </summary>
+	public void Sort()
+	{
+		if (_ItemDataList == null)
+			return;
+		ArrayList sorted = new ArrayList();
+		foreach (ClientItem item in _ItemDataList)
+		{
+			if (item != null)
+				sorted.Add(item);
+		}
+		for (int i = 0; i < _ItemDataList.Count; i++)
+		{
+			ClientItem item = i < sorted.Count ? (ClientItem)sorted[i] : null;
+			if (item != null)
+				item._SlotID = i;
+			_ItemDataList[i] = item;
+		}
+	}
 }
 
 public class ClientItem : ClientItemInfo
@@ -64,6 +108,14 @@ public class ClientItem : ClientItemInfo
 	public bool _BeLocked;
 	public long _ItemID;
 	public int _SlotID;
+
+	/// <summary>
+	/// Whether the item's Class column (its item type) is type.
+	/// </summary>
+	public bool IsBelongType(ITEM_TYPE type)
+	{
+		return System.Convert.ToInt32(_rowData.FieldList[ExlField_Item.Class]) == (int)type;
+	}
 }
 
 public class ClientItemInfo : ClientItemSeed

@@ -9,6 +9,16 @@ public partial class LocalBundleControl_bw
     private string LOCAL_VERSION_PATH = "";
     private string LOCAL_MD5_FILENAME = "";
 
+    /// <summary>
+    /// Version of the resources on this device.
+    /// </summary>
+    public static string _LocalVersion;
+
+    /// <summary>
+    /// MD5 of each local resource file, by asset name, as the versionMD5 file holds them.
+    /// </summary>
+    public System.Collections.Generic.Dictionary<string, string> _dictCatchFileMD5 = new System.Collections.Generic.Dictionary<string, string>();
+
     public LocalBundleControl_bw() {
 		TopLogWindowEx_bw.WndDebug_bw("11111111111111111111111111");
 	}
@@ -72,7 +82,7 @@ public partial class LocalBundleControl_bw
             TopLogWindowEx_bw.WndDebug_bw("AppendMD5ToFile = str =  " + str);
             TopLogWindowEx_bw.WndDebug_bw("LOCAL_MD5_FILENAME = " + LOCAL_MD5_FILENAME);
 
-            LOCAL_MD5_FILENAME = LOCAL_MD5_FILENAME.Replace("/", "\\");
+            LOCAL_MD5_FILENAME = LOCAL_MD5_FILENAME.Replace('/', Path.DirectorySeparatorChar);
 
 			WriteStr(str, LOCAL_MD5_FILENAME);
 		}
@@ -113,7 +123,7 @@ public partial class LocalBundleControl_bw
                 _dictCatchFileMD5[asset] = md5;
             }
             string str = JSONConvert.SerializeObject(_dictCatchFileMD5);
-            LOCAL_MD5_FILENAME = LOCAL_MD5_FILENAME.Replace("/", "\\");
+            LOCAL_MD5_FILENAME = LOCAL_MD5_FILENAME.Replace('/', Path.DirectorySeparatorChar);
 
 			WriteStr(str, LOCAL_MD5_FILENAME);
 		}
@@ -121,7 +131,7 @@ public partial class LocalBundleControl_bw
 
     public void Write(byte[] bytes, string filePath)
     {
-        LOCAL_MD5_FILENAME = LOCAL_MD5_FILENAME.Replace("/", "\\");
+        LOCAL_MD5_FILENAME = LOCAL_MD5_FILENAME.Replace('/', Path.DirectorySeparatorChar);
         var s = DecryptUtil.Encryption(bytes, null, DecryptUtil.DefaultKey);
 
         if (!File.Exists(filePath))
@@ -136,6 +146,19 @@ public partial class LocalBundleControl_bw
         }
 
         File.WriteAllBytes(filePath,s);
+    }
+
+    /// <summary>
+    /// Writes the text to the file, creating its folder first.
+    /// </summary>
+    public void WriteStr(string str, string filePath)
+    {
+        string fileDir = Path.GetDirectoryName(filePath);
+        if (!string.IsNullOrEmpty(fileDir) && !Directory.Exists(fileDir))
+        {
+            Directory.CreateDirectory(fileDir);
+        }
+        File.WriteAllText(filePath, str);
     }
 
     public void Delete(string filePath)

@@ -1,6 +1,3 @@
-using Engine;
-using GameSocketLib.Socket.Defines;
-using GameSocketLib.Socket.Protocols;
 using UnityEngine;
 
 /// <summary>

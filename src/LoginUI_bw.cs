@@ -1,5 +1,3 @@
-using GameSocketLib.Socket.Defines;
-using GameSocketLib.Socket.Protocols;
 using socket_struct;
 using UnityEngine;
 

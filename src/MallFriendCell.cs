@@ -1,6 +1,3 @@
-using GameSocketLib.Socket.Protocols;
-using GameUI;
-using Globals;
 using socket_struct;
 using UnityEngine;
 

@@ -1,5 +1,3 @@
-using EventSystems;
-using GameUI;
 using socket_struct;
 using UnityEngine;
 

@@ -1,5 +1,3 @@
-using GameSocketLib.Socket.Protocols;
-using GameUI;
 using socket_struct;
 using UnityEngine;
 

@@ -1,4 +1,3 @@
-using GameUI;
 using UnityEngine;
 
 public class MallShiChuan : MonoBehaviour

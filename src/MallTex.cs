@@ -1,6 +1,3 @@
-using Engine;
-using GameSocketLib.Socket.Protocols;
-using Globals;
 using socket_struct;
 using UnityEngine;
 

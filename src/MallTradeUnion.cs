@@ -1,8 +1,4 @@
 using System.Collections.Generic;
-using EventSystems;
-using GameSocketLib.Socket.Protocols;
-using GameUI;
-using MobileCSharp;
 using socket_struct;
 using UnityEngine;
 

@@ -1,8 +1,4 @@
 using System.Collections.Generic;
-using Engine;
-using GameSocketLib.Socket.Defines;
-using GameSocketLib.Socket.Protocols;
-using Globals;
 using socket_struct;
 using UnityEngine;
 

@@ -1,8 +1,6 @@
 using UnityEngine;
-using Binding;
 using System;
 using System.Collections.Generic;
-using Sphere;
 
 /// <summary>
 /// Monster AI state codes; the numbers are matched against the configured AI type, so reusing or
@@ -156,11 +154,29 @@ public class MonsterAIMgr_bw: BaseBattleMgr_bw
 	/// </summary>
 	float _roundRadiusInNoBattle = 0;
 
+	//说话气泡及其节点
+	public SpeakPanel_bw _spe3D;
+	public Transform speak3DNode;
+	//逃跑时是否已找到返回点/回到目标点
+	bool isFindReturnPoint = false;
+	bool isFindBackTargetPoint = false;
+	//是否在休息点等待
+	bool _ifWaiting = false;
+	//休息点(篝火)位置和缩放
+	Vector3 _bonfirePosition_bw;
+	float mConstScale_bw = 1.0f;
+	//碰撞数据
+	public DataBaseCmp_bw _dataBaseCmp_bw;
+	//攻击目标id
+	public int _ATarget;
+	//是否发送修改状态的请求
+	public bool _MsgSend;
+
 #region 功能函数
 	/// <summary>
 	/// Enters the state described by model: starts the speech cycle on first use, resets the stand
-	/// counters and sets the stand timer by AI type. model.stand_time needs at least two entries,
-	/// as [min, max].
+	/// counters and sets the stand timer by AI type. model._miT and model._maT are the stand time
+	/// bounds [min, max].
 	/// </summary>
 	private void ProcessNextAIState_bw(MonsterAIPojo_bw model)
 	{
@@ -184,16 +200,17 @@ public class MonsterAIMgr_bw: BaseBattleMgr_bw
 		_totalStandTime   = 0;
 		
 		//下一个AI站定时间
-		int min 		  		= model.stand_time[0];
-		int max			  		= model.stand_time[1];
+		int min 		  		= (int)model._miT;
+		int max			  		= (int)model._maT;
 		// The upper stand bound doubles as the move manager's distance cap, whatever the state
 		// type.
 		_moveMgr.MaxDistance       = max;
 		
 		
-		switch(model.AI_type)
+		switch(model.type)
 		{
 		case MonsterAIState_bw.AI_ATTACK:_totalStandTime = min;
+			_monsterAIAttackState = MonsterAIAttackState_bw.ATTACK_AI_MOVE;	//攻击从跑向目标开始
 			break;		//攻击
 		case MonsterAIState_bw.AI_WALKROUND:_totalStandTime = -1;break;
 		// The int overload of Random.Range excludes max, so the stand time is min to max-1; min
@@ -215,7 +232,7 @@ public class MonsterAIMgr_bw: BaseBattleMgr_bw
 		
 		_totalStandTime							= UnityEngine.Random.Range(min,max);
 		
-		_actorPo._ActionMgr.StopMove_bw();
+		_actorPo._actionMgr.StopMove_bw();
 	}
 
 	private void MonsterAIStartWalk_bw()
@@ -247,6 +264,40 @@ public class MonsterAIMgr_bw: BaseBattleMgr_bw
 
 	}
 	
+	/// <summary>
+	/// Stops the AI where it is: no state, no attack, no timers, and the bubble hidden.
+	/// </summary>
+	private void Clear_bw()
+	{
+		_currentMonsterAIState	= MonsterAIState_bw.AI_WAIT;
+		_monsterAIAttackState	= 0;
+		_currentStandTime		= 0;
+		_totalStandTime			= 0;
+		_currentSkillPo			= null;
+		HideSpeak_bw();
+	}
+
+	/// <summary>
+	/// After a normal hit: a target whose life is gone is dropped, so a new one is chosen.
+	/// </summary>
+	private void CheckIfAttackTargetIsDead()
+	{
+		PlayerPojo_bw target = _actorPo._attackTargetPo;
+		if(target != null && (target._vo._ifDie || target._currentLife <= 0))
+		{
+			_actorPo._attackTargetPo = null;
+			_monsterAIAttackState = MonsterAIAttackState_bw.ATTACK_AI_MOVE;
+		}
+	}
+
+	/// <summary>
+	/// A monster attacks from range when its normal attack reaches farther than melee range.
+	/// </summary>
+	private bool IsRangeAttack()
+	{
+		return _normalAttackMgr != null && _normalAttackMgr._attackRange > Constant.range_cross_distance;
+	}
+
 	private void MonsterAIKeepDistance_bw()
 	{
 		_actorPo._ifRuning = false;
@@ -354,12 +405,12 @@ public class MonsterAIMgr_bw: BaseBattleMgr_bw
 					string[] raArrTemp = ra.Split(Constants.VERTICALLINE);
 					
 					SpeakPojo_bw speakPo 	= new SpeakPojo_bw();
-					speakPo._text = raArrTemp[0];
+					speakPo.SpeakText = raArrTemp[0];
 					// Display time grows with text length: a 10-character line lasts ten times
 					// Constant.speak_time.
-					speakPo._speakTime = Utils.GetCurrentLenght(speakPo._text) * Constant.speak_time;
+					speakPo.PlayTime = Utils.GetCurrentLenght(speakPo.SpeakText) * Constant.speak_time;
 					// Integer division: the gap is cut to whole units of GameConstants.ms.
-					speakPo._speakDistanceTime = int.Parse(raArrTemp[1])/GameConstants.ms;
+					speakPo.Check_Time = int.Parse(raArrTemp[1])/GameConstants.ms;
 					
 					_speakPoList.Add(speakPo);
 				}
@@ -408,8 +459,8 @@ public class MonsterAIMgr_bw: BaseBattleMgr_bw
 					string[] raArrTemp = ra.Split(Constants.VERTICALLINE);
 					
 					SpeakPojo_bw speakPo 	= new SpeakPojo_bw();
-					speakPo._text = raArrTemp[0];
-					speakPo._speakTime = Utils.GetCurrentLenght(speakPo._text) * Constant.speak_time;
+					speakPo.SpeakText = raArrTemp[0];
+					speakPo.PlayTime = Utils.GetCurrentLenght(speakPo.SpeakText) * Constant.speak_time;
 					
 					_skillSpeakPoList.Add(speakPo);
 				}
@@ -601,17 +652,17 @@ public class MonsterAIMgr_bw: BaseBattleMgr_bw
 					}
 					else
 					{
-						_currentSpeakTime		= _speakPoList[_currentSpeakId]._speakTime;
-						_standerSpeakTime		= _speakPoList[_currentSpeakId]._speakDistanceTime;
+						_currentSpeakTime		= _speakPoList[_currentSpeakId].PlayTime;
+						_standerSpeakTime		= _speakPoList[_currentSpeakId].Check_Time;
 						
 						Vector3 curPos 					= transform.localPosition;
 						// Shows the bubble 70 units above the monster.
 						curPos.y						+= 70;
 						
-						_spe3D.StartRun_bw(speak3DNode,_speakPoList[_currentSpeakId]._text,curPos,_currentSpeakTime);
+						_spe3D.StartRun_bw(speak3DNode,_speakPoList[_currentSpeakId].SpeakText,curPos,_currentSpeakTime);
 						
 						// The next idle line waits the configured gap plus a random spread.
-						_speakFM 			= _speakPoList[_currentSpeakId]._speakDistanceTime
+						_speakFM 			= _speakPoList[_currentSpeakId].Check_Time
 								+ Utils.Random(Constant.speak_min_init_time,Constant.speak_max_init_time);
 						
 						_currentSpeakId++;
@@ -645,7 +696,7 @@ public class MonsterAIMgr_bw: BaseBattleMgr_bw
 				Vector3 curPos 				= transform.localPosition;
 				curPos.y					+= 70;
 				
-				_spe3D.StartRun_bw(speak3DNode,_skillSpeakPoList[_skillSpeakId]._text,curPos,_skillSpeakPoList[_skillSpeakId]._speakTime);
+				_spe3D.StartRun_bw(speak3DNode,_skillSpeakPoList[_skillSpeakId].SpeakText,curPos,_skillSpeakPoList[_skillSpeakId].PlayTime);
 			}
 		}
 		
@@ -928,7 +979,7 @@ public class MonsterAIMgr_bw: BaseBattleMgr_bw
 			if (_aiMain)
 			{
 				// Main-AI monsters also get the AI with id 1 added; it has to exist in the table.
-				AddEvent(Globe._gameDataManager.GetAIById(1)._ai_ID);
+				AddEvent(Globe._gameDataManager.GetAIById(1).Id);
 			}
 			
 			foreach(MonsterAIPojo_bw aiModel in _monsterAIPoList)
@@ -1313,11 +1364,11 @@ public class MonsterAIMgr_bw: BaseBattleMgr_bw
 		{
 			if(i == 0)
 			{
-				_monsterAIPoList[i].sort_probability = _monsterAIPoList[0].probability;
+				_monsterAIPoList[i].sort_probability = _monsterAIPoList[0]._probability;
 			}
 			else
 			{
-   				_monsterAIPoList[i].sort_probability = _monsterAIPoList[i].probability + _monsterAIPoList[i - 1].sort_probability;
+   				_monsterAIPoList[i].sort_probability = _monsterAIPoList[i]._probability + _monsterAIPoList[i - 1].sort_probability;
 			}
 		}
 		
@@ -1333,7 +1384,7 @@ public class MonsterAIMgr_bw: BaseBattleMgr_bw
 				{
 					for (int j = 0; j < _monsterAIPoList.Count; ++j)
 					{
-						if(_monsterAIPoList[j]._ai_ID == _beginAIState)
+						if(_monsterAIPoList[j].Id == _beginAIState)
 						{
 							_dataList.Insert(0, _monsterAIPoList[j]);
 						}
@@ -1367,7 +1418,7 @@ public class MonsterAIMgr_bw: BaseBattleMgr_bw
 
 		foreach (MonsterAIPojo_bw _ai in _monsterAIPoList)
 		{
-			if (_ai.AI_id == _returnNextId)
+			if (_ai.Id == _returnNextId)
 			{
 				ProcessNextAIState_bw(_ai);
 			}
@@ -1401,6 +1452,7 @@ public class MonsterAIMgr_bw: BaseBattleMgr_bw
 		SortDataListByProbability();
 		// After the roll _monsterAIPoList may hold one or two entries, so an empty config throws
 		// here.
+		_currentMonsterAIState		= _monsterAIPoList[0].type;
 		EventProcess_bw(_monsterAIPoList[0].type);
 		
 		
@@ -1423,7 +1475,7 @@ public class MonsterAIMgr_bw: BaseBattleMgr_bw
 			// Set on every pass, so the fallback below only runs when the list is empty or the 500
 			// cap is reached first.
 			_ifProcessing = true;
-			if (_ai.AI_id == _returnNextId)
+			if (_ai.Id == _returnNextId)
 			{
 				ProcessNextAIState_bw(_ai);
 			}

@@ -19,6 +19,17 @@ public class MonsterAIPojo_bw : BasePojo_bw {
     /// </summary>
     public int ProcessedEventCount;
     public int _go;
+    /// <summary>AI state code (MonsterAIState_bw) this row enters.</summary>
+    public int type;
+    /// <summary>Life percentage range [min, max) in which this row is chosen.</summary>
+    public int[] blood_range = new int[2];
+    /// <summary>Running total of the probabilities up to this row, filled by the weighted roll.</summary>
+    public int sort_probability;
+    /// <summary>Ids of the rows that follow this one.</summary>
+    public int next_AI;
+    public int next_AI2;
+    /// <summary>Target row id of a "go to next order" row.</summary>
+    public int gotoID;
 
     public int Behavior {
         set {
@@ -32,6 +43,7 @@ public class MonsterAIPojo_bw : BasePojo_bw {
 
     public float Radius {
         set {
+            _Radius = value;
         }
     }
 
@@ -42,6 +54,7 @@ public class MonsterAIPojo_bw : BasePojo_bw {
 
     public int Probability {
         set {
+            _probability = value;
         }
     }
 
@@ -52,11 +65,13 @@ public class MonsterAIPojo_bw : BasePojo_bw {
 
     public float MiT {
         set {
+            _miT = value;
         }
     }
 
     public float MaT {
         set {
+            _maT = value;
         }
     }
 

@@ -16,6 +16,10 @@ public class MonsterPojo_bw : BasePojo_bw {
     private int _blood;
     private float _b_Check;
     private string _b_AI;
+    public Vector3 _startPoint;             // 出生点
+    public MonsterAIPojo_bw _fisghtAI;      // 战斗AI行
+    public string _target_break_effect;     // 击中特效
+    public string _target_end_effect;       // 攻击结束特效
 
     public int Basis_4 {
         set {

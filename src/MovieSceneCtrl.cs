@@ -29,6 +29,22 @@ public partial class MovieSceneCtrl : MonoBehaviour
 
     public static MovieSceneCtrl m_Intance;
 
+    /// <summary>
+    /// isStart: PlayMovies is running; stopOnclick: a click row is holding the movie; mDelay: the
+    /// pause a fade row asks for.
+    /// </summary>
+    private bool isStart;
+    private bool stopOnclick;
+    private float mDelay;
+
+    /// <summary>
+    /// Lets a click row's wait in PlayMovies go on (called when the row's moveTime has run out).
+    /// </summary>
+    public void PlayMovie(int step)
+    {
+        stopOnclick = false;
+    }
+
     // Use this for initialization
     void Start()
     {
@@ -304,9 +320,9 @@ public partial class MovieSceneCtrl : MonoBehaviour
             new Apply.Tween(UIPanelManager.Instance.mTextPanel.GetComponent<UIMovieText>().gameObject, 0.0f, 0.5f);
             UIPanelManager.Instance.mTextPanel.GetComponent<UIMovieText>().FadeIn(exlRow["msg"]);
 
-            if (uIDialogPanel != null && uIDialogPanel.instance!=null)
+            if (uIDialogPanel != null && uIDialogPanel._asideDialogInfo!=null)
             {
-                Midelio.Tool.Log("Original Text is :" + uIDialogPanel.instance._messageText.text);
+                Midelio.Tool.Log("Original Text is :" + uIDialogPanel._asideDialogInfo._contentLab.text);
                 Midelio.Tool.Log("Another Text is :" + exlRow["msg"]);
                 UIPanelManager.Instance.mTextPanel.GetComponent<UIMovieText>().FadeOut();
                 Destroy(uIDialogPanel.gameObject);

@@ -1,5 +1,4 @@
 using UnityEngine;
-using Lib_bw;
 
 /// <summary>
 /// One option line in an NPC dialog. It is either a quest or an NPC shop entry of type

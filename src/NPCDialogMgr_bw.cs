@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using UnityEngine;
-using Lib_bw;
 
 /// <summary>
 /// NPC dialog window: the portrait, name, dialog text and a fixed pool of option lines in

@@ -333,7 +333,13 @@ public partial class GuideTriggerObject : IComparable
     public string _Attr2;
     public string _Attr3;
 
-    
+    /// <summary>
+    /// 按优先级排序: sorted, the trigger of the highest _TriggerPriority comes first.
+    /// </summary>
+    public int CompareTo(object obj)
+    {
+        return ((GuideTriggerObject)obj)._TriggerPriority.CompareTo(_TriggerPriority);
+    }
 
 }
 

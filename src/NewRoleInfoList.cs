@@ -1,4 +1,3 @@
-using GameSocketLib.Socket.Protocols;
 using socket_struct;
 using UnityEngine;
 

@@ -1,6 +1,3 @@
-using BeautyList.Repository;
-using Cross;
-using LinError;
 using System.Collections.Generic;
 using UnityEngine;
 

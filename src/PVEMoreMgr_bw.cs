@@ -1,7 +1,3 @@
-using BeautyList.Repository;
-using Cross;
-using LinError;
-using socket_object;
 using System.Collections.Generic;
 using UnityEngine;
 

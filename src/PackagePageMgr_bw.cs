@@ -36,6 +36,12 @@ public class PackagePageMgr_bw : MonoBehaviour {
     {
     }
 
+    //物品属性改变: redrawn as a change of the item
+    void OnModifyProperty_bw(ClientItem item)
+    {
+        OnChangeItemQuantity_bw(item, 0);
+    }
+
     //刷新
     void RefreshItem_bw()
     {
@@ -61,9 +67,9 @@ public class PackagePageMgr_bw : MonoBehaviour {
         UiManager.getInstance().OnPackageSizeChanged -= OnChangeSize_bw;
         EventDispatcherEx_bw.GetEvent<CEvent.ItemQuantityChanged>().Unsubscribe(OnChangeItemQuantity_bw);
         EventDispatcherEx_bw.GetEvent<CEvent.ItemAddedToContainer>().Unsubscribe(OnSetItem_bw);
-        EventDispatcherEx_bw.GetEvent<CEvent.ItemCreated>().Unsubscribe(OnCreateBox_bw);
+        EventDispatcherEx_bw.GetEvent<CEvent.ItemCreated>().Unsubscribe(CreateItemDelegate);
         EventDispatcherEx_bw.GetEvent<LoadItem_CEvent>().Unsubscribe(OnLoadItem_bw);
-        EventDispatcherEx_bw.GetEvent<CEvent.ModifyPropertyChanged>().Unsubscribe(OnChangeItemQuantity_bw);
+        EventDispatcherEx_bw.GetEvent<CEvent.ModifyPropertyChanged>().Unsubscribe(OnModifyProperty_bw);
     }
 
     void OnEnable()
@@ -73,9 +79,9 @@ public class PackagePageMgr_bw : MonoBehaviour {
         UiManager.getInstance().OnPackageSizeChanged += OnChangeSize_bw;
         EventDispatcherEx_bw.GetEvent<CEvent.ItemQuantityChanged>().Subscribe(OnChangeItemQuantity_bw);
         EventDispatcherEx_bw.GetEvent<CEvent.ItemAddedToContainer>().Subscribe(OnSetItem_bw);
-        EventDispatcherEx_bw.GetEvent<CEvent.ItemCreated>().Subscribe(OnCreateBox_bw);
+        EventDispatcherEx_bw.GetEvent<CEvent.ItemCreated>().Subscribe(CreateItemDelegate);
         EventDispatcherEx_bw.GetEvent<LoadItem_CEvent>().Subscribe(OnLoadItem_bw);
-        EventDispatcherEx_bw.GetEvent<CEvent.ModifyPropertyChanged>().Subscribe(OnChangeItemQuantity_bw);
+        EventDispatcherEx_bw.GetEvent<CEvent.ModifyPropertyChanged>().Subscribe(OnModifyProperty_bw);
 		// The item slots are cleared and refilled on each enable, because changes made while the
 		// page was disabled never reached it once its handlers were unsubscribed.
 		if (_ItemPlusGO != null) {

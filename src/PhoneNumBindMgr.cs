@@ -1,5 +1,3 @@
-using GameSocketLib.Socket.Protocols;
-using LuaInterface;
 using UnityEngine;
 
 public class PhoneNumBindMgr : MonoBehaviour

@@ -1,8 +1,6 @@
 using UnityEngine;
-using Binding;
 using System;
 using System.Collections.Generic;
-using Sphere;
 //主角AI的状态
 
 public class PlayerAIState_bw

@@ -9,6 +9,19 @@ public class PlayerPojo_bw : BasePojo_bw
 {
     public System.Collections.ArrayList ValidSkillList;
 
+    // 战斗中的状态
+    public uint _ID;                                        // 角色id
+    public FightGlobe.MONSTERSTYLE_ENUM _camp;               // 阵营
+    public BattleAttr_bw _battleAttr = new BattleAttr_bw();   // 战斗属性
+    public float _currentLife;                              // 当前血量
+    public int nowDirection;                                // 当前朝向
+    public BeAttackData_bw _beAttackData = new BeAttackData_bw(); // 最后一次被攻击
+    public PlayerVo_bw _vo = new PlayerVo_bw();               // 死亡/破防状态
+    public string _armyName;                                // 阵营名, "1" 为己方
+    public int _willDisplayIndex;                           // 显示排序
+    public int _monId;                                      // 怪物表id
+    public List<StructSkill> _skillList = new List<StructSkill>();
+
     public IntegerEncrypt_bw _BrokenArmourAdded = null;
     public IntegerEncrypt_bw _DamageAdded = null;
     public IntegerEncrypt_bw _TenacityAdded = null;
@@ -142,9 +155,9 @@ public class PlayerPojo_bw : BasePojo_bw
         {
             foreach ( StructSkill skill in skillList )
             {
-                skill._typeName = SkillDataMgr_bw.Instance.GetTypName( skill._id );
-                skill._effect = SkillDataMgr_bw.Instance.GetEffect( skill._id );
-                skill._name = SkillDataMgr_bw.Instance.GetName( skill._id );
+                skill._typeName = SkillDataMgr_bw.Instance.GetTypName( skill.skill_id );
+                skill._effect = SkillDataMgr_bw.Instance.GetEffect( skill.skill_id );
+                skill._name = SkillDataMgr_bw.Instance.GetName( skill.skill_id );
             }
             _skillList.Clear();
             _skillList.AddRange( skillList );
@@ -161,42 +174,42 @@ public class PlayerPojo_bw : BasePojo_bw
         {
             return;
         }
-        _id = ( int )info._playerId;
-        _level = info._level;
-        _str = info._str;
-        _int = info._int;
-        _stunt = info._stunt;
-        _physicsAttack = info._physicsAttack;
-        _level = info._level;
-        _magicAttack = info._magicAttack;
-        _stuntAttack = info._stuntAttack;
-        _physicsDefence = info._physicsDefence;
-        _magicDefence = info._magicDefence;
-        _stuntDefence = info._stuntDefence;
-        _hit = info._hit;
-        _duck = info._duck;
-        _crt = info._crt;
-        _ward = info._ward;
-        _tenacity = info._tenacity;
-        _brokenArmour = info._brokenArmour;
-        _life = info._life;
+        _baseId = ( int )info.role_id;
+        _level = info.role_level;
+        _str = info.fightAttr.power;
+        _int = info.fightAttr.mentality;
+        _stunt = info.fightAttr.trick;
+        _physicsAttack = info.fightAttr.common_fight;
+        _level = info.role_level;
+        _magicAttack = info.fightAttr.sorcery_fight;
+        _stuntAttack = info.fightAttr.trick_fight;
+        _physicsDefence = info.fightAttr.common_defence;
+        _magicDefence = info.fightAttr.sorcery_defence;
+        _stuntDefence = info.fightAttr.trick_defence;
+        _hit = info.fightAttr.hit;
+        _duck = info.fightAttr.dodge;
+        _crt = info.fightAttr.crit;
+        _ward = info.fightAttr.parry;
+        _tenacity = info.fightAttr.toughness;
+        _brokenArmour = info.fightAttr.sunder_armor;
+        _life = info.fightAttr.blood;
 
-        _StrAdded = info._str;
-        _IntAdded = info._int;
-        _stuntAdded = info._stunt;
-        _PhysicsAttackAdded = info._physicsAttack;
-        _MagicAttackAdded = info._magicAttack;
-        _StuntAttackAdded = info._stuntAttack;
-        _PhysicsDefenceAdded = info._physicsDefence;
-        _MagicDefenceAdded = info._magicDefence;
-        _StuntDefenceAdded = info._stuntDefence;
-        _HitAdded = info._hit;
-        _DuckAdded = info._duck;
-        _CrtAdded = info._crt;
-        _WardAdded = info._ward;
-        _TenacityAdded = info._tenacity;
-        _BrokenArmourAdded = info._brokenArmour;
-        ParseSkills( info._skillList );
+        _StrAdded = info.fightAttr.power;
+        _IntAdded = info.fightAttr.mentality;
+        _stuntAdded = info.fightAttr.trick;
+        _PhysicsAttackAdded = info.fightAttr.common_fight;
+        _MagicAttackAdded = info.fightAttr.sorcery_fight;
+        _StuntAttackAdded = info.fightAttr.trick_fight;
+        _PhysicsDefenceAdded = info.fightAttr.common_defence;
+        _MagicDefenceAdded = info.fightAttr.sorcery_defence;
+        _StuntDefenceAdded = info.fightAttr.trick_defence;
+        _HitAdded = info.fightAttr.hit;
+        _DuckAdded = info.fightAttr.dodge;
+        _CrtAdded = info.fightAttr.crit;
+        _WardAdded = info.fightAttr.parry;
+        _TenacityAdded = info.fightAttr.toughness;
+        _BrokenArmourAdded = info.fightAttr.sunder_armor;
+        ParseSkills( info.skills );
     }
 
     /// <summary>
@@ -204,12 +217,12 @@ public class PlayerPojo_bw : BasePojo_bw
     /// </summary>
     public void SetPlayerData( StructRoleInfo info )
     {
-        _id = ( int )info._id;
+        _baseId = ( int )info.role_id;
         _vipLevel = info._vipLevel;
-        _prestige = info._prestige;
-        _rankNum = info._rankNum;
-        _rankInfoList = info._rankInfo;
-        _level = info._level;
+        _prestige = info.honor;
+        _rankNum = info.ranking_no;
+        _rankInfoList = info.ranking_nos;
+        _level = info.role_level;
         ParseSkills( info._skillList );
     }
 
@@ -219,24 +232,24 @@ public class PlayerPojo_bw : BasePojo_bw
     /// </summary>
     public void SetFightData( StructFightAttribute info )
     {
-        _id = ( int )info._accountId;
-        _str = info._str;
-        _int = info._int;
-        _stunt = info._stunt;
-        _physicsAttack = info._physicsAttack;
+        _baseId = ( int )info._accountId;
+        _str = info.power;
+        _int = info.mentality;
+        _stunt = info.trick;
+        _physicsAttack = info.common_fight;
         _level = info._level;
-        _magicAttack = info._magicAttack;
-        _stuntAttack = info._stuntAttack;
-        _physicsDefence = info._physicsDefence;
-        _magicDefence = info._magicDefence;
-        _stuntDefence = info._stuntDefence;
-        _hit = info._hit;
-        _duck = info._duck;
-        _crt = info._crt;
-        _ward = info._ward;
-        _tenacity = info._tenacity;
-        _brokenArmour = info._brokenArmour;
-        _life = info._life;
+        _magicAttack = info.sorcery_fight;
+        _stuntAttack = info.trick_fight;
+        _physicsDefence = info.common_defence;
+        _magicDefence = info.sorcery_defence;
+        _stuntDefence = info.trick_defence;
+        _hit = info.hit;
+        _duck = info.dodge;
+        _crt = info.crit;
+        _ward = info.parry;
+        _tenacity = info.toughness;
+        _brokenArmour = info.sunder_armor;
+        _life = info.blood;
         ParseSkills( info._skillList );
     }
 
@@ -266,11 +279,13 @@ public class PlayerPojo_bw : BasePojo_bw
     /// B_Actor and BeHit_Type both write _type; whichever is set last wins.
     /// </summary>
     public int B_Actor { set { _type = value; } }
+    /// <summary>Kind of fighter (GlobalConfig.TYPE_*), as B_Actor set it.</summary>
+    public int CharacterType { get { return _type; } }
     public string T_AI { set { _tAI = value; } }
-    public string B_AI { set { _rAI = value; } }
+    public string B_AI { get { return _rAI; } set { _rAI = value; } }
     public float B_Talk_High { set { _talkHigh = value; } }
     public string Sound_Shout4 { set { _call4 = value; } }
-    public string B_Talk { set { _talk = value; } }
+    public string B_Talk { get { return _talk; } set { _talk = value; } }
     /// <summary>
     /// Model_Catch and IsCatch share no field with Things; here the catch flag lives only in
     /// _ifCatch.

@@ -61,6 +61,7 @@ public class PlayerSkillData_bw : GameDataBase_bw
     /// </summary>
     private PlayerSkillData_bw _skillParent;
     public int skillUIPos;
+    public int _skillId;
 
     /// <summary>
     /// Static, so one limit is shared by every skill, starting at 0.

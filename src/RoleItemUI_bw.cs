@@ -1,7 +1,3 @@
-using Engine.Helper;
-using Engine.Utility;
-using GameSocketLib.Socket.Protocols;
-using Globals;
 using socket_struct;
 using UnityEngine;
 

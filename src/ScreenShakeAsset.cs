@@ -1,5 +1,4 @@
 using UnityEngine;
-using KXSG;
 
 public class ScreenShakeAsset : ScriptableObject
 {
@@ -15,4 +14,10 @@ public class ScreenShakeAsset : ScriptableObject
     public ShakeType m_ShakeType;
     public AnimationCurve m_Curve;
     public float m_fScale;    
+    /// <summary>
+    /// Shake strength, length in seconds and time between shakes, as a movie event passes them on.
+    /// </summary>
+    public float vibrato;
+    public float duration;
+    public float period;
 }

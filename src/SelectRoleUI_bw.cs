@@ -1,9 +1,3 @@
-using Engine;
-using Engine.Utility;
-using GameSocketLib.File;
-using GameSocketLib.Socket.Defines;
-using GameSocketLib.Socket.Protocols;
-using Globals;
 using socket_struct;
 using UnityEngine;
 

@@ -1,4 +1,3 @@
-using GameSocketLib.Socket.Protocols;
 using UnityEngine;
 
 public class ServerItemUI_bw : MonoBehaviour

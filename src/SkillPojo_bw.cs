@@ -31,6 +31,7 @@ public class SkillPojo_bw : BaseBufferPojo_bw
     private string _actionName;
     private int _unLock;
     private int _level;
+    public int _skillIndex;     // 技能栏位置
 
     public List<SkillPojo_bw> _passives;
 
@@ -65,10 +66,10 @@ public class SkillPojo_bw : BaseBufferPojo_bw
     /// </summary>
     public void ParseValidSkill( PlayerSkillData_bw data )
     {
-        _id = data._skillId;
-        _skillIndex = data._skillOrder;
-        _equipPosition = data._equipPosition;
-        _level = data._level;
+        _baseId = data._skillId;
+        _skillIndex = data.skillUIPos;
+        _equipPosition = data._skillEquipPosition;
+        _level = data._skillLevel;
     }
 
     public long BeginTime { set { _beginTime = value; } }

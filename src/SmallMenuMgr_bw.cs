@@ -1,5 +1,4 @@
 using UnityEngine;
-using Lib_bw;
 
 /// <summary>
 /// Context menu for the selected friend, identified by _ChooseId: equipment, chat, delete, wish

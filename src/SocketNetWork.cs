@@ -27,7 +27,7 @@ public class SocketNetWork_bw
     private IAsyncResult _AsyncReceiveResult = null;
     private IAsyncResult _AsyncSendResult = null;
     private IAsyncResult _AsyncConnectResult = null;
-    private ESocketState_bw _SocketState = ESocketState_bw.Normal;
+    private ESocketState_bw _SocketState = ESocketState_bw.ENOT_CONNECT;
     private SocketStreamReader_bw _streamReader = null;
     private SocketStreamWriter_bw _StreamWriter = null;
     private Queue<byte[]> m_SendQueue = null;

@@ -15,10 +15,10 @@ public class SpeakPojo_bw : BasePojo_bw
 
     }
 
-    public int Check_Time { set { _checkTime = value; } }
+    public int Check_Time { get { return _checkTime; } set { _checkTime = value; } }
     public int Pro { set { _pro = value; } }
-    public int PlayTime { set { _playTime = value; } }
-    public string SpeakText { set { _speakText = value; } }
+    public int PlayTime { get { return _playTime; } set { _playTime = value; } }
+    public string SpeakText { get { return _speakText; } set { _speakText = value; } }
     public int SpeakType { set { _speakType = value; } }
 
 }

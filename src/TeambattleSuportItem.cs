@@ -10,8 +10,8 @@ public class TeambattleSuportItem : MonoBehaviour {
     /// </summary>
     public void Init(socket_struct.StructUnionWarVote vote)
     {
-        Label1.text = vote.strName;
-        Label2.text = vote.first + "军";
-        Label3.text = vote.vote.ToString();
+        Label1.text = vote.roleName;
+        Label2.text = vote.unionName + "军";
+        Label3.text = vote.voteType.ToString();
     }
 }

@@ -29,6 +29,7 @@ public class ExlData_bw
             return;
         for (int i = 0; i < RowList.Length; ++i)
         {
+            RowList[i].FieldNameList = FieldNameList;
             int id = (int)RowList[i].FieldList[0];
             if (!_indexList.ContainsKey(id))
                 _indexList.Add(id, i);
@@ -40,6 +41,20 @@ public class ExlData_bw
 public class ExlRow_bw
 {
     public object[] FieldList;
+
+    /// <summary>
+    /// Column positions by column name, shared with the table the row belongs to.
+    /// </summary>
+    [NonSerialized]
+    public Dictionary<string, int> FieldNameList;
+
+    /// <summary>
+    /// The cell of the named column, as text.
+    /// </summary>
+    public string this[string fieldName]
+    {
+        get { return FieldList[FieldNameList[fieldName]].ToString(); }
+    }
 }
 
 public class ExlDataMgr : Singleton<ExlDataMgr>

@@ -1,5 +1,4 @@
 using UnityEngine;
-using SoyEngine.Proxy;
 
 public class TextTip : MonoBehaviour
 {

@@ -1,6 +1,5 @@
 using UnityEngine;
 using System.Collections.Generic;
-using Utility;
 
 /// <summary>
 /// Scrolling notice bar. It queues messages, up to _MsgListCountMax of them, and rolls them at

@@ -364,16 +364,16 @@ public class TradeUnion_bw
         _Name = data.name;
         m_Notice = data.notice;
         m_Duty = data.duty;
-        m_UnionMoney = data.money;
+        m_UnionMoney = data.contribution;
         m_SelfContribution = data.selfContribution;
         m_LeaderId = data.roleId;
         m_LeaderName = data.roleName;
         m_Level = data.level;
         m_CurExp = data.exp;
-        m_CurMemNum = data.memNum;
+        m_CurMemNum = data.currentCount;
         m_CreateTime = data.createTime;
-        m_MemList = data.memberList;
-        m_IsApplied = data.isApply;
+        m_MemList = data.tradeUnionMember;
+        m_IsApplied = data.isApplied;
         m_ApplyList = data.applyList;
         m_MaxOfficalNum = data.maxOfficalNum;	// 正式团成员上限
         m_MaxViceNum = data.maxViceNum;	// 预备团员上限
@@ -593,7 +593,7 @@ public class TradeUnion_bw
     /// <param name="itemInfo"></param>
     public void DoTradeUnionMallItemUpdate(StructItemCount itemInfo)
     {
-        // Merges a single item: the first entry with the same itemId gets its num updated,
+        // Merges a single item: the first entry with the same item_id gets its count updated,
         // otherwise the item is appended. When no mall list is held, nothing is stored but the
         // event still fires.
         bool isNew = true;
@@ -602,9 +602,9 @@ public class TradeUnion_bw
             for (int iI = 0, max = mallItemList.Count; iI < max; ++iI)
             {
                 StructItemCount one = mallItemList[iI];
-                if (one.itemId == itemInfo.itemId)
+                if (one.item_id == itemInfo.item_id)
                 {
-                    one.num = itemInfo.num;
+                    one.count = itemInfo.count;
                     isNew = false;
                     break;
                 }

@@ -1,6 +1,5 @@
 using UnityEngine;
 using System.Collections;
-using SoyEngine;
 using System.Collections.Generic;
 
 /// <summary>

@@ -1,9 +1,14 @@
 using UnityEngine;
-using SoyEngine;
 
 using System.Collections.Generic;
 
 public class UICommonCtrl : MonoBehaviour {
+
+    public static UICommonCtrl _instance;
+    /// <summary>
+    /// The UI camera that notices are shown on.
+    /// </summary>
+    public Camera _Camer;
 
     /// <summary>
     /// Removal on open is on by default.
@@ -61,7 +66,16 @@ public class UICommonCtrl : MonoBehaviour {
     {
     }
 
+    /// <summary>
+    /// Shows text as a notice on cam for time seconds; the notice display is screen logic the first
+    /// commit leaves empty.
+    /// </summary>
+    public void ShowNewTxt(string text, float time, Camera cam)
+    {
+    }
+
     void Awake()
     {
+        _instance = this;
     }
 }

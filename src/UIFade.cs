@@ -1,5 +1,4 @@
 using UnityEngine;
-using SoyEngine;
 
 public class UIFade : MonoBehaviour {
 

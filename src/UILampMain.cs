@@ -1,6 +1,4 @@
 using UnityEngine;
-using Lib_bw;
-using NGUITools = Lib_bw.NGUITools_bw;
 
 /// <summary>
 /// Wishing-lamp screen: the wish button, experience bar and countdown.

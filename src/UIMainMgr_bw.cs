@@ -1,8 +1,4 @@
 using UnityEngine;
-using SoyEngine;
-using SoyEngine.Proxy;
-using GCGame.Table;
-using GCGame;
 
 public class UIMainMgr_bw : MonoBehaviour {
 

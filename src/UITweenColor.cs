@@ -1,5 +1,4 @@
 using UnityEngine;
-using SoyEngine;
 
 [System.Serializable]
 public class PaintRange_bw

@@ -1,7 +1,4 @@
 using UnityEngine;
-using SoyEngine.Proxy;
-using SoyEngine;
-using GCGame;
 /// <summary>
 /// VIP screen with daily and upgrade gift bags, level labels, a progress slider and left and right
 /// slide buttons.

@@ -1,6 +1,4 @@
 using UnityEngine;
-using SoyEngine.Proxy;
-using SoyEngine;
 public class VIP_Upgrade : MonoBehaviour {
 
     /// <summary>

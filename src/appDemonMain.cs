@@ -1,6 +1,4 @@
 using UnityEngine;
-using GF_3DActor;
-using NGUITools = Lib_bw.NGUITools_bw;
 
 /// <summary>
 /// Main tower screen: the challenge, refresh, buy-refresh and sweep buttons, the info panel and the

@@ -46,7 +46,7 @@ public partial class appDemonTowerMgr : MonoBehaviour
 	
 	void Start ()
 	{
-		
+		reposLine();
 	}
 	
 	/// <summary>
@@ -68,6 +68,8 @@ public partial class appDemonTowerMgr : MonoBehaviour
     //根据数据,重新设置每段线的位置.
     public void reposLine()
     {
+        for (int i = 0; i + 1 < m_cells.Length; i++)
+            computeLineRPS(i, m_cells[i].transform.localPosition, m_cells[i + 1].transform.localPosition);
     }
 
     private void ReposNameTxt()
@@ -140,6 +142,14 @@ public partial class appDemonTowerMgr : MonoBehaviour
         line.localPosition     = new Vector3((src.x + dec.x) * 0.5f, (src.y + dec.y) * 0.5f, 5);
     }
 	
+    /// <summary>
+    /// The angle in degrees (0 to 180) between the two directions in the x/y plane; z is ignored.
+    /// </summary>
+    private float getAngleBetween2D(Vector3 from, Vector3 to)
+    {
+        return Vector3.Angle(new Vector3(from.x, from.y, 0), new Vector3(to.x, to.y, 0));
+    }
+
 	public void SetCurrentNode(int index)
 	{
 	}

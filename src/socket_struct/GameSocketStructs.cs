@@ -766,40 +766,50 @@ namespace socket_struct
 		[ProtoMember(1, IsRequired = true, Name = "unionId", DataFormat = DataFormat.TwosComplement)]
 		public long unionId
 		{
+			get { return _unionId; }
 			set
 			{
+				_unionId = value;
 			}
 		}
 
 		[ProtoMember(2, IsRequired = true, Name = "unionName", DataFormat = DataFormat.Default)]
 		public string unionName
 		{
+			get { return _unionName; }
 			set
 			{
+				_unionName = value;
 			}
 		}
 
 		[ProtoMember(3, IsRequired = true, Name = "roleId", DataFormat = DataFormat.TwosComplement)]
 		public long roleId
 		{
+			get { return _roleId; }
 			set
 			{
+				_roleId = value;
 			}
 		}
 
 		[ProtoMember(4, IsRequired = true, Name = "roleName", DataFormat = DataFormat.Default)]
 		public string roleName
 		{
+			get { return _roleName; }
 			set
 			{
+				_roleName = value;
 			}
 		}
 
 		[ProtoMember(5, IsRequired = true, Name = "voteType", DataFormat = DataFormat.TwosComplement)]
 		public int voteType
 		{
+			get { return _voteType; }
 			set
 			{
+				_voteType = value;
 			}
 		}
 	}

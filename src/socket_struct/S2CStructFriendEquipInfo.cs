@@ -46,6 +46,7 @@ namespace socket_struct
         [global::System.ComponentModel.DefaultValue(null)]
         public S2CStructBag bag
         {
+            get { return _bag; }
             set { _bag = value; }
         }
         private StructFightAttribute _attribute;

@@ -25,6 +25,7 @@ namespace socket_struct {
     private long _roleId;
     [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name=@"roleId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public long roleId {
+    	get { return _roleId; }
     	set { _roleId = value; }
     }
     private string _name;
@@ -87,6 +88,13 @@ namespace socket_struct {
     public int fight_capacity {
     	set { _fight_capacity = value; }
     }
+    private int _duty;
+    [global::ProtoBuf.ProtoMember(12, IsRequired = false, Name=@"duty", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::System.ComponentModel.DefaultValue(default(int))]
+    public int duty {
+    	get { return _duty; }
+    	set { _duty = value; }
+    }
     /// <summary>
     /// This field backs IExtensible. It is where protobuf-net keeps extension data for the
     /// instance, and it is not a schema field.
@@ -102,41 +110,49 @@ namespace socket_struct {
     private long _id;
     [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public long id {
+    	get { return _id; }
     	set { _id = value; }
     }
     private string _name;
     [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name=@"name", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public string name {
+    	get { return _name; }
     	set { _name = value; }
     }
     private string _notice;
     [global::ProtoBuf.ProtoMember(3, IsRequired = true, Name=@"notice", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public string notice {
+    	get { return _notice; }
     	set { _notice = value; }
     }
     private long _roleId;
     [global::ProtoBuf.ProtoMember(4, IsRequired = true, Name=@"roleId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public long roleId {
+    	get { return _roleId; }
     	set { _roleId = value; }
     }
     private string _roleName;
     [global::ProtoBuf.ProtoMember(5, IsRequired = true, Name=@"roleName", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public string roleName {
+    	get { return _roleName; }
     	set { _roleName = value; }
     }
     private int _level;
     [global::ProtoBuf.ProtoMember(6, IsRequired = true, Name=@"level", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int level {
+    	get { return _level; }
     	set { _level = value; }
     }
     private long _exp;
     [global::ProtoBuf.ProtoMember(7, IsRequired = true, Name=@"exp", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public long exp {
+    	get { return _exp; }
     	set { _exp = value; }
     }
     private int _currentCount;
     [global::ProtoBuf.ProtoMember(8, IsRequired = true, Name=@"currentCount", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int currentCount {
+    	get { return _currentCount; }
     	set { _currentCount = value; }
     }
     /// <summary>
@@ -146,6 +162,7 @@ namespace socket_struct {
     private string _createTime;
     [global::ProtoBuf.ProtoMember(9, IsRequired = true, Name=@"createTime", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public string createTime {
+    	get { return _createTime; }
     	set { _createTime = value; }
     }
     /// <summary>
@@ -153,17 +170,23 @@ namespace socket_struct {
     /// the reference never changes and it is never null.
     /// </summary>
     private readonly global::System.Collections.Generic.List<StructTradeUnionMember> _tradeUnionMember = new global::System.Collections.Generic.List<StructTradeUnionMember>();
+    [global::ProtoBuf.ProtoMember(10, Name=@"tradeUnionMember", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    public global::System.Collections.Generic.List<StructTradeUnionMember> tradeUnionMember {
+    	get { return _tradeUnionMember; }
+    }
     private int _isApplied;
     /// <summary>
     /// isApplied is a required int flag, so it is always written, including when it is 0.
     /// </summary>
     [global::ProtoBuf.ProtoMember(11, IsRequired = true, Name=@"isApplied", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int isApplied {
+    	get { return _isApplied; }
     	set { _isApplied = value; }
     }
     private long _contribution;
     [global::ProtoBuf.ProtoMember(12, IsRequired = true, Name=@"contribution", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public long contribution {
+    	get { return _contribution; }
     	set { _contribution = value; }
     }
     private long _fight_capacity;
@@ -176,6 +199,46 @@ namespace socket_struct {
     public long fight_capacity {
     	set { _fight_capacity = value; }
     }
+    private int _duty;
+    [global::ProtoBuf.ProtoMember(14, IsRequired = false, Name=@"duty", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::System.ComponentModel.DefaultValue(default(int))]
+    public int duty {
+    	get { return _duty; }
+    	set { _duty = value; }
+    }
+    private long _selfContribution;
+    [global::ProtoBuf.ProtoMember(15, IsRequired = false, Name=@"selfContribution", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::System.ComponentModel.DefaultValue(default(long))]
+    public long selfContribution {
+    	get { return _selfContribution; }
+    	set { _selfContribution = value; }
+    }
+    private readonly global::System.Collections.Generic.List<StructTradeUnionApply> _applyList = new global::System.Collections.Generic.List<StructTradeUnionApply>();
+    [global::ProtoBuf.ProtoMember(16, Name=@"applyList", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    public global::System.Collections.Generic.List<StructTradeUnionApply> applyList {
+    	get { return _applyList; }
+    }
+    private int _maxOfficalNum;
+    [global::ProtoBuf.ProtoMember(17, IsRequired = false, Name=@"maxOfficalNum", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::System.ComponentModel.DefaultValue(default(int))]
+    public int maxOfficalNum {
+    	get { return _maxOfficalNum; }
+    	set { _maxOfficalNum = value; }
+    }
+    private int _maxViceNum;
+    [global::ProtoBuf.ProtoMember(18, IsRequired = false, Name=@"maxViceNum", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::System.ComponentModel.DefaultValue(default(int))]
+    public int maxViceNum {
+    	get { return _maxViceNum; }
+    	set { _maxViceNum = value; }
+    }
+    private int _ApplyCount;
+    [global::ProtoBuf.ProtoMember(19, IsRequired = false, Name=@"ApplyCount", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::System.ComponentModel.DefaultValue(default(int))]
+    public int ApplyCount {
+    	get { return _ApplyCount; }
+    	set { _ApplyCount = value; }
+    }
     private global::ProtoBuf.IExtension extensionObject;
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
     { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
@@ -187,6 +250,7 @@ namespace socket_struct {
     private long _roleId;
     [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"roleId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public long roleId {
+    	get { return _roleId; }
     	set { _roleId = value; }
     }
     private string _roleName;
@@ -530,11 +594,13 @@ namespace socket_struct {
     private int _item_id;
     [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"item_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int item_id {
+    	get { return _item_id; }
     	set { _item_id = value; }
     }
     private int _count;
     [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name=@"count", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int count {
+    	get { return _count; }
     	set { _count = value; }
     }
     private int _state;

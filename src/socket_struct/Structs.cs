@@ -269,85 +269,101 @@ namespace socket_struct
         [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name = @"blood", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public long blood
         {
+            get { return _blood; }
             set { _blood = value; }
         }
         [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name = @"power", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public long power
         {
+            get { return _power; }
             set { _power = value; }
         }
         [global::ProtoBuf.ProtoMember(3, IsRequired = true, Name = @"mentality", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public long mentality
         {
+            get { return _mentality; }
             set { _mentality = value; }
         }
         [global::ProtoBuf.ProtoMember(4, IsRequired = true, Name = @"trick", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public long trick
         {
+            get { return _trick; }
             set { _trick = value; }
         }
         [global::ProtoBuf.ProtoMember(5, IsRequired = true, Name = @"common_fight", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public long common_fight
         {
+            get { return _common_fight; }
             set { _common_fight = value; }
         }
         [global::ProtoBuf.ProtoMember(6, IsRequired = true, Name = @"common_defence", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public long common_defence
         {
+            get { return _common_defence; }
             set { _common_defence = value; }
         }
         [global::ProtoBuf.ProtoMember(7, IsRequired = true, Name = @"sorcery_fight", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public long sorcery_fight
         {
+            get { return _sorcery_fight; }
             set { _sorcery_fight = value; }
         }
 
         [global::ProtoBuf.ProtoMember(8, IsRequired = true, Name = @"sorcery_defence", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public long sorcery_defence
         {
+            get { return _sorcery_defence; }
             set { _sorcery_defence = value; }
         }
         [global::ProtoBuf.ProtoMember(9, IsRequired = true, Name = @"trick_fight", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public long trick_fight
         {
+            get { return _trick_fight; }
             set { _trick_fight = value; }
         }
         [global::ProtoBuf.ProtoMember(10, IsRequired = true, Name = @"trick_defence", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public long trick_defence
         {
+            get { return _trick_defence; }
             set { _trick_defence = value; }
         }
         [global::ProtoBuf.ProtoMember(11, IsRequired = true, Name = @"crit", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public long crit
         {
+            get { return _crit; }
             set { _crit = value; }
         }
 
         [global::ProtoBuf.ProtoMember(12, IsRequired = true, Name = @"hit", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public long hit
         {
+            get { return _hit; }
             set { _hit = value; }
         }
         [global::ProtoBuf.ProtoMember(13, IsRequired = true, Name = @"sunder_armor", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public long sunder_armor
         {
+            get { return _sunder_armor; }
             set { _sunder_armor = value; }
         }
 
         [global::ProtoBuf.ProtoMember(14, IsRequired = true, Name = @"parry", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public long parry
         {
+            get { return _parry; }
             set { _parry = value; }
         }
         [global::ProtoBuf.ProtoMember(15, IsRequired = true, Name = @"dodge", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public long dodge
         {
+            get { return _dodge; }
             set { _dodge = value; }
         }
 
         [global::ProtoBuf.ProtoMember(16, IsRequired = true, Name = @"toughness", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public long toughness
         {
+            get { return _toughness; }
             set { _toughness = value; }
         }
         [global::ProtoBuf.ProtoMember(17, IsRequired = true, Name = @"fightCapacity", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
@@ -371,6 +387,10 @@ namespace socket_struct
         {
             set { _leftBlood = value; }
         }
+        /// <summary>Client side, not on the wire: the account, level and skills these attributes belong to.</summary>
+        public long _accountId;
+        public int _level;
+        public List<socket_struct.StructSkill> _skillList = new List<socket_struct.StructSkill>();
         private IExtension extensionObject;
         IExtension IExtensible.GetExtensionObject(bool createIfMissing)
         { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
@@ -493,6 +513,7 @@ namespace socket_struct
         [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"role_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public long role_id
         {
+            get { return _role_id; }
             set { _role_id = value; }
         }
         [DefaultValue("")]
@@ -505,6 +526,7 @@ namespace socket_struct
         [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"role_level", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public int role_level
         {
+            get { return _role_level; }
             set { _role_level = value; }
         }
         [DefaultValue(default(int))]
@@ -535,6 +557,7 @@ namespace socket_struct
         [global::ProtoBuf.ProtoMember(8, IsRequired = false, Name=@"fightAttr", DataFormat = global::ProtoBuf.DataFormat.Default)]
         public socket_struct.StructFightAttribute fightAttr
         {
+            get { return _fightAttr; }
             set { _fightAttr = value; }
         }
 
@@ -543,6 +566,11 @@ namespace socket_struct
         /// member must not clash with what the server sends under it.
         /// </summary>
         [DefaultValue(default(int))]
+        [global::ProtoBuf.ProtoMember(9, Name=@"skills", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        public List<socket_struct.StructSkill> skills
+        {
+            get { return _skills; }
+        }
         [global::ProtoBuf.ProtoMember(10, IsRequired = false, Name=@"pvp_win_times", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public int pvp_win_times
         {
@@ -622,6 +650,7 @@ namespace socket_struct
         [global::ProtoBuf.ProtoMember(3, IsRequired = true, Name=@"ext_data", DataFormat = global::ProtoBuf.DataFormat.Default)]
         public string ext_data
         {
+            get { return _ext_data; }
             set { _ext_data = value; }
         }
         [global::ProtoBuf.ProtoMember(4, IsRequired = true, Name=@"destroy_time", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
@@ -677,6 +706,7 @@ namespace socket_struct
         [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"skill_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public int skill_id
         {
+            get { return _skill_id; }
             set { _skill_id = value; }
         }
         [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name=@"level", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
@@ -694,6 +724,10 @@ namespace socket_struct
         {
             set { _location = value; }
         }
+        /// <summary>Client side, not on the wire: type name, effect and name from the skill table.</summary>
+        public string _typeName;
+        public string _effect;
+        public string _name;
         private IExtension extensionObject;
         IExtension IExtensible.GetExtensionObject(bool createIfMissing)
         { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }

@@ -22,7 +22,7 @@ namespace socket_struct
         /// </summary>
         [ProtoMember(1, IsRequired = false, Name = @"role_id", DataFormat = DataFormat.TwosComplement)]
         [System.ComponentModel.DefaultValue(default(long))]
-        public long role_id { set { } }
+        public long role_id { get { return _role_id; } set { _role_id = value; } }
 
         private string _role_name;
         /// <summary>
@@ -35,7 +35,7 @@ namespace socket_struct
         private int _role_level;
         [ProtoMember(3, IsRequired = false, Name = @"role_level", DataFormat = DataFormat.TwosComplement)]
         [System.ComponentModel.DefaultValue(default(int))]
-        public int role_level { set { } }
+        public int role_level { get { return _role_level; } set { _role_level = value; } }
 
         private long _experience;
         /// <summary>
@@ -103,7 +103,7 @@ namespace socket_struct
         private int _honor;
         [ProtoMember(15, IsRequired = false, Name = @"honor", DataFormat = DataFormat.TwosComplement)]
         [System.ComponentModel.DefaultValue(default(int))]
-        public int honor { set { } }
+        public int honor { get { return _honor; } set { _honor = value; } }
 
         private int _exploit;
         /// <summary>
@@ -205,7 +205,7 @@ namespace socket_struct
         private int _ranking_no;
         [ProtoMember(32, IsRequired = false, Name = @"ranking_no", DataFormat = DataFormat.TwosComplement)]
         [System.ComponentModel.DefaultValue(default(int))]
-        public int ranking_no { set { } }
+        public int ranking_no { get { return _ranking_no; } set { _ranking_no = value; } }
 
         private int _chip;
         [ProtoMember(33, IsRequired = false, Name = @"chip", DataFormat = DataFormat.TwosComplement)]
@@ -257,6 +257,8 @@ namespace socket_struct
         public int achieve_point { set { } }
 
         private readonly List<StructIntKeyValue> _ranking_nos = new List<StructIntKeyValue>();
+        [ProtoMember(42, Name = @"ranking_nos", DataFormat = DataFormat.Default)]
+        public List<StructIntKeyValue> ranking_nos { get { return _ranking_nos; } }
 
         private int _spirit;
         [ProtoMember(43, IsRequired = false, Name = @"spirit", DataFormat = DataFormat.TwosComplement)]
@@ -268,6 +270,9 @@ namespace socket_struct
         /// data from newer server messages is kept instead of lost when the object is written
         /// again.
         /// </summary>
+        /// <summary>Client side, not on the wire: VIP level and skills of the role.</summary>
+        public int _vipLevel;
+        public List<StructSkill> _skillList = new List<StructSkill>();
         private IExtension extensionObject;
         IExtension IExtensible.GetExtensionObject(bool createIfMissing)
         { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
@@ -583,11 +588,11 @@ namespace socket_struct
 
         private int _id;
         [ProtoMember(1, IsRequired = true, Name = @"id", DataFormat = DataFormat.TwosComplement)]
-        public int id { set { } }
+        public int id { get { return _id; } set { _id = value; } }
 
         private int _count;
         [ProtoMember(2, IsRequired = true, Name = @"count", DataFormat = DataFormat.TwosComplement)]
-        public int count { set { } }
+        public int count { get { return _count; } set { _count = value; } }
 
         private IExtension extensionObject;
         IExtension IExtensible.GetExtensionObject(bool createIfMissing)
@@ -695,7 +700,7 @@ namespace socket_struct
         /// </summary>
         [ProtoMember(5, IsRequired = false, Name = @"is_online", DataFormat = DataFormat.TwosComplement)]
         [System.ComponentModel.DefaultValue(default(int))]
-        public int is_online { set { } }
+        public int is_online { get { return _is_online; } set { _is_online = value; } }
 
         private int _can_bless;
         [ProtoMember(6, IsRequired = false, Name = @"can_bless", DataFormat = DataFormat.TwosComplement)]

@@ -575,14 +575,16 @@ namespace socket_struct
         [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name = @"item_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public long item_id
         {
-            set { }
+            get { return _item_id; }
+            set { _item_id = value; }
         }
 
         private int _item_hole;
         [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name = @"item_hole", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public int item_hole
         {
-            set { }
+            get { return _item_hole; }
+            set { _item_hole = value; }
         }
 
         /// <summary>
@@ -593,7 +595,8 @@ namespace socket_struct
         [global::ProtoBuf.ProtoMember(3, IsRequired = true, Name = @"item_info", DataFormat = global::ProtoBuf.DataFormat.Default)]
         public StructItemInfo item_info
         {
-            set { }
+            get { return _item_info; }
+            set { _item_info = value; }
         }
 
         private global::ProtoBuf.IExtension extensionObject;
@@ -1106,6 +1109,11 @@ namespace socket_struct
         /// slot and item info.
         /// </summary>
         private readonly global::System.Collections.Generic.List<S2CStructBagAddItem> _items = new global::System.Collections.Generic.List<S2CStructBagAddItem>();
+        [global::ProtoBuf.ProtoMember(1, Name = @"items", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        public global::System.Collections.Generic.List<S2CStructBagAddItem> items
+        {
+            get { return _items; }
+        }
 
 
         private global::ProtoBuf.IExtension extensionObject;

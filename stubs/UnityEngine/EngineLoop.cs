@@ -24,6 +24,19 @@ namespace UnityEngine
 
 		internal static void Register(GameObject go) { sObjects.Add(go); }
 
+		/// <summary>Set by Application.Quit: the player was asked to quit.</summary>
+		public static bool QuitRequested { get; internal set; }
+
+		/// <summary>A GameObject that is an asset (a prefab), not part of the scene: never found,
+		/// never active, and its copies made by Instantiate are live scene objects.</summary>
+		internal static GameObject NewAssetObject(string name)
+		{
+			GameObject go = new GameObject(name);
+			sObjects.Remove(go);
+			go.mAsset = true;
+			return go;
+		}
+
 		internal static IEnumerable<GameObject> AllObjects()
 		{
 			foreach (GameObject go in sObjects.ToArray()) if (!go.mDestroyed) yield return go;
@@ -43,6 +56,8 @@ namespace UnityEngine
 			sObjects.Clear();
 			sDestroyQueue.Clear();
 			Time.Reset();
+			Input.Reset();
+			QuitRequested = false;
 		}
 
 		/// <summary>Runs one frame of deltaTime seconds.</summary>
@@ -53,15 +68,22 @@ namespace UnityEngine
 			foreach (MonoBehaviour mb in live)
 				if (!mb.mStarted && IsLive(mb)) { mb.mStarted = true; Call(mb, "Start"); }
 			foreach (MonoBehaviour mb in live) if (IsLive(mb)) Call(mb, "Update");
-			foreach (MonoBehaviour mb in LiveBehaviours()) if (IsLive(mb)) RunTimers(mb);
+			// Invoke timers and coroutines go on while a behaviour is disabled; only an inactive
+			// object or Destroy stops them, as in Unity.
+			foreach (MonoBehaviour mb in LiveBehaviours(false)) if (IsRunning(mb)) RunTimers(mb);
 			foreach (MonoBehaviour mb in LiveBehaviours()) if (IsLive(mb)) Call(mb, "LateUpdate");
 			foreach (MonoBehaviour mb in LiveBehaviours()) if (IsLive(mb)) Call(mb, "OnGUI");
 			ProcessDestroyQueue();
 		}
 
-		static bool IsLive(MonoBehaviour mb) { return !mb.mDestroyed && mb.enabled && mb.gameObject != null && mb.gameObject.activeInHierarchy; }
+		static bool IsLive(MonoBehaviour mb) { return mb.enabled && IsRunning(mb); }
 
-		static List<MonoBehaviour> LiveBehaviours()
+		static bool IsRunning(MonoBehaviour mb) { return !mb.mDestroyed && mb.gameObject != null && mb.gameObject.activeInHierarchy; }
+
+		static List<MonoBehaviour> LiveBehaviours() { return LiveBehaviours(true); }
+
+		/// <summary>The behaviours on active objects; only the enabled ones when onlyEnabled.</summary>
+		static List<MonoBehaviour> LiveBehaviours(bool onlyEnabled)
 		{
 			List<MonoBehaviour> list = new List<MonoBehaviour>();
 			foreach (GameObject go in AllObjects())
@@ -70,7 +92,7 @@ namespace UnityEngine
 				foreach (Component c in go.mComponents.ToArray())
 				{
 					MonoBehaviour mb = c as MonoBehaviour;
-					if (mb != null && IsLive(mb)) list.Add(mb);
+					if (mb != null && (onlyEnabled ? IsLive(mb) : IsRunning(mb))) list.Add(mb);
 				}
 			}
 			return list;
@@ -85,7 +107,7 @@ namespace UnityEngine
 				Call(mb, inv.method);
 			}
 			foreach (Coroutine co in mb.mCoroutines.ToArray())
-				if (co.mLastFrame != Time.frameCount && IsLive(mb)) co.Step();
+				if (co.mLastFrame != Time.frameCount && IsRunning(mb)) co.Step();
 			mb.mCoroutines.RemoveAll(c => c.mDone);
 		}
 
@@ -146,8 +168,9 @@ namespace UnityEngine
 			if (go != null)
 			{
 				foreach (Transform child in go.transform.Children()) DestroyNow(child.gameObject);
-				foreach (Component c in go.mComponents.ToArray()) DestroyNow(c);
+				foreach (Component c in go.mComponents.ToArray()) if (!(c is Transform)) DestroyNow(c);
 				go.transform.SetParentSilently(null);
+				go.transform.mDestroyed = true;
 				go.mDestroyed = true;
 				sObjects.Remove(go);
 				return;
@@ -202,6 +225,10 @@ namespace UnityEngine
 			catch (TargetInvocationException e)
 			{
 				Debug.LogException(e.InnerException ?? e);
+			}
+			catch (ArgumentException e)
+			{
+				Debug.LogError("Failed to call function " + name + " of class " + mb.GetType().Name + ": " + e.Message);
 			}
 			return true;
 		}

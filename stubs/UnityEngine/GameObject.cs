@@ -11,6 +11,7 @@ namespace UnityEngine
 		internal readonly List<Component> mComponents = new List<Component>();
 		internal bool mActiveSelf = true;
 		internal bool mPersistent;
+		internal bool mAsset;
 		readonly Transform mTransform;
 
 		public string tag = "Untagged";
@@ -33,7 +34,7 @@ namespace UnityEngine
 		public Transform transform { get { return mTransform; } }
 		public GameObject gameObject { get { return this; } }
 		public bool activeSelf { get { return mActiveSelf; } }
-		public bool activeInHierarchy { get { return mActiveSelf && (mTransform.parent == null || mTransform.parent.gameObject.activeInHierarchy); } }
+		public bool activeInHierarchy { get { return !mAsset && mActiveSelf && (mTransform.parent == null || mTransform.parent.gameObject.activeInHierarchy); } }
 
 		/// <summary>Unity 3's name for activeSelf; setting it changes this object alone.</summary>
 		public bool active { get { return activeInHierarchy; } set { SetActive(value); } }
@@ -53,6 +54,9 @@ namespace UnityEngine
 		}
 
 		public bool CompareTag(string t) { return tag == t; }
+
+		/// <summary>Unity 3's shortcut for GetComponent&lt;GUIText&gt;().</summary>
+		public GUIText guiText { get { return GetComponent<GUIText>(); } }
 
 		public T AddComponent<T>() where T : Component { return (T)AddComponent(typeof(T)); }
 
@@ -198,24 +202,14 @@ namespace UnityEngine
 
 		public static GameObject CreatePrimitive(PrimitiveType type) { return new GameObject(type.ToString()); }
 
-		/// <summary>The copy Instantiate makes: the hierarchy with every component and its fields,
-		/// references inside the copied hierarchy pointing at the copies.</summary>
+		/// <summary>The copy Instantiate makes: the hierarchy with every component and the fields Unity
+		/// copies (see Serialized), references inside the copied hierarchy pointing at the copies.</summary>
 		internal GameObject Clone(Transform parent)
 		{
 			Dictionary<Object, Object> map = new Dictionary<Object, Object>();
 			GameObject copy = CloneTree(parent, map, true);
-			foreach (Object o in map.Values)
-			{
-				Component c = o as Component;
-				if (c == null || c is Transform) continue;
-				for (Type t = c.GetType(); t != null && t != typeof(Component); t = t.BaseType)
-					foreach (FieldInfo f in t.GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
-					{
-						Object v = f.GetValue(c) as Object;
-						Object mapped;
-						if (!ReferenceEquals(v, null) && map.TryGetValue(v, out mapped)) f.SetValue(c, mapped);
-					}
-			}
+			foreach (KeyValuePair<Object, Object> pair in map)
+				if (pair.Key is Component && !(pair.Key is Transform)) Serialized.CopyFields(pair.Key, pair.Value, map);
 			if (copy.activeInHierarchy) EngineLoop.ActivityChanged(copy, true);
 			return copy;
 		}
@@ -233,8 +227,7 @@ namespace UnityEngine
 			foreach (Component c in mComponents)
 			{
 				if (c is Transform || c.mDestroyed) continue;
-				Component cc = (Component)c.MemberwiseCloneObject();
-				if (cc is MonoBehaviour) ((MonoBehaviour)cc).ResetRuntimeState();
+				Component cc = (Component)Activator.CreateInstance(c.GetType(), true);
 				cc.mGameObject = copy;
 				copy.mComponents.Add(cc);
 				map[c] = cc;
@@ -242,6 +235,77 @@ namespace UnityEngine
 			foreach (Transform child in mTransform.Children()) child.gameObject.CloneTree(copy.mTransform, map, false);
 			copy.mActiveSelf = mActiveSelf;
 			return copy;
+		}
+	}
+
+	/// <summary>The field copy of Instantiate, as Unity's serialization makes it: the copy is a fresh
+	/// instance (constructor and field initializers run), then the fields Unity serializes are copied:
+	/// public or [SerializeField] fields of a serializable type (primitives, strings, enums, the
+	/// engine's structs, object references, arrays and List&lt;T&gt; of these, [Serializable]
+	/// classes) copied deep; the stand-ins' own state is copied too. Other fields keep the
+	/// initializer's value, so no list or dictionary is shared between copies.</summary>
+	internal static class Serialized
+	{
+		const BindingFlags Fields = BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly;
+
+		internal static void CopyFields(object from, object to, Dictionary<Object, Object> map) { CopyFields(from, to, map, 0); }
+
+		static void CopyFields(object from, object to, Dictionary<Object, Object> map, int depth)
+		{
+			for (Type t = from.GetType(); t != null && t != typeof(object); t = t.BaseType)
+			{
+				if (t == typeof(Object) || t == typeof(Component) || t == typeof(MonoBehaviour)) continue;
+				bool standIn = t.Assembly == typeof(Object).Assembly;
+				foreach (FieldInfo f in t.GetFields(Fields))
+				{
+					if (f.IsInitOnly || f.IsLiteral || f.IsNotSerialized) continue;
+					if (!standIn && ((!f.IsPublic && !f.IsDefined(typeof(SerializeField), false)) || !IsSerializable(f.FieldType))) continue;
+					f.SetValue(to, CopyValue(f.GetValue(from), map, depth));
+				}
+			}
+		}
+
+		static bool IsSerializable(Type t)
+		{
+			if (t.IsPrimitive || t.IsEnum || t == typeof(string) || typeof(Object).IsAssignableFrom(t)) return true;
+			if (t.IsArray) return t.GetArrayRank() == 1 && IsSerializable(t.GetElementType());
+			if (t.IsGenericType) return t.GetGenericTypeDefinition() == typeof(List<>) && IsSerializable(t.GetGenericArguments()[0]);
+			if (t.IsValueType && t.Assembly == typeof(Object).Assembly) return true;
+			return t.IsDefined(typeof(SerializableAttribute), false) && t.Assembly != typeof(object).Assembly && !typeof(Delegate).IsAssignableFrom(t);
+		}
+
+		static object CopyValue(object v, Dictionary<Object, Object> map, int depth)
+		{
+			if (v == null) return null;
+			Object o = v as Object;
+			if (!ReferenceEquals(o, null))
+			{
+				Object mapped;
+				return map != null && map.TryGetValue(o, out mapped) ? mapped : o;
+			}
+			Type t = v.GetType();
+			if (t.IsPrimitive || t.IsEnum || v is string) return v;
+			Array a = v as Array;
+			if (a != null)
+			{
+				Array c = (Array)a.Clone();
+				if (a.Rank == 1) for (int i = 0; i < a.Length; i++) c.SetValue(CopyValue(a.GetValue(i), map, depth), i);
+				return c;
+			}
+			if (t.IsGenericType && t.GetGenericTypeDefinition() == typeof(List<>))
+			{
+				System.Collections.IList c = (System.Collections.IList)Activator.CreateInstance(t);
+				foreach (object e in (System.Collections.IList)v) c.Add(CopyValue(e, map, depth));
+				return c;
+			}
+			// Unity nests serialized classes only so deep.
+			if (!t.IsValueType && depth < 7 && t.IsDefined(typeof(SerializableAttribute), false) && t.Assembly != typeof(object).Assembly && t.GetConstructor(Fields, null, Type.EmptyTypes, null) != null)
+			{
+				object c = Activator.CreateInstance(t, true);
+				CopyFields(v, c, map, depth + 1);
+				return c;
+			}
+			return v;
 		}
 	}
 

@@ -42,6 +42,9 @@ namespace UnityEngine
 
 		public static void Destroy(Object obj, float t) { EngineLoop.QueueDestroy(obj, t); }
 
+		/// <summary>Unity's older name for Destroy.</summary>
+		public static void DestroyObject(Object obj) { Destroy(obj); }
+
 		public static void DestroyImmediate(Object obj) { EngineLoop.DestroyNow(obj); }
 
 		public static void DestroyImmediate(Object obj, bool allowDestroyingAssets) { EngineLoop.DestroyNow(obj); }
@@ -56,7 +59,14 @@ namespace UnityEngine
 		{
 			if (original is GameObject) return ((GameObject)original).Clone(null);
 			if (original is Component) return ((Component)original).gameObject.Clone(null).GetComponent(original.GetType());
-			Object copy = (Object)original.MemberwiseCloneObject();
+			Object copy;
+			if (original.GetType().GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, Type.EmptyTypes, null) == null)
+				copy = (Object)original.MemberwiseCloneObject();
+			else
+			{
+				copy = (Object)Activator.CreateInstance(original.GetType(), true);
+				Serialized.CopyFields(original, copy, null);
+			}
 			copy.name = original.name + "(Clone)";
 			return copy;
 		}
@@ -83,6 +93,7 @@ namespace UnityEngine
 		{
 			foreach (GameObject go in EngineLoop.AllObjects())
 			{
+				if (!go.activeInHierarchy) continue;
 				if (type == typeof(GameObject)) return go;
 				Component c = go.GetComponent(type);
 				if (c != null) return c;
@@ -97,6 +108,7 @@ namespace UnityEngine
 			List<Object> found = new List<Object>();
 			foreach (GameObject go in EngineLoop.AllObjects())
 			{
+				if (!go.activeInHierarchy) continue;
 				if (type == typeof(GameObject)) { found.Add(go); continue; }
 				foreach (Component c in go.mComponents) if (type.IsInstanceOfType(c)) found.Add(c);
 			}
@@ -170,14 +182,6 @@ namespace UnityEngine
 		internal bool mAwoken, mStarted;
 		internal List<Coroutine> mCoroutines = new List<Coroutine>();
 		internal List<EngineLoop.Invocation> mInvokes = new List<EngineLoop.Invocation>();
-
-		/// <summary>A copy made by Instantiate starts with its own messages, coroutines and timers.</summary>
-		internal void ResetRuntimeState()
-		{
-			mAwoken = mStarted = false;
-			mCoroutines = new List<Coroutine>();
-			mInvokes = new List<EngineLoop.Invocation>();
-		}
 
 		public bool useGUILayout = true;
 
@@ -278,7 +282,11 @@ namespace UnityEngine
 			mLastFrame = Time.frameCount;
 			object current = mRoutine.Current;
 			if (current is YieldInstruction && ((YieldInstruction)current).KeepWaiting) return;
-			if (!mRoutine.MoveNext()) mDone = true;
+			bool more;
+			// A routine that throws is logged and ends; the frame goes on, as in the player.
+			try { more = mRoutine.MoveNext(); }
+			catch (Exception e) { Debug.LogException(e); more = false; }
+			if (!more) mDone = true;
 			else if (mRoutine.Current is YieldInstruction) { bool unused = ((YieldInstruction)mRoutine.Current).KeepWaiting; }
 		}
 	}

@@ -28,9 +28,18 @@ namespace UnityEngine
 		public void SetParent(Transform p, bool worldPositionStays)
 		{
 			Vector3 pos = position;
+			Quaternion rot = rotation;
+			Vector3 scale = lossyScale;
 			bool was = gameObject.activeInHierarchy;
 			SetParentSilently(p);
-			if (worldPositionStays) position = pos;
+			if (worldPositionStays)
+			{
+				// The object keeps where it is in the world: position, rotation and scale.
+				position = pos;
+				rotation = rot;
+				Vector3 ps = p == null ? Vector3.one : p.lossyScale;
+				localScale = new Vector3(ps.x == 0 ? scale.x : scale.x / ps.x, ps.y == 0 ? scale.y : scale.y / ps.y, ps.z == 0 ? scale.z : scale.z / ps.z);
+			}
 			if (was != gameObject.activeInHierarchy) EngineLoop.ActivityChanged(gameObject, gameObject.activeInHierarchy);
 		}
 
@@ -107,7 +116,8 @@ namespace UnityEngine
 
 		public Vector3 TransformDirection(Vector3 d) { return rotation * d; }
 
-		public void Translate(Vector3 translation) { localPosition += localRotation * translation; }
+		/// <summary>Moves along the object's own axes by that distance in world units.</summary>
+		public void Translate(Vector3 translation) { position += rotation * translation; }
 		public void Translate(float x, float y, float z) { Translate(new Vector3(x, y, z)); }
 		public void Translate(Vector3 translation, Space relativeTo) { if (relativeTo == Space.World) position += translation; else Translate(translation); }
 

@@ -1,0 +1,6 @@
+/// <summary>
+/// The battle's "fight" animation.
+/// </summary>
+public class BattelPlayFight_bw
+{
+}

@@ -1,0 +1,6 @@
+/// <summary>
+/// The battle's "ready" animation.
+/// </summary>
+public class BattlePlayReady_bw
+{
+}

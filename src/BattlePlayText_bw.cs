@@ -1,0 +1,8 @@
+using UnityEngine;
+
+/// <summary>
+/// The battle's message texts.
+/// </summary>
+public class BattlePlayText_bw : MonoBehaviour
+{
+}

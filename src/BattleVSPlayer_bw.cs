@@ -1,0 +1,6 @@
+/// <summary>
+/// Held by Game (_BattleVSPlayer).
+/// </summary>
+public class BattleVSPlayer_bw
+{
+}

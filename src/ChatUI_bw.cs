@@ -1,0 +1,8 @@
+using UnityEngine;
+
+/// <summary>
+/// The main chat window.
+/// </summary>
+public class ChatUI_bw : MonoBehaviour
+{
+}

@@ -1,0 +1,6 @@
+/// <summary>
+/// Held by Game (_DiamondBuyMgr).
+/// </summary>
+public class DiamondBuyMgr
+{
+}

@@ -1,0 +1,6 @@
+/// <summary>
+/// Ids of the system texts shown by Game.ShowSystemText.
+/// </summary>
+public enum GCGameText_bw
+{
+}

@@ -1,0 +1,6 @@
+/// <summary>
+/// A player's data count, handed to Game.UpdateDataCountEvt.
+/// </summary>
+public class GCPlayerCount_bw
+{
+}

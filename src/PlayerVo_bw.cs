@@ -1,0 +1,8 @@
+/// <summary>
+/// A fighter's fight state: dead or alive and how often its guard was broken.
+/// </summary>
+public class PlayerVo_bw
+{
+	public bool _ifDie;
+	public int _breakNum;
+}

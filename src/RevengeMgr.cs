@@ -1,0 +1,6 @@
+/// <summary>
+/// Held by Game (_RevengeMgr).
+/// </summary>
+public class RevengeMgr
+{
+}

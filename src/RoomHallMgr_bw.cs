@@ -1,0 +1,8 @@
+using UnityEngine;
+
+/// <summary>
+/// The room list of the co-op dungeon lobby.
+/// </summary>
+public class RoomHallMgr_bw : MonoBehaviour
+{
+}

@@ -1,0 +1,6 @@
+/// <summary>
+/// One row of the text script table (words a scene character says).
+/// </summary>
+public class TextScriptTable
+{
+}

@@ -1,0 +1,8 @@
+using UnityEngine;
+
+/// <summary>
+/// Button with a text label.
+/// </summary>
+public class UIButtonText : MonoBehaviour
+{
+}

@@ -1,0 +1,73 @@
+// Stand-in for NGUI's UIInput: an input field that keeps its text and shows it on its label
+// (the default text while empty and unselected); selected follows OnSelect. Submit tells
+// onSubmit and eventReceiver's functionName. No keyboard is read.
+using UnityEngine;
+
+public class UIInput : MonoBehaviour
+{
+	public delegate void OnSubmit(string inputString);
+
+	/// <summary>The input being submitted.</summary>
+	public static UIInput current;
+
+	public UILabel label;
+	public int maxChars = 0;
+	public GameObject eventReceiver;
+	public string functionName = "OnSubmit";
+	public OnSubmit onSubmit;
+
+	string mText = "";
+	string mDefaultText = "";
+	bool mSelected = false;
+	bool mInit = false;
+
+	void Init()
+	{
+		if (mInit) return;
+		mInit = true;
+		if (label == null) label = GetComponentInChildren<UILabel>();
+		if (label != null) mDefaultText = label.text;
+	}
+
+	public string defaultText { get { Init(); return mDefaultText; } set { Init(); mDefaultText = value; UpdateLabel(); } }
+
+	public string text
+	{
+		get { Init(); return mText; }
+		set
+		{
+			Init();
+			mText = value ?? "";
+			if (maxChars > 0 && mText.Length > maxChars) mText = mText.Substring(0, maxChars);
+			UpdateLabel();
+		}
+	}
+
+	public bool selected
+	{
+		get { return mSelected; }
+		set { Init(); mSelected = value; UpdateLabel(); }
+	}
+
+	void Awake() { Init(); }
+
+	void OnSelect(bool isSelected) { selected = isSelected; }
+
+	void UpdateLabel()
+	{
+		if (label == null) return;
+		label.text = (string.IsNullOrEmpty(mText) && !mSelected) ? mDefaultText : mText;
+	}
+
+	/// <summary>The text is entered (the Return key).</summary>
+	public void Submit()
+	{
+		UIInput before = current;
+		current = this;
+		if (onSubmit != null) onSubmit(mText);
+		if (eventReceiver == null) eventReceiver = gameObject;
+		if (!string.IsNullOrEmpty(functionName))
+			eventReceiver.SendMessage(functionName, mText, SendMessageOptions.DontRequireReceiver);
+		current = before;
+	}
+}

@@ -1,0 +1,276 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Threading;
+using Host;
+using UnityEngine;
+using Xunit;
+
+namespace Game.Tests
+{
+	[Collection("Engine")]
+	public class AssetsTests
+	{
+		static string TempDir()
+		{
+			return Path.Combine(Path.GetTempPath(), "assetstests-" + Guid.NewGuid().ToString("N")) + "/";
+		}
+
+		/// <summary>Runs frames (the downloads run in the background) until done or about 5 s have passed.</summary>
+		static void RunUntil(Func<bool> done)
+		{
+			for (int i = 0; i < 500 && !done(); i++)
+			{
+				EngineLoop.Frame(1f / 30f);
+				Thread.Sleep(10);
+			}
+		}
+
+		static Dictionary<string, string> LocalMd5(string local)
+		{
+			return Newtonsoft.Json.JsonConvert.DeserializeObject<Dictionary<string, string>>(File.ReadAllText(local + "versionMD5"));
+		}
+
+		[Fact]
+		public void UpdateDownloadsTheNewAndChangedBundlesAndRecordsTheirMd5()
+		{
+			EngineLoop.Reset();
+			string root = TempDir(), server = root + "server/", local = root + "local/";
+			AssetServer.Bundle(server + "a.unity3d", "a.txt", "A");
+			AssetServer.Bundle(server + "b.unity3d", "b.txt", "B");
+			AssetServer.Bundle(server + "c.unity3d", "c.txt", "C2");
+			// d.unity3d is listed but missing on the server.
+			AssetServer.Version(server, "a.unity3d", "b.unity3d", "c.unity3d", "d.unity3d");
+			string aMd5 = AssetServer.Md5Of(server + "a.unity3d");
+			Directory.CreateDirectory(local);
+			File.WriteAllText(local + "versionMD5", "{\"a.unity3d\":\"" + aMd5 + "\",\"c.unity3d\":\"old\"}");
+			BundleConfig.LOCAL_RESOURCE_PATH = local;
+			ConfigureCenter_bw.sDecompressUrlPath = "file://" + server;
+
+			GameObject loading = new GameObject("Loading");
+			AssetProgressBar bar = loading.AddComponent<AssetProgressBar>();
+			loading.AddComponent<BundleDownLoadControl>().InitNew();
+			RunUntil(() => bar.progress >= 1f);
+
+			Assert.Equal(1f, bar.progress);
+			Assert.False(File.Exists(local + "a.unity3d"));
+			Assert.Equal(File.ReadAllBytes(server + "b.unity3d"), File.ReadAllBytes(local + "b.unity3d"));
+			Assert.Equal(File.ReadAllBytes(server + "c.unity3d"), File.ReadAllBytes(local + "c.unity3d"));
+			Dictionary<string, string> md5 = LocalMd5(local);
+			Assert.Equal(aMd5, md5["a.unity3d"]);
+			Assert.Equal(AssetServer.Md5Of(server + "b.unity3d"), md5["b.unity3d"]);
+			Assert.Equal(AssetServer.Md5Of(server + "c.unity3d"), md5["c.unity3d"]);
+			Assert.False(md5.ContainsKey("d.unity3d"));
+		}
+
+		[Fact]
+		public void UpdateStopsWhenTheServerHasNoVersionBundle()
+		{
+			EngineLoop.Reset();
+			string root = TempDir();
+			Directory.CreateDirectory(root + "server/");
+			BundleConfig.LOCAL_RESOURCE_PATH = root + "local/";
+			ConfigureCenter_bw.sDecompressUrlPath = "file://" + root + "server/";
+
+			GameObject loading = new GameObject("Loading");
+			AssetProgressBar bar = loading.AddComponent<AssetProgressBar>();
+			loading.AddComponent<BundleDownLoadControl>().InitNew();
+			for (int i = 0; i < 20; i++) { EngineLoop.Frame(1f / 30f); Thread.Sleep(10); }
+
+			Assert.Equal(0f, bar.progress);
+			Assert.False(Directory.Exists(root + "local/"));
+		}
+
+		[Fact]
+		public void LocalDataReadsEachBundlesDependencyLevelsFromTheSharedDependBundle()
+		{
+			EngineLoop.Reset();
+			string local = TempDir();
+			AssetServer.JsonBundle(local + "bundleDepend.unity3d", new Dictionary<string, object>
+			{
+				{ "a.unity3d", new Dictionary<string, object> { { "c.unity3d", 2 }, { "d.unity3d", 1 } } },
+				{ "b.unity3d", new Dictionary<string, object>() },
+			});
+			BundleConfig.LOCAL_RESOURCE_PATH = local;
+			LocalBundleControl_bw._LocalVersion = "1.0.3";
+
+			new GameObject("Loading").AddComponent<BundleDownLoadControl>().InitLocalData();
+
+			Assert.Equal("1.0.3", ConfigureCenter_bw._version);
+			Dictionary<string, int> a = DependControl.Instance.Dictionary["a.unity3d"]._dictDepends;
+			Assert.Equal(2, a["c.unity3d"]);
+			Assert.Equal(1, a["d.unity3d"]);
+			Assert.False(DependControl.Instance.Dictionary.ContainsKey("b.unity3d"));
+		}
+
+		[Fact]
+		public void DependXmlListsEveryBundleOnceInDependencyOrder()
+		{
+			string local = TempDir();
+			Directory.CreateDirectory(local);
+			File.WriteAllText(local + "Depend.xml",
+				"<InfoDepend><Asset ResName=\"a.unity3d\"><Asset ResName=\"c.unity3d\" /></Asset>" +
+				"<Asset ResName=\"b.unity3d\"><Asset ResName=\"c.unity3d\" /><Asset ResName=\"e.unity3d\" /></Asset></InfoDepend>");
+			BundleConfig.LOCAL_RESOURCE_PATH = local;
+
+			DependControl.Instance.Begin_bw();
+			List<string> all = new List<string>();
+			DependControl.Instance.DoFindAllDownLoadDepends(new List<string> { "proto" }, all);
+
+			Assert.Equal(new[] { "a.unity3d", "c.unity3d", "b.unity3d", "e.unity3d" }, all);
+		}
+
+		[Fact]
+		public void MovieShakeEventShakesTheCameraForTheAssetsDurationThenPutsItBack()
+		{
+			Assert.True(Scenes.Load("Movie"));
+			Transform camera = Camera.main.transform;
+			Vector3 rest = camera.localPosition;
+
+			Program.Run(3);
+			Assert.NotEqual(rest, camera.localPosition);
+			Program.Run(20);
+			Assert.Equal(rest, camera.localPosition);
+		}
+
+		[Fact]
+		public void MovieCurtainWaitsItsDelayWidensThenCallsBackOnce()
+		{
+			Assert.True(Scenes.Load("Movie"));
+			MovieScreenCtrl screen = GameObject.Find("MovieScreen").GetComponent<MovieScreenCtrl>();
+			BoxCollider2D box = screen.GetComponent<BoxCollider2D>();
+			int calls = 0;
+			screen.MovieScreenPlay(MovieScreenCtrl.MovieScreenPlayType.FadeIn, () => calls++);
+			Assert.False(box.enabled);
+
+			Program.Run(5);
+			Assert.Equal(3, screen.mMidd.width);
+
+			Program.Run(15);
+			Assert.True(screen.mMidd.width > 800);
+			Assert.True(box.enabled);
+			Assert.Equal(1, calls);
+			Program.Run(10);
+			Assert.Equal(1, calls);
+		}
+
+		[Fact]
+		public void MoviePanelDepthSitsBelowTheCullingDepthByItsAreas()
+		{
+			Assert.True(Scenes.Load("Movie"));
+			Program.Run(1);
+			// 10000 - 2000 - [0, 100) * 10 - [500, 800)
+			int depth = GameObject.Find("MoviePanel").GetComponent<UIPanel>().depth;
+			Assert.InRange(depth, 10000 - 2000 - 990 - 799, 10000 - 2000 - 500);
+		}
+
+		[Fact]
+		public void TopLogWindowTakesAtMostFiftyQueuedLinesAFrame()
+		{
+			Assert.True(Scenes.Load("LogWindows"));
+			UITextList list = GameObject.Find("TopLogWindow").GetComponent<UITextList>();
+			UILabel label = GameObject.Find("TopLogWindow").GetComponent<UILabel>();
+			list.maxEntries = 1000;
+			Program.Run(100);
+			list.Clear();
+			for (int i = 0; i < 60; i++) TopLogWindowEx_bw.WndDebug_bw("line " + i);
+
+			Program.Run(1);
+			Assert.Equal(50, label.text.Split('\n').Length);
+			Program.Run(1);
+			Assert.Equal(60, label.text.Split('\n').Length);
+			Assert.EndsWith("line 59", label.text);
+		}
+
+		/// <summary>A top log window whose list holds every line, emptied of what other runs queued.</summary>
+		static UILabel EmptyTopLogWindow()
+		{
+			GameObject top = new GameObject("TopLogWindow");
+			UILabel label = top.AddComponent<UILabel>();
+			UITextList list = top.AddComponent<UITextList>();
+			list.textLabel = label;
+			list.maxEntries = 1000;
+			top.AddComponent<TopLogWindowEx_bw>()._UILabelList = list;
+			Program.Run(100);
+			list.Clear();
+			return label;
+		}
+
+		[Fact]
+		public void LoadAssetLoadsTheListedBundleAndLogsItsAssets()
+		{
+			EngineLoop.Reset();
+			string local = TempDir();
+			AssetServer.Bundle(local + "bag_bg.unity3d", "bag_bg.png", "", "bag_frame.png", "");
+			BundleConfig.LOCAL_RESOURCE_PATH = local;
+			AssetLoadPathList.sFileNames = new[] { "bag_bg" };
+			UILabel log = EmptyTopLogWindow();
+
+			new GameObject("Bag").AddComponent<LoadAsset>().LoadAllAsset();
+			Program.Run(3);
+
+			string[] lines = log.text.Split('\n');
+			Assert.Contains("LoadOneAsset start: bag_bg", lines);
+			Assert.Contains("LoadOneAsset  bag_bg.png", lines);
+			Assert.Contains("LoadOneAsset  bag_frame.png", lines);
+		}
+
+		[Fact]
+		public void ClientPackageIsDownloadedIntoTheApkFolderAndThePanelCloses()
+		{
+			EngineLoop.Reset();
+			string server = TempDir();
+			Directory.CreateDirectory(server);
+			File.WriteAllBytes(server + "client_1.2.apk", new byte[] { 1, 2, 3, 4 });
+			GameObject panel = new GameObject("DownloadApp");
+			DownloadApp app = panel.AddComponent<DownloadApp>();
+			app._loadTxt = panel.AddComponent<UILabel>();
+			app._Jindu = panel.AddComponent<UISlider>();
+			panel.SetActive(false);
+
+			app.Download("file://" + server + "client_1.2.apk");
+			Assert.True(panel.activeSelf);
+			RunUntil(() => !panel.activeSelf);
+
+			Assert.False(panel.activeSelf);
+			Assert.Equal(Application.persistentDataPath + "/apk/client_1.2.apk", Parameter.SavePath);
+			Assert.Equal(new byte[] { 1, 2, 3, 4 }, File.ReadAllBytes(Parameter.SavePath));
+		}
+
+		[Fact]
+		public void ScaleTweenEasesTowardItsTarget()
+		{
+			EngineLoop.Reset();
+			GameObject go = new GameObject("Icon");
+			TweenScaleRander tween = go.AddComponent<TweenScaleRander>();
+			tween.m_To = 2f;
+			tween.m_Time = 6f;
+			tween.m_Start = true;
+
+			Program.Run(1);
+			Assert.Equal(1.2f, go.transform.localScale.x, 3);
+			Program.Run(30);
+			Assert.Equal(2f, go.transform.localScale.x, 2);
+		}
+
+		[Fact]
+		public void ScaleTweenPassingItsTargetSnapsToItAndStopsUnlessLooping()
+		{
+			EngineLoop.Reset();
+			GameObject once = new GameObject("Once");
+			once.transform.localScale = new Vector3(3f, 3f, 3f);
+			TweenScaleRander onceTween = once.AddComponent<TweenScaleRander>();
+			GameObject loop = new GameObject("Loop");
+			loop.transform.localScale = new Vector3(3f, 3f, 3f);
+			TweenScaleRander loopTween = loop.AddComponent<TweenScaleRander>();
+			foreach (TweenScaleRander t in new[] { onceTween, loopTween }) { t.m_To = 1f; t.m_Start = true; }
+			loopTween.m_IsLoop = true;
+
+			Program.Run(1);
+
+			Assert.Equal(new Vector3(1f, 1f, 1f), once.transform.localScale);
+			Assert.False(onceTween.m_Start);
+			Assert.True(loopTween.m_Start);
+		}
+	}
+}
