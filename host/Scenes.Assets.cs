@@ -65,7 +65,7 @@ namespace Host
 			AssetServer.Bundle(server + "ui_bag.unity3d", "ui_bag.txt", "bag screen");
 			AssetServer.Version(server, "ui_main.unity3d", "ui_bag.unity3d");
 			BundleConfig.LOCAL_RESOURCE_PATH = root + "local/";
-			ConfigureCenter_bw.sDecompressUrlPath = "file://" + server;
+			BundleConfig.ServerVersionUrl = "file://" + server;
 
 			GameObject loading = new GameObject("Loading");
 			loading.AddComponent<AssetProgressBar>();

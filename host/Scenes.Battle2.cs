@@ -51,6 +51,15 @@ namespace Host
 				tower.m_lines[i] = Battle2Child(map, "Line_" + i).transform;
 		}
 
+		/// <summary>
+		/// The guild battle before the fight: the ready line effect crossing the battle field.
+		/// </summary>
+		public static void TeamBattleReady()
+		{
+			GameObject root = new GameObject("UI Root");
+			Battle2Child(root, "ReadyLine").AddComponent<TeamBattleReadyLineEffect>();
+		}
+
 		static GameObject Battle2Child(GameObject parent, string name)
 		{
 			GameObject go = new GameObject(name);

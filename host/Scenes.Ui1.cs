@@ -6,7 +6,8 @@ namespace Host
 	public static partial class Scenes
 	{
 		/// <summary>
-		/// The chat window: the small chat with one message list per channel and the main window.
+		/// The chat window: the small chat with one message list per channel, the main window with
+		/// its channel chooser, its input line and the player pop menu, which opens with the window.
 		/// </summary>
 		public static void Chat()
 		{
@@ -27,6 +28,24 @@ namespace Host
 			smallUI.MainUI = mainUI;
 			foreach (ChatMsgMgr_bw list in smallUI.ChatList) list._main = mainUI;
 
+			ChatSelectChannel_bw select = Ui1Child(main, "SelectChannel").AddComponent<ChatSelectChannel_bw>();
+			select.chooseButton = new GameObject[4];
+			for (int i = 0; i < select.chooseButton.Length; i++)
+			{
+				select.chooseButton[i] = Ui1Child(select.gameObject, "Channel" + i);
+				select.chooseButton[i].AddComponent<UIButton>();
+			}
+			select.currentChannelText = Ui1Child(select.gameObject, "CurrentChannel").AddComponent<UILabel>();
+
+			ChatInputControl input = Ui1Child(main, "Input").AddComponent<ChatInputControl>();
+			input.m_main = mainUI;
+			input.m_SeletChannel = select;
+			input._chatInput = Ui1Child(input.gameObject, "ChatInput").AddComponent<UIInput>();
+			input.m_FacePannel = Ui1Child(input.gameObject, "FacePanel");
+
+			ChatPopMenu_bw pop = Ui1Child(main, "PopMenu").AddComponent<ChatPopMenu_bw>();
+			pop._objMainUI = main;
+			pop._playerName = Ui1Child(pop.gameObject, "PlayerName").AddComponent<UILabel>();
 		}
 
 		static GameObject Ui1Child(GameObject parent, string name)

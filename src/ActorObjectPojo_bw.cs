@@ -60,6 +60,74 @@ public class ActorObjectPojo_bw : MonoBehaviour
     }
 
     /// <summary>
+    /// The fighter's numbers (its data on the same object).
+    /// </summary>
+    public PlayerPojo_bw Numerical
+    {
+        get { return GetComponent<PlayerPojo_bw>(); }
+    }
+
+    public delegate void PathEndCallback( long id );
+
+    /// <summary>
+    /// 停止移动
+    /// </summary>
+    public void StopMove_bw()
+    {
+        _ifRuning = false;
+        if ( _moveMgr != null )
+        {
+            _moveMgr._isStop = true;
+        }
+        if ( _actionMgr != null )
+        {
+            _actionMgr.StopMove_bw();
+        }
+    }
+
+    /// <summary>
+    /// Runs to target; on arrival endHandler gets the id of the item lying there (0 when none).
+    /// </summary>
+    public void PathfindingBuildRun_bw( Vector3 target, PathEndCallback endHandler )
+    {
+        if ( _moveMgr == null )
+        {
+            return;
+        }
+        _ifRuning = true;
+        _moveMgr.MoveCallBack = delegate
+        {
+            _ifRuning = false;
+            long id = 0;
+            foreach ( Object o in Object.FindObjectsOfType( typeof( GoodsMgr_bw ) ) )
+            {
+                GoodsMgr_bw goods = ( GoodsMgr_bw )o;
+                if ( Vector3.Distance( goods.transform.localPosition, target ) < 1f )
+                {
+                    id = goods._customId;
+                }
+            }
+            if ( endHandler != null )
+            {
+                endHandler( id );
+            }
+        };
+        _moveMgr.MoveTo_bw( target );
+    }
+
+    /// <summary>
+    /// Turns to the attack target's direction and stands ready to attack.
+    /// </summary>
+    public void Prepare_Attack_bw()
+    {
+        m_currDirection = _attackTargetDirection;
+        if ( _actionMgr != null )
+        {
+            _actionMgr.Play( AnimationStatus_bw.STAND + m_currDirection, clipsPlayType_bw.loop, 1f );
+        }
+    }
+
+    /// <summary>
     /// Does nothing for fighters that have no monster AI manager.
     /// </summary>
     public void SetAttackTarget_bw( int t )

@@ -9,6 +9,8 @@ public class AvatarDataMgr
 	public uint _playerId;
 	/// <summary>VIP level of the local player.</summary>
 	public int _vipLevel;
+	/// <summary>Profession of the local player's role.</summary>
+	public int profession;
 
 	public static AvatarDataMgr Instance()
 	{

@@ -72,7 +72,7 @@ public class BattleProperties_bw
         set { }
     }
 
-    public int BattleType { set { } }
+    public int BattleType { get { return _battleType; } set { _battleType = value; } }
 
     public void EnterPveMoreGame(int rid, int sid)
     {

@@ -166,7 +166,7 @@ public partial class BundleDownLoadControl : MonoBehaviour
 			if (!string.IsNullOrEmpty(fileDir) && !Directory.Exists(fileDir))
 				Directory.CreateDirectory(fileDir);
 			File.WriteAllBytes(info._localPath, www.bytes);
-			if (_bUsedAssetBundleSystem)
+			if (_bUsedAssetBundleSystem && asset.EndsWith(".unity3d"))
 			{
 				DestroyBundle(asset, false);
 				_dictLocalCatchs[asset] = www.assetBundle;

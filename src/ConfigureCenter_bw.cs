@@ -17,11 +17,6 @@ public class ConfigureCenter_bw
     /// </summary>
     public static bool sIsPublishVersion;
 
-    /// <summary>
-    /// Address of the resource server folder the bundles are downloaded from, set at startup.
-    /// </summary>
-    public static string sDecompressUrlPath;
-
     private static int _threadId = 0;
 
     private static AssetSet _currentAssetSet = new AssetSet();
@@ -31,9 +26,13 @@ public class ConfigureCenter_bw
         return Encoding.UTF8.GetString(bytes);
     }
 
+    /// <summary>
+    /// Address of the resource server folder that holds the versionMD5 bundle and the bundles
+    /// (BundleConfig.ServerVersionUrl, set at startup).
+    /// </summary>
     public static string getsDecompressUrlPath_bw()
     {
-        return sDecompressUrlPath;
+        return BundleConfig.ServerVersionUrl;
     }
 
     /// <summary>

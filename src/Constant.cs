@@ -12,4 +12,6 @@ public static class Constant
 	public const int absolute_cooling = 1000;
 	/// <summary>Pixel distance below which a fighter counts as in melee (cross) range.</summary>
 	public const int range_cross_distance = 80;
+	/// <summary>Time (ms) an auto-fighting hero waits in range before it turns to its target.</summary>
+	public const int flip_interval_time = 300;
 }

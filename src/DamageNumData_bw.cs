@@ -1,10 +1,5 @@
 using UnityEngine;
-using LitJson;
-using KXSGCodec;
 
-using KXSG;
-using CnoumFramework;
-using ConfigData;
 using EasyMotion2D;
 
 /// <summary>

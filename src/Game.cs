@@ -1456,6 +1456,8 @@ public partial class Game : Singleton<Game>
    
     public static void MonitorRefreshDailyQuest_bw(int qID, int status, int lv)
     {
+        if (Instance.RefreshDailyQuestEvt != null)
+            Instance.RefreshDailyQuestEvt(qID, status, lv);
     }
     public static void MonitorGetDailyQuest_bw()
     {
@@ -1900,6 +1902,8 @@ public partial class Game : Singleton<Game>
 
     public static void MonitorGetDailyQuestList_bw()
     {
+        if (Instance.GetDailyQuestListEvt != null)
+            Instance.GetDailyQuestListEvt();
     }
 
     public static void MonitorShowUINode_bw(string uiNodeName)

@@ -7,4 +7,8 @@ public static class GameConstants
 	public const int ms = 1000;
 	/// <summary>Prompt kind of a plain information message.</summary>
 	public const string STRING_PROMPT = "prompt";
+	/// <summary>Keys of the protocol data (Variant).</summary>
+	public const string ITEMID = "itemId";
+	public const string USERIDS = "userIds";
+	public const string ITEM_FAIRY_POS = "itemFairyPos";
 }

@@ -19,6 +19,10 @@ public class GameFight : Singleton<GameFight>
 		}
 	}
 
+	/// <summary>Role ids of the battle items: the fairy that shoots and the passive (beidong) item.</summary>
+	public const int ITEM_FAIRY = 90001;
+	public const int ITEM_BEIDONG_FUG = 90002;
+
 	public BattleResult currBattleResult = new BattleResult();
 	public BattleLog battleLogSingle = new BattleLog();
 }

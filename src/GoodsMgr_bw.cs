@@ -26,6 +26,27 @@ public class GoodsMgr_bw : BaseBattleMgr_bw
     public int Count;
     private GoodsPojo_bw _goodsPo;
     public int OutType;
+    public long _customId;      /* 场景中的物品id */
+    public int _roleId;         /* 物品表id */
+    public float buildTime;     /* 建筑上次动作的时间 */
+
+    public int RoleID { get { return _roleId; } }
+
+    /// <summary>
+    /// The battle map the item lies on: the object it is placed under, or null at the scene root.
+    /// </summary>
+    public GameObject GetCurrentMap()
+    {
+        return transform.parent == null ? null : transform.parent.gameObject;
+    }
+
+    /// <summary>
+    /// The fighter data of a build item (it can be attacked like a fighter); null for other items.
+    /// </summary>
+    public PlayerPojo_bw GetBuildPlayerPojo_bw()
+    {
+        return GetComponent<PlayerPojo_bw>();
+    }
     public InitMgr_bw _initMgr;
     private string _standName;
     private string _attackName;

@@ -1,4 +1,3 @@
-using CnoumFramework;
 using EasyMotion2D;
 using UnityEngine;
 

@@ -1489,3 +1489,11 @@ public class MonsterAIMgr_bw: BaseBattleMgr_bw
 		_ifProcessing = false;
 	}
 }
+
+/// <summary>
+/// A monster of the scene that other code looks up as such (e.g. the copy's boss); its fighter data.
+/// </summary>
+public class Monster : MonoBehaviour
+{
+	public PlayerPojo_bw _ActorPojo;
+}

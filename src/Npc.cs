@@ -1,5 +1,4 @@
 using UnityEngine;
-using Lib_bw;
 
 /// <summary>
 /// Town NPC. It can be hidden depending on quest state (_CanBeSeenByQuest) and opens its dialog

@@ -31,6 +31,10 @@ public class PlayerAIMgr_bw : BaseBattleMgr_bw
 	/// target pass.
 	/// </summary>
 	int eatBloodFlag = 0; 
+	/// <summary>
+	/// Counts coins picked up through the wider search; that search stops after 3.
+	/// </summary>
+	int eatQianFlag = 0;
 	float forwardTime = 0.0f;
 	float nextOrderTime = 0.0f;
 	float chuansongTime = 0.0f;
@@ -399,10 +403,10 @@ public class PlayerAIMgr_bw : BaseBattleMgr_bw
 											this._actorPo.StopMove_bw();
 											if(TaK_FightTool.IsLocalPlayer(_actorPo._ID))
 											{
-												if(this._actorPo.CharacterType == GlobalConfig.TYPE_ERB)
+												if(this._actorPo._controlType == GlobalConfig.TYPE_ERB)
 												{
 													this._actorPo.StopMove_bw();
-													PlayerObject_bw obj = Globe._playerMgr1.GetPlayer1_bw(_actorPo._ID);
+													PlayerObject_bw obj = Globe._playerMgr1.GetPlayerBy_bw(_actorPo._ID);
 													if(obj != null)
 													{
 														if(obj != null && obj._targetVo != null && obj._targetVo._StructAI != null)
@@ -574,6 +578,18 @@ public class PlayerAIMgr_bw : BaseBattleMgr_bw
 	}
 	
 	
+	/// <summary>
+	/// Looks up the sibling managers of the fighter, as the monster AI does.
+	/// </summary>
+	private void Start()
+	{
+		_actorPo 				= gameObject.GetComponent<ActorObjectPojo_bw>();
+		_normalAttackMgr 		= gameObject.GetComponent<NormalAttackMgr_bw>();
+		_moveMgr 				= gameObject.GetComponent<MoveMgr_bw>();
+		_skillAttackMgr 		= gameObject.GetComponent<SkillAttackMgr_bw>();
+		_beAttackedMgr 			= gameObject.GetComponent<BeAttackedMgr_bw>();
+	}
+
 	// Update is called once per frame
 
 
@@ -628,7 +644,7 @@ public class PlayerAIMgr_bw : BaseBattleMgr_bw
 						{
 							_actorPo.m_currDirection = 3;
 						}
-						_actorPo._ActionMgr.Play(AnimationStatus_bw.STAND + _actorPo.m_currDirection, clipsPlayType_bw.loop, 0.8f);
+						_actorPo._actionMgr.Play(AnimationStatus_bw.STAND + _actorPo.m_currDirection, clipsPlayType_bw.loop, 0.8f);
 					}
 					else if(_actorPo.m_currDirection != _actorPo._attackTargetDirection)
 					{
@@ -668,7 +684,7 @@ public class PlayerAIMgr_bw : BaseBattleMgr_bw
 						
 						int attackSkillID = LogicDataHandler_bw.GetProfessionSkillId(AvatarDataMgr.Instance().profession);
 						
-						if(distance < SkillMgr.GetInstance().GetSkillInfoPoById(attackSkillID).attack_range)
+						if(distance < SkillMgr.GetInstance().GetSkillInfoPoById(attackSkillID).Att_Width)
 						{
 							break;
 						}
@@ -785,7 +801,7 @@ public class PlayerAIMgr_bw : BaseBattleMgr_bw
 		}else
 		{
 			AutoFightAI.instance().SetChangeEnemy();
-			int battleTYpe = _actorPo._curBattle._battleType;
+			int battleTYpe = _actorPo._curBattle.BattleType;
 
 			_checkTargetCurrentTime = 0;
 			
@@ -855,11 +871,11 @@ public class PlayerAIMgr_bw : BaseBattleMgr_bw
 		{
 			if(i == 0)
 			{
-				_aiPoList[i].sort_probability = _aiPoList[0].probability;
+				_aiPoList[i].sort_probability = _aiPoList[0]._probability;
 			}
 			else
 			{
-				_aiPoList[i].sort_probability = _aiPoList[i].probability + _aiPoList[i - 1].sort_probability;
+				_aiPoList[i].sort_probability = _aiPoList[i]._probability + _aiPoList[i - 1].sort_probability;
 			}
 		}
 

@@ -8,7 +8,8 @@ public class PlayerMgr_bw
 {
 	private static PlayerMgr_bw _instance;
 	private readonly Dictionary<FightGlobe.MONSTERSTYLE_ENUM, Dictionary<uint, PlayerObject_bw>> _camps = new Dictionary<FightGlobe.MONSTERSTYLE_ENUM, Dictionary<uint, PlayerObject_bw>>();
-	private GameObject _localPlayer;
+	/// <summary>The local player's hero, set when it is spawned.</summary>
+	public GameObject _localPlayer;
 
 	public static PlayerMgr_bw Instance()
 	{

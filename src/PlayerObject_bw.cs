@@ -4,4 +4,6 @@
 public class PlayerObject_bw
 {
 	public PlayerPojo_bw _Player;
+	/// <summary>The fight state of this entry's target, with the path the server gave it.</summary>
+	public PlayerVo_bw _targetVo;
 }

@@ -165,8 +165,8 @@ public class PlayerPojo_bw : BasePojo_bw
     }
 
     /// <summary>
-    /// A null info is ignored. The *Added fields share the same wrapper instances as the base
-    /// stats, not copies of them.
+    /// A null info is ignored. The *Added fields start from the same values as the base stats; the
+    /// stats come from info.fightAttr, which must not be null.
     /// </summary>
     public void SetPlayerData( StructPlayerInfo info )
     {
@@ -279,6 +279,8 @@ public class PlayerPojo_bw : BasePojo_bw
     /// B_Actor and BeHit_Type both write _type; whichever is set last wins.
     /// </summary>
     public int B_Actor { set { _type = value; } }
+    /// <summary>Tag of the fighter's object; its effects are found by it.</summary>
+    public string TransformTag { get { return transform.tag; } }
     /// <summary>Kind of fighter (GlobalConfig.TYPE_*), as B_Actor set it.</summary>
     public int CharacterType { get { return _type; } }
     public string T_AI { set { _tAI = value; } }

@@ -5,4 +5,6 @@ public class PlayerVo_bw
 {
 	public bool _ifDie;
 	public int _breakNum;
+	/// <summary>The path of the copy's main AI, as the server sent it.</summary>
+	public socket_struct.S2CStructPveGameCopyMainAi _StructAI;
 }

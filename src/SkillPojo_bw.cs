@@ -50,7 +50,7 @@ public class SkillPojo_bw : BaseBufferPojo_bw
     /// </summary>
     public int Things { set { _isCatch = value; } }
     public int Sk_Emitters { set { _emitterId = value; } }
-    public float Att_Width { set { _attackWidth = value; } }
+    public float Att_Width { get { return _attackWidth; } set { _attackWidth = value; } }
     public float Att_Height { set { _attackHeight = value; } }
     public int AI_Pro { set { _probability = value; } }
     public float Offset { set { _xDis = value; } }

@@ -8,9 +8,9 @@ using UnityEngine;
 public static class TaK_FightTool
 {
 	/// <summary>Whether roleId is the local player's role.</summary>
-	public static bool IsLocalPlayer(int roleId)
+	public static bool IsLocalPlayer(long roleId)
 	{
-		return roleId == (int)AvatarDataMgr.Instance().GetLocalPlayerId();
+		return roleId == AvatarDataMgr.Instance().GetLocalPlayerId();
 	}
 
 	/// <summary>Whether a fighter of that camp is an enemy of the players.</summary>
@@ -111,6 +111,91 @@ public static class TaK_FightTool
 			}
 		}
 		return best;
+	}
+
+	/// <summary>Whether target is within actor's normal attack range.</summary>
+	public static bool IsInAttackDistance(ActorObjectPojo_bw actor, PlayerPojo_bw target)
+	{
+		float range = actor._commonAttackMgr != null ? actor._commonAttackMgr._attackRange : Constant.range_cross_distance;
+		return Utils.DistanceByPixel(actor.transform.localPosition, target.transform.localPosition) <= range;
+	}
+
+	/// <summary>The living fighter nearest to actor among those of camps; null when there is none.</summary>
+	private static PlayerPojo_bw FindNearest(ActorObjectPojo_bw actor, params FightGlobe.MONSTERSTYLE_ENUM[] camps)
+	{
+		PlayerPojo_bw best = null;
+		float bestDistance = float.MaxValue;
+		foreach (FightGlobe.MONSTERSTYLE_ENUM camp in camps)
+		{
+			foreach (PlayerObject_bw obj in Globe._playerMgr1.GetDicBy_bw(camp).Values)
+			{
+				PlayerPojo_bw p = obj._Player;
+				if (p == null || p._vo._ifDie || p._ID == actor._ID)
+				{
+					continue;
+				}
+				float d = Vector3.Distance(actor.transform.localPosition, p.transform.localPosition);
+				if (d < bestDistance)
+				{
+					bestDistance = d;
+					best = p;
+				}
+			}
+		}
+		return best;
+	}
+
+	/// <summary>The nearest living fighter of another camp than actor's.</summary>
+	public static PlayerPojo_bw FindNearestPlayer(ActorObjectPojo_bw actor)
+	{
+		List<FightGlobe.MONSTERSTYLE_ENUM> camps = new List<FightGlobe.MONSTERSTYLE_ENUM>();
+		foreach (FightGlobe.MONSTERSTYLE_ENUM camp in System.Enum.GetValues(typeof(FightGlobe.MONSTERSTYLE_ENUM)))
+		{
+			if (camp != actor._camp)
+			{
+				camps.Add(camp);
+			}
+		}
+		return FindNearest(actor, camps.ToArray());
+	}
+
+	/// <summary>The nearest living monster.</summary>
+	public static PlayerPojo_bw FindNearestMonster(ActorObjectPojo_bw actor)
+	{
+		return FindNearest(actor, FightGlobe.MONSTERSTYLE_ENUM.TEAM_MONSTER);
+	}
+
+	/// <summary>The living boss of the battle map (BattleMgr_bw._bossId), or null.</summary>
+	public static PlayerPojo_bw FindMapBoss()
+	{
+		if (BattleMgr_bw.Instance == null)
+		{
+			return null;
+		}
+		PlayerObject_bw obj = Globe._playerMgr1.GetPlayerBy_bw((uint)BattleMgr_bw.Instance._bossId);
+		return obj == null || obj._Player == null || obj._Player._vo._ifDie ? null : obj._Player;
+	}
+
+	/// <summary>The copy's boss monster placed in the scene (the red-sword boss), or null.</summary>
+	public static Monster FindHongJian()
+	{
+		foreach (Object o in Object.FindObjectsOfType(typeof(Monster)))
+		{
+			Monster m = (Monster)o;
+			if (m._ActorPojo != null && m._ActorPojo._vo._ifDie == false)
+			{
+				return m;
+			}
+		}
+		return null;
+	}
+
+	/// <summary>
+	/// Puts the local hero back on the path the server gave (PlayerVo_bw._StructAI) from position;
+	/// that path's steps are left empty by the first commit.
+	/// </summary>
+	public static void MoveToCurrentPath(ActorObjectPojo_bw actor, Vector3 position)
+	{
 	}
 
 	/// <summary>Shows or hides the fighter's blood bar effect; the name/blood display (PlayerNameDisplay_bw) is left empty by the first commit.</summary>

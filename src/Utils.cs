@@ -29,6 +29,13 @@ public static class Utils
 		return UnityEngine.Random.Range(min, max);
 	}
 
+	/// <summary>A step of distance pixels in direction dir (the eight of IsoToolMgr_bw, 1 up, clockwise).</summary>
+	public static Vector3 NormalizeDistanceByDirection(float distance, int dir)
+	{
+		float angle = (dir - 1) * 45f * Mathf.Deg2Rad;
+		return new Vector3(Mathf.Sin(angle) * distance, Mathf.Cos(angle) * distance, 0f);
+	}
+
 	/// <summary>The walk radius in pixels given by a fight AI row.</summary>
 	public static float GetPixelDistanceWithRow(MonsterAIPojo_bw row)
 	{

@@ -20,6 +20,7 @@ namespace socket_struct {
     private long _tradeId;
     [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"tradeId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public long tradeId {
+    	get { return _tradeId; }
     	set { _tradeId = value; }
     }
     private long _roleId;
@@ -31,21 +32,25 @@ namespace socket_struct {
     private string _name;
     [global::ProtoBuf.ProtoMember(3, IsRequired = true, Name=@"name", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public string name {
+    	get { return _name; }
     	set { _name = value; }
     }
     private int _roleLevel;
     [global::ProtoBuf.ProtoMember(4, IsRequired = true, Name=@"roleLevel", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int roleLevel {
+    	get { return _roleLevel; }
     	set { _roleLevel = value; }
     }
     private int _officialType;
     [global::ProtoBuf.ProtoMember(5, IsRequired = true, Name=@"officialType", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int officialType {
+    	get { return _officialType; }
     	set { _officialType = value; }
     }
     private long _contribution;
     [global::ProtoBuf.ProtoMember(6, IsRequired = true, Name=@"contribution", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public long contribution {
+    	get { return _contribution; }
     	set { _contribution = value; }
     }
     private long _loginTime;
@@ -55,6 +60,7 @@ namespace socket_struct {
     /// </summary>
     [global::ProtoBuf.ProtoMember(7, IsRequired = true, Name=@"loginTime", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public long loginTime {
+    	get { return _loginTime; }
     	set { _loginTime = value; }
     }
     /// <summary>
@@ -64,18 +70,21 @@ namespace socket_struct {
     private int _isOnline;
     [global::ProtoBuf.ProtoMember(8, IsRequired = true, Name=@"isOnline", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int isOnline {
+    	get { return _isOnline; }
     	set { _isOnline = value; }
     }
     private int _profession;
     [global::ProtoBuf.ProtoMember(9, IsRequired = false, Name=@"profession", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int profession {
+    	get { return _profession; }
     	set { _profession = value; }
     }
     private long _left_contribution;
     [global::ProtoBuf.ProtoMember(10, IsRequired = false, Name=@"left_contribution", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(long))]
     public long left_contribution {
+    	get { return _left_contribution; }
     	set { _left_contribution = value; }
     }
     /// <summary>
@@ -86,6 +95,7 @@ namespace socket_struct {
     [global::ProtoBuf.ProtoMember(11, IsRequired = false, Name=@"fight_capacity", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int fight_capacity {
+    	get { return _fight_capacity; }
     	set { _fight_capacity = value; }
     }
     private int _duty;
@@ -197,6 +207,7 @@ namespace socket_struct {
     [global::ProtoBuf.ProtoMember(13, IsRequired = false, Name=@"fight_capacity", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(long))]
     public long fight_capacity {
+    	get { return _fight_capacity; }
     	set { _fight_capacity = value; }
     }
     private int _duty;
@@ -256,11 +267,13 @@ namespace socket_struct {
     private string _roleName;
     [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name=@"roleName", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public string roleName {
+    	get { return _roleName; }
     	set { _roleName = value; }
     }
     private int _level;
     [global::ProtoBuf.ProtoMember(3, IsRequired = true, Name=@"level", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int level {
+    	get { return _level; }
     	set { _level = value; }
     }
     /// <summary>
@@ -269,17 +282,20 @@ namespace socket_struct {
     private int _order;
     [global::ProtoBuf.ProtoMember(4, IsRequired = true, Name=@"order", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int order {
+    	get { return _order; }
     	set { _order = value; }
     }
     private long _applyTime;
     [global::ProtoBuf.ProtoMember(5, IsRequired = true, Name=@"applyTime", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public long applyTime {
+    	get { return _applyTime; }
     	set { _applyTime = value; }
     }
     private long _fight_capacity;
     [global::ProtoBuf.ProtoMember(6, IsRequired = false, Name=@"fight_capacity", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(long))]
     public long fight_capacity {
+    	get { return _fight_capacity; }
     	set { _fight_capacity = value; }
     }
     private global::ProtoBuf.IExtension extensionObject;
@@ -607,6 +623,7 @@ namespace socket_struct {
     [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"state", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int state {
+    	get { return _state; }
     	set { _state = value; }
     }
     private global::ProtoBuf.IExtension extensionObject;

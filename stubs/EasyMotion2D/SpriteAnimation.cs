@@ -42,18 +42,11 @@ namespace EasyMotion2D
 
 		public SpriteAnimationState this[string name] { get { return GetState(name); } }
 
-		public int GetClipCount() { return mStates.Count; }
-
 		public void AddClip(SpriteAnimationClip newClip, string newName)
 		{
 			if (newClip == null || newName == null) return;
 			if (!mStates.ContainsKey(newName)) mOrder.Add(newName);
 			mStates[newName] = new SpriteAnimationState(newClip, newName);
-		}
-
-		public void RemoveClip(string name)
-		{
-			if (mStates.Remove(name)) mOrder.Remove(name);
 		}
 
 		public SpriteAnimationClip GetClip(string name)
@@ -193,7 +186,6 @@ namespace EasyMotion2D
 		{
 			if (string.IsNullOrEmpty(evt.functionName)) return;
 			evt.isStart = evt.time <= 0f;
-			evt.animationState = st;
 			gameObject.SendMessage(evt.functionName, evt, SendMessageOptions.DontRequireReceiver);
 		}
 	}

@@ -18,8 +18,5 @@ namespace EasyMotion2D
 		/// <summary>Set by the animation when it fires the event: true when it fires as the clip
 		/// starts (the event sits at the clip's start), false when it fires part-way.</summary>
 		public bool isStart;
-
-		/// <summary>The animation state that fired the event.</summary>
-		public SpriteAnimationState animationState;
 	}
 }

@@ -37,7 +37,7 @@ namespace EasyMotion2D
 			get
 			{
 				float t = LocalTime(time);
-				return Mathf.Clamp(Mathf.FloorToInt(t * mClip.frameRate), 0, mClip.frameCount - 1);
+				return Mathf.Clamp(Mathf.FloorToInt(t * mClip.frameRate + 1e-4f), 0, mClip.frameCount - 1);
 			}
 		}
 

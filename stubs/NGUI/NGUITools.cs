@@ -73,8 +73,6 @@ public static class NGUITools
 		return trans == null ? null : FindInParents<T>(trans.gameObject);
 	}
 
-	public static bool GetActive(GameObject go) { return go != null && go.activeInHierarchy; }
-
 	/// <summary>Activates or deactivates the object and every object below it.</summary>
 	public static void SetActive(GameObject go, bool state)
 	{
@@ -89,16 +87,5 @@ public static class NGUITools
 			foreach (Transform child in go.transform) SetActive(child.gameObject, false);
 			go.SetActive(false);
 		}
-	}
-
-	public static void SetActiveSelf(GameObject go, bool state) { if (go != null) go.SetActive(state); }
-
-	/// <summary>Destroys the object (a component, or a GameObject after taking it off its parent).</summary>
-	public static void Destroy(Object obj)
-	{
-		if (obj == null) return;
-		GameObject go = obj as GameObject;
-		if (go != null) go.transform.parent = null;
-		Object.Destroy(obj);
 	}
 }

@@ -13,20 +13,4 @@ public class UIAtlas : MonoBehaviour
 	[SerializeField] List<Sprite> sprites = new List<Sprite>();
 
 	public List<Sprite> spriteList { get { return sprites; } set { sprites = value; } }
-
-	public Sprite GetSprite(string name)
-	{
-		if (string.IsNullOrEmpty(name)) return null;
-		foreach (Sprite s in sprites) if (s.name == name) return s;
-		return null;
-	}
-
-	/// <summary>The names of the sprites, sorted.</summary>
-	public List<string> GetListOfSprites()
-	{
-		List<string> list = new List<string>();
-		foreach (Sprite s in sprites) list.Add(s.name);
-		list.Sort();
-		return list;
-	}
 }

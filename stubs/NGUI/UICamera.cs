@@ -1,15 +1,11 @@
 // Stand-in for NGUI's UICamera: the event camera. No input is read; Notify sends an event
 // message to an object as the camera would (a click is Notify(go, "OnClick", null)), and the
-// selected and hovered objects are kept and told OnSelect/OnHover when they change.
+// selected object is kept and told OnSelect when it changes.
 using UnityEngine;
 
 public class UICamera : MonoBehaviour
 {
-	/// <summary>The camera sending the current event.</summary>
-	public static Camera currentCamera;
-
 	static GameObject mSelected;
-	static GameObject mHovered;
 
 	public static GameObject selectedObject
 	{
@@ -20,18 +16,6 @@ public class UICamera : MonoBehaviour
 			if (mSelected != null) Notify(mSelected, "OnSelect", false);
 			mSelected = value;
 			if (mSelected != null) Notify(mSelected, "OnSelect", true);
-		}
-	}
-
-	public static GameObject hoveredObject
-	{
-		get { return mHovered; }
-		set
-		{
-			if (mHovered == value) return;
-			if (mHovered != null) Notify(mHovered, "OnHover", false);
-			mHovered = value;
-			if (mHovered != null) Notify(mHovered, "OnHover", true);
 		}
 	}
 

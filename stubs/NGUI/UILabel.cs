@@ -7,7 +7,6 @@ public class UILabel : UIWidget
 	[SerializeField] string mText = "";
 	[SerializeField] UIFont mFont;
 	[SerializeField] int mLineWidth = 0;
-	[SerializeField] int mMaxLineCount = 0;
 
 	public string text { get { return mText; } set { mText = value ?? ""; } }
 
@@ -15,6 +14,4 @@ public class UILabel : UIWidget
 
 	/// <summary>Maximum width of a line in pixels, 0 for none.</summary>
 	public int lineWidth { get { return mLineWidth; } set { mLineWidth = value; } }
-
-	public int maxLineCount { get { return mMaxLineCount; } set { mMaxLineCount = value; } }
 }

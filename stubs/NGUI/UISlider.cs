@@ -37,12 +37,8 @@ public class UISlider : MonoBehaviour
 	/// <summary>NGUI 2's name for value.</summary>
 	public float sliderValue { get { return value; } set { this.value = value; } }
 
-	/// <summary>The foreground's size at full value (its scale when first seen).</summary>
-	public Vector2 fullSize
-	{
-		get { InitSize(); return mSize; }
-		set { mSize = value; mSized = true; }
-	}
+	/// <summary>The foreground's size at full value (its size when first seen).</summary>
+	Vector2 fullSize { get { InitSize(); return mSize; } }
 
 	void InitSize()
 	{

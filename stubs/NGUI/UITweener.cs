@@ -20,7 +20,6 @@ public abstract class UITweener : MonoBehaviour
 	public bool ignoreTimeScale = true;
 	public float delay = 0f;
 	public float duration = 1f;
-	public int tweenGroup = 0;
 	public GameObject eventReceiver;
 	public string callWhenFinished;
 	public OnFinished onFinished;
@@ -48,8 +47,6 @@ public abstract class UITweener : MonoBehaviour
 
 	/// <summary>Tween factor, 0..1.</summary>
 	public float tweenFactor { get { return mFactor; } set { mFactor = Mathf.Clamp01(value); } }
-
-	public bool isForward { get { return amountPerDelta > 0f; } }
 
 
 	void Update()
@@ -112,8 +109,6 @@ public abstract class UITweener : MonoBehaviour
 		if (del != null && !mFinished.Contains(del)) mFinished.Add(del);
 	}
 
-	public void RemoveOnFinished(EventDelegate.Callback del) { mFinished.Remove(del); }
-
 	/// <summary>Applies the eased factor to the tweened property.</summary>
 	public void Sample(float factor, bool isFinished)
 	{
@@ -131,26 +126,12 @@ public abstract class UITweener : MonoBehaviour
 		enabled = true;
 	}
 
-	public void PlayForward() { Play(true); }
-
-	public void PlayReverse() { Play(false); }
-
 	/// <summary>Back to the start of the current direction; the delay counts again.</summary>
 	public void Reset()
 	{
 		mStarted = false;
 		mFactor = (amountPerDelta < 0f) ? 1f : 0f;
 		Sample(mFactor, false);
-	}
-
-	public void ResetToBeginning() { Reset(); }
-
-	/// <summary>Plays the other way from where it is.</summary>
-	public void Toggle()
-	{
-		if (mFactor > 0f) mAmountPerDelta = -amountPerDelta;
-		else mAmountPerDelta = Mathf.Abs(amountPerDelta);
-		enabled = true;
 	}
 
 	protected abstract void OnUpdate(float factor, bool isFinished);

@@ -242,8 +242,8 @@ namespace UnityEngine
 	/// instance (constructor and field initializers run), then the fields Unity serializes are copied:
 	/// public or [SerializeField] fields of a serializable type (primitives, strings, enums, the
 	/// engine's structs, object references, arrays and List&lt;T&gt; of these, [Serializable]
-	/// classes) copied deep; the stand-ins' own state is copied too. Other fields keep the
-	/// initializer's value, so no list or dictionary is shared between copies.</summary>
+	/// classes) copied deep; the stand-ins' own state is copied too. Other fields (delegates too)
+	/// keep the initializer's value, so no list or dictionary is shared between copies.</summary>
 	internal static class Serialized
 	{
 		const BindingFlags Fields = BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly;
@@ -258,7 +258,7 @@ namespace UnityEngine
 				bool standIn = t.Assembly == typeof(Object).Assembly;
 				foreach (FieldInfo f in t.GetFields(Fields))
 				{
-					if (f.IsInitOnly || f.IsLiteral || f.IsNotSerialized) continue;
+					if (f.IsInitOnly || f.IsLiteral || f.IsDefined(typeof(NonSerializedAttribute), false) || typeof(Delegate).IsAssignableFrom(f.FieldType)) continue;
 					if (!standIn && ((!f.IsPublic && !f.IsDefined(typeof(SerializeField), false)) || !IsSerializable(f.FieldType))) continue;
 					f.SetValue(to, CopyValue(f.GetValue(from), map, depth));
 				}

@@ -45,7 +45,7 @@ namespace Game.Tests
 			Directory.CreateDirectory(local);
 			File.WriteAllText(local + "versionMD5", "{\"a.unity3d\":\"" + aMd5 + "\",\"c.unity3d\":\"old\"}");
 			BundleConfig.LOCAL_RESOURCE_PATH = local;
-			ConfigureCenter_bw.sDecompressUrlPath = "file://" + server;
+			BundleConfig.ServerVersionUrl = "file://" + server;
 
 			GameObject loading = new GameObject("Loading");
 			AssetProgressBar bar = loading.AddComponent<AssetProgressBar>();
@@ -70,7 +70,7 @@ namespace Game.Tests
 			string root = TempDir();
 			Directory.CreateDirectory(root + "server/");
 			BundleConfig.LOCAL_RESOURCE_PATH = root + "local/";
-			ConfigureCenter_bw.sDecompressUrlPath = "file://" + root + "server/";
+			BundleConfig.ServerVersionUrl = "file://" + root + "server/";
 
 			GameObject loading = new GameObject("Loading");
 			AssetProgressBar bar = loading.AddComponent<AssetProgressBar>();
@@ -79,6 +79,44 @@ namespace Game.Tests
 
 			Assert.Equal(0f, bar.progress);
 			Assert.False(Directory.Exists(root + "local/"));
+		}
+
+		[Fact]
+		public void StopAllDownloadsDropsTheWaitingRequestsButKeepsTheMusic()
+		{
+			EngineLoop.Reset();
+			string root = TempDir(), server = root + "server/", local = root + "local/";
+			List<string> bundles = new List<string>();
+			for (int i = 1; i <= 5; i++) { bundles.Add("b" + i + ".unity3d"); AssetServer.Bundle(server + "b" + i + ".unity3d", "b.txt", "B"); }
+			File.WriteAllText(server + "town.mp3MusicLoadTag", "music");
+			BundleConfig.LOCAL_RESOURCE_PATH = local;
+			BundleConfig.ServerVersionUrl = "file://" + server;
+			BundleDownLoadControl control = new GameObject("Loading").AddComponent<BundleDownLoadControl>();
+
+			// Four downloads run at once; b5 and the music wait.
+			control.DownLoad(bundles, null, null, false);
+			control.DownLoad(new List<string> { "music/town.mp3MusicLoadTag" }, null, null, true);
+			control.StopAllDownloads();
+			RunUntil(() => File.Exists(local + "town.mp3MusicLoadTag"));
+			Program.Run(5);
+
+			Assert.True(File.Exists(local + "town.mp3MusicLoadTag"));
+			for (int i = 1; i <= 4; i++) Assert.True(File.Exists(local + "b" + i + ".unity3d"));
+			Assert.False(File.Exists(local + "b5.unity3d"));
+		}
+
+		[Fact]
+		public void LocalMd5FileKeepsTheLatestMd5OfEachAssetButNoVersionFiles()
+		{
+			string local = TempDir();
+			BundleConfig.LOCAL_RESOURCE_PATH = local;
+			LocalBundleControl_bw control = new LocalBundleControl_bw();
+
+			control.AppendMD5ToFile("ui_main.unity3d", "m1");
+			control.AppendMD5ToFile("version_ui.unity3d", "m2");
+			control.AppendMD5ToFile("ui_main.unity3d", "m3");
+
+			Assert.Equal(new Dictionary<string, string> { { "ui_main.unity3d", "m3" } }, LocalMd5(local));
 		}
 
 		[Fact]

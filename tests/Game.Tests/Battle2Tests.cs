@@ -57,6 +57,18 @@ namespace Game.Tests
 		}
 
 		[Fact]
+		public void ReadyLineCrossesTheFieldAFixedStepAFrameAndGoesAfterThreeSeconds()
+		{
+			Host.Scenes.Load("TeamBattleReady");
+			GameObject line = GameObject.Find("ReadyLine");
+			Host.Program.Run(60);
+			Assert.Equal(12f, line.transform.localPosition.x, 3);
+			Assert.NotNull(GameObject.Find("ReadyLine"));
+			Host.Program.Run(31);
+			Assert.Null(GameObject.Find("ReadyLine"));
+		}
+
+		[Fact]
 		public void SystemButtonClickTurnsFloatingWordsOff()
 		{
 			EngineLoop.Reset();

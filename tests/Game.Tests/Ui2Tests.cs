@@ -80,10 +80,11 @@ namespace Game.Tests
 			Assert.Equal(new long[] { 7 }, data.tradeUnionMember.ConvertAll(m => m.roleId));
 
 			guild.DoTradeUnionQuitSuccess(7);
+			Assert.Empty(data.tradeUnionMember);
 			// The list is dropped: a later duty change has nothing to change.
 			data.tradeUnionMember.Add(Member(9));
 			guild.DoTradeUnionChangeDutySuccess(9, 2);
-			Assert.Equal(0, data.tradeUnionMember[1].duty);
+			Assert.Equal(0, data.tradeUnionMember[0].duty);
 		}
 
 		[Fact]
