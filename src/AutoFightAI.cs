@@ -37,6 +37,8 @@ public class AutoFightAI
 	public GoodsMgr_bw _currentOrderGood;
 	/// <summary>The order is done but the hero stays on it.</summary>
 	public bool _ifFinishStill;
+	/// <summary>When the hero last went looking for a new enemy.</summary>
+	public float _changeEnemyTime;
 
 	public static AutoFightAI instance()
 	{
@@ -109,10 +111,10 @@ public class AutoFightAI
 		_ifFinishStill = still;
 	}
 
-	/// <summary>Drops the shared target, so the next search picks a new enemy.</summary>
+	/// <summary>Marks when the hero last went looking for a new enemy (game time, seconds).</summary>
 	public void SetChangeEnemy()
 	{
-		FightGlobe._attackTarget = null;
+		_changeEnemyTime = Time.time;
 	}
 
 	/// <summary>Whether a living monster is within the near search of the hero.</summary>

@@ -81,24 +81,28 @@ public class ClientContainerObj_bw
 	}
 
 	/// <summary>
-	/// 整理: the items move to the first slots, keeping their order, and learn their new slot.
+	/// 整理: the items move to the first slots after INVAILD_SLOT, keeping their order, and learn
+	/// their new slot.
 	/// </summary>
 	public void Sort()
 	{
 		if (_ItemDataList == null)
 			return;
-		ArrayList sorted = new ArrayList();
-		foreach (ClientItem item in _ItemDataList)
-		{
-			if (item != null)
-				sorted.Add(item);
-		}
+		ArrayList items = new ArrayList();
 		for (int i = 0; i < _ItemDataList.Count; i++)
 		{
-			ClientItem item = i < sorted.Count ? (ClientItem)sorted[i] : null;
-			if (item != null)
-				item._SlotID = i;
-			_ItemDataList[i] = item;
+			if (_ItemDataList[i] != null)
+				items.Add(_ItemDataList[i]);
+			_ItemDataList[i] = null;
+		}
+		int slot = INVAILD_SLOT + 1;
+		foreach (ClientItem item in items)
+		{
+			while (_ItemDataList.Count <= slot)
+				_ItemDataList.Add(null);
+			_ItemDataList[slot] = item;
+			item._SlotID = slot;
+			slot++;
 		}
 	}
 }

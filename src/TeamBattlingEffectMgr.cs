@@ -6,13 +6,14 @@ using UnityEngine;
 public class TeamBattlingEffectMgr : MonoBehaviour
 {
 	/// <summary>
-	/// The effect of the object carrying that tag; null when there is none.
+	/// The effect under the object carrying that tag (shown or hidden); null when there is none.
 	/// </summary>
 	public static Object Eec(string tag)
 	{
 		GameObject go = GameObject.FindWithTag(tag);
 		if (go == null) return null;
-		return go.GetComponentInChildren<TeamBattlingEffectMgr>();
+		TeamBattlingEffectMgr[] effects = go.GetComponentsInChildren<TeamBattlingEffectMgr>(true);
+		return effects.Length > 0 ? effects[0] : null;
 	}
 
 	public void Play()
