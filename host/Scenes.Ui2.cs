@@ -20,6 +20,30 @@ namespace Host
 			award.tick_time = 3f;
 		}
 
+		/// <summary>
+		/// The bag screen: the bag panel, its first page of item slots with the page slider, the
+		/// resort button, and the gem bag page beside it.
+		/// </summary>
+		public static void Package()
+		{
+			GameObject root = new GameObject("UI Root");
+			GameObject package = Ui2Child(root, "Package");
+			package.AddComponent<PackageUIMgr_bw>();
+			GameObject page = Ui2Child(package, "Page");
+			PackagePageMgr_bw pageMgr = page.AddComponent<PackagePageMgr_bw>();
+			pageMgr._PageMgr = Ui2Child(package, "PageSlider").AddComponent<UIPageSliderMgr_bw>();
+			pageMgr._PageIndex = 1;
+			pageMgr._AutoMsgBoxParent = package;
+			Ui2Child(package, "ResortBtn").AddComponent<PackageResortBtn_bw>();
+
+			GameObject gemBag = Ui2Child(root, "GemBag");
+			GemBagPageMgr_bw gemMgr = gemBag.AddComponent<GemBagPageMgr_bw>();
+			gemMgr._PageMgr = Ui2Child(gemBag, "PageSlider").AddComponent<UIPageSliderMgr_bw>();
+			gemMgr._GemItemList = new GemItemPlus_bw[gemMgr._PageSize];
+			for (int i = 0; i < gemMgr._GemItemList.Length; i++)
+				gemMgr._GemItemList[i] = Ui2Child(gemBag, "Gem" + i).AddComponent<GemItemPlus_bw>();
+		}
+
 		static GameObject Ui2Child(GameObject parent, string name)
 		{
 			GameObject go = new GameObject(name);

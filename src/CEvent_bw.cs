@@ -2,8 +2,9 @@ using System;
 using System.Collections.Generic;
 
 /// <summary>
-/// 事件: the listeners of one event kind (EventDispatcherEx_bw.GetEvent). A listener added twice
-/// is called twice and needs two Unsubscribe calls, as with a C# event.
+/// 事件: the listeners of one event kind (EventDispatcherEx_bw.GetEvent). A listener is held once:
+/// subscribing it again (GemBagPageMgr_bw does in OnEnable and Start) changes nothing, so one
+/// Unsubscribe in OnDisable always stops it.
 /// </summary>
 public class CEvent_bw
 {
@@ -11,7 +12,8 @@ public class CEvent_bw
 
     public void Subscribe(Action handler)
     {
-        _Handlers.Add(handler);
+        if (!_Handlers.Contains(handler))
+            _Handlers.Add(handler);
     }
 
     public void Unsubscribe(Action handler)
@@ -33,7 +35,8 @@ public class CEvent_bw<T>
 
     public void Subscribe(Action<T> handler)
     {
-        _Handlers.Add(handler);
+        if (!_Handlers.Contains(handler))
+            _Handlers.Add(handler);
     }
 
     public void Unsubscribe(Action<T> handler)
@@ -54,7 +57,8 @@ public class CEvent_bw<T1, T2>
 
     public void Subscribe(Action<T1, T2> handler)
     {
-        _Handlers.Add(handler);
+        if (!_Handlers.Contains(handler))
+            _Handlers.Add(handler);
     }
 
     public void Unsubscribe(Action<T1, T2> handler)

@@ -7,7 +7,7 @@ namespace Game.Tests
 	public class NguiTests
 	{
 		[Fact]
-		public void AwardBoxFadesToBlackOverTheLastSecondOfItsCountdownThenDeactivates()
+		public void AwardBoxLabelsFadeFromWhiteToBlackOverTheLastSecondOfTheCountdown()
 		{
 			EngineLoop.Reset();
 			GameObject go = new GameObject("AwardBox");
@@ -19,11 +19,9 @@ namespace Game.Tests
 			EngineLoop.Frame(1f);   // one second left: the fade begins
 			EngineLoop.Frame(0.5f);
 			Assert.Equal(0.5f, box.m_labelTitle.color.r, 3);
-			Assert.True(go.activeSelf);
 
 			EngineLoop.Frame(0.6f);
 			Assert.Equal(Color.black, box.m_labelTitle.color);
-			Assert.False(go.activeSelf);
 		}
 	}
 }

@@ -206,4 +206,55 @@ namespace Game.Tests
 			Assert.False(GameObject.Find("UI Root").transform.Find("AwardBox/Title").gameObject.activeSelf);
 		}
 	}
+
+	[Collection("Engine")]
+	public class Ui2PackageTests
+	{
+		[Fact]
+		public void TheResortButtonHasTheBagScreensRedrawn()
+		{
+			Assert.True(Host.Scenes.Load("Package"));
+			int redrawn = 0;
+			System.Action redraw = () => redrawn++;
+			EventDispatcherEx_bw.GetEvent<UpdatePackageInfo_CEvent>().Subscribe(redraw);
+			try
+			{
+				Host.Program.Run(1);
+				GameObject.Find("ResortBtn").SendMessage("OnClick");
+				Assert.Equal(1, redrawn);
+			}
+			finally { EventDispatcherEx_bw.GetEvent<UpdatePackageInfo_CEvent>().Unsubscribe(redraw); }
+		}
+
+		[Fact]
+		public void TheGemBagAsksForItsContainerOnceWhenItStarts()
+		{
+			int refreshed = 0;
+			System.Action refresh = () => refreshed++;
+			EventDispatcherEx_bw.GetEvent<RefreshGemContainer_CEvent_bw>().Subscribe(refresh);
+			try
+			{
+				Assert.True(Host.Scenes.Load("Package"));
+				Host.Program.Run(3);
+				Assert.Equal(1, refreshed);
+			}
+			finally { EventDispatcherEx_bw.GetEvent<RefreshGemContainer_CEvent_bw>().Unsubscribe(refresh); }
+		}
+	}
+
+	public class Ui2GuideTests
+	{
+		static GuideTriggerObject Trigger(int hintId, int priority)
+		{
+			return new GuideTriggerObject { _HintId = hintId, _TriggerPriority = priority };
+		}
+
+		[Fact]
+		public void TriggeredGuidesAreTakenHighestPriorityFirst()
+		{
+			List<GuideTriggerObject> triggered = new List<GuideTriggerObject> { Trigger(1, 2), Trigger(2, 9), Trigger(3, 5) };
+			triggered.Sort();
+			Assert.Equal(new[] { 2, 3, 1 }, triggered.ConvertAll(t => t._HintId));
+		}
+	}
 }
