@@ -1,6 +1,6 @@
 // Stand-in for Unity's Application, Screen and Input. The data folders live under the folder named
 // by the environment variable GAME_DATA_DIR, or else a folder in the system temp dir. Quit only
-// records the request (EngineLoop.QuitRequested); the screen size and the mouse are state that
+// records the request (EngineLoop.QuitRequested); the screen is a fixed 960x640 and the mouse is state that
 // the host and the tests set.
 using System;
 using System.IO;
@@ -19,9 +19,6 @@ namespace UnityEngine
 		}
 
 		public static string persistentDataPath { get { return Dir("persistent"); } }
-		public static string temporaryCachePath { get { return Dir("cache"); } }
-		public static string dataPath { get { return Dir("data"); } }
-		public static string streamingAssetsPath { get { return Dir("data/StreamingAssets"); } }
 
 		public static void Quit() { EngineLoop.QuitRequested = true; }
 	}
@@ -30,8 +27,6 @@ namespace UnityEngine
 	{
 		public static int width { get; private set; } = 960;
 		public static int height { get; private set; } = 640;
-
-		public static void SetResolution(int w, int h, bool fullscreen) { width = w; height = h; }
 	}
 
 	public static class Input

@@ -34,10 +34,5 @@ namespace UnityEngine
 		}
 
 		public void Stop() { mPlaying = false; }
-
-		/// <summary>Plays the clip once beside what the source plays; nothing is heard, the source keeps its clip.</summary>
-		public void PlayOneShot(AudioClip oneShot) { }
-
-		public void PlayOneShot(AudioClip oneShot, float volumeScale) { }
 	}
 }

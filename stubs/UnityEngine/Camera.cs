@@ -4,7 +4,6 @@ namespace UnityEngine
 {
 	public class Camera : Behaviour
 	{
-		public bool orthographic = true;
 		public float orthographicSize = 1f;
 		public float depth;
 
@@ -31,14 +30,6 @@ namespace UnityEngine
 			float vx = Screen.width == 0 ? 0f : p.x / Screen.width * 2f - 1f;
 			float vy = Screen.height == 0 ? 0f : p.y / Screen.height * 2f - 1f;
 			return transform.TransformPoint(new Vector3(vx * orthographicSize * aspect, vy * orthographicSize, p.z));
-		}
-
-		public Vector3 WorldToScreenPoint(Vector3 p)
-		{
-			Vector3 v = transform.InverseTransformPoint(p);
-			float sx = orthographicSize * aspect == 0 ? 0 : (v.x / (orthographicSize * aspect) + 1f) / 2f * Screen.width;
-			float sy = orthographicSize == 0 ? 0 : (v.y / orthographicSize + 1f) / 2f * Screen.height;
-			return new Vector3(sx, sy, v.z);
 		}
 	}
 }

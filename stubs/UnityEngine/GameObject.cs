@@ -53,8 +53,6 @@ namespace UnityEngine
 			foreach (Transform child in mTransform.Children()) child.gameObject.SetActiveRecursively(state);
 		}
 
-		public bool CompareTag(string t) { return tag == t; }
-
 		/// <summary>Unity 3's shortcut for GetComponent&lt;GUIText&gt;().</summary>
 		public GUIText guiText { get { return GetComponent<GUIText>(); } }
 
@@ -127,16 +125,6 @@ namespace UnityEngine
 			foreach (Transform child in mTransform.Children()) child.gameObject.Collect(list, includeInactive);
 		}
 
-		public T GetComponentInParent<T>()
-		{
-			for (Transform t = mTransform; t != null; t = t.parent)
-			{
-				T c = t.gameObject.GetComponent<T>();
-				if (c != null) return c;
-			}
-			return default(T);
-		}
-
 		public void SendMessage(string methodName) { SendMessage(methodName, null, SendMessageOptions.RequireReceiver); }
 		public void SendMessage(string methodName, object value) { SendMessage(methodName, value, SendMessageOptions.RequireReceiver); }
 		public void SendMessage(string methodName, SendMessageOptions options) { SendMessage(methodName, null, options); }
@@ -192,15 +180,6 @@ namespace UnityEngine
 			foreach (GameObject go in EngineLoop.AllObjects()) if (go.tag == tag && go.activeInHierarchy) return go;
 			return null;
 		}
-
-		public static GameObject[] FindGameObjectsWithTag(string tag)
-		{
-			List<GameObject> list = new List<GameObject>();
-			foreach (GameObject go in EngineLoop.AllObjects()) if (go.tag == tag && go.activeInHierarchy) list.Add(go);
-			return list.ToArray();
-		}
-
-		public static GameObject CreatePrimitive(PrimitiveType type) { return new GameObject(type.ToString()); }
 
 		/// <summary>The copy Instantiate makes: the hierarchy with every component and the fields Unity
 		/// copies (see Serialized), references inside the copied hierarchy pointing at the copies.</summary>
@@ -308,6 +287,4 @@ namespace UnityEngine
 			return v;
 		}
 	}
-
-	public enum PrimitiveType { Sphere, Capsule, Cylinder, Cube, Plane, Quad }
 }

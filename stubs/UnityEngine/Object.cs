@@ -14,11 +14,8 @@ namespace UnityEngine
 		readonly int mId = sNextId++;
 		internal bool mDestroyed;
 		string mName = "";
-		public HideFlags hideFlags;
 
 		public virtual string name { get { return mName; } set { mName = value ?? ""; } }
-
-		public int GetInstanceID() { return mId; }
 
 		public override string ToString() { return name + " (" + GetType().Name + ")"; }
 
@@ -89,20 +86,6 @@ namespace UnityEngine
 			return copy;
 		}
 
-		public static Object FindObjectOfType(Type type)
-		{
-			foreach (GameObject go in EngineLoop.AllObjects())
-			{
-				if (!go.activeInHierarchy) continue;
-				if (type == typeof(GameObject)) return go;
-				Component c = go.GetComponent(type);
-				if (c != null) return c;
-			}
-			return null;
-		}
-
-		public static T FindObjectOfType<T>() where T : Object { return (T)FindObjectOfType(typeof(T)); }
-
 		public static Object[] FindObjectsOfType(Type type)
 		{
 			List<Object> found = new List<Object>();
@@ -117,8 +100,6 @@ namespace UnityEngine
 
 		internal object MemberwiseCloneObject() { return MemberwiseClone(); }
 	}
-
-	public enum HideFlags { None = 0, HideInHierarchy = 1, HideInInspector = 2, DontSave = 4, NotEditable = 8, HideAndDontSave = 13 }
 
 	public enum SendMessageOptions { RequireReceiver, DontRequireReceiver }
 
@@ -137,9 +118,6 @@ namespace UnityEngine
 		public T GetComponentInChildren<T>() { return mGameObject.GetComponentInChildren<T>(); }
 		public T[] GetComponentsInChildren<T>() { return mGameObject.GetComponentsInChildren<T>(false); }
 		public T[] GetComponentsInChildren<T>(bool includeInactive) { return mGameObject.GetComponentsInChildren<T>(includeInactive); }
-		public T[] GetComponents<T>() { return mGameObject.GetComponents<T>(); }
-		public T GetComponentInParent<T>() { return mGameObject.GetComponentInParent<T>(); }
-		public bool CompareTag(string t) { return mGameObject.tag == t; }
 
 		public void SendMessage(string methodName) { mGameObject.SendMessage(methodName); }
 		public void SendMessage(string methodName, object value) { mGameObject.SendMessage(methodName, value); }
@@ -148,10 +126,6 @@ namespace UnityEngine
 		public void BroadcastMessage(string methodName) { mGameObject.BroadcastMessage(methodName); }
 		public void BroadcastMessage(string methodName, object value) { mGameObject.BroadcastMessage(methodName, value); }
 		public void BroadcastMessage(string methodName, object value, SendMessageOptions options) { mGameObject.BroadcastMessage(methodName, value, options); }
-		public void SendMessageUpwards(string methodName, object value = null, SendMessageOptions options = SendMessageOptions.RequireReceiver)
-		{
-			for (Transform t = transform; t != null; t = t.parent) t.gameObject.SendMessage(methodName, value, SendMessageOptions.DontRequireReceiver);
-		}
 	}
 
 	public class Behaviour : Component
@@ -173,8 +147,6 @@ namespace UnityEngine
 				}
 			}
 		}
-
-		public bool isActiveAndEnabled { get { return mEnabled && mGameObject != null && mGameObject.activeInHierarchy; } }
 	}
 
 	public class MonoBehaviour : Behaviour
@@ -183,13 +155,9 @@ namespace UnityEngine
 		internal List<Coroutine> mCoroutines = new List<Coroutine>();
 		internal List<EngineLoop.Invocation> mInvokes = new List<EngineLoop.Invocation>();
 
-		public bool useGUILayout = true;
-
-		public static void print(object message) { Debug.Log(message); }
-
 		public Coroutine StartCoroutine(IEnumerator routine)
 		{
-			Coroutine co = new Coroutine(this, routine, null);
+			Coroutine co = new Coroutine(routine);
 			mCoroutines.Add(co);
 			co.Step();
 			return co;
@@ -202,21 +170,11 @@ namespace UnityEngine
 			MethodInfo m = EngineLoop.FindMethod(GetType(), methodName, value == null ? 0 : 1);
 			if (m == null) { Debug.LogError("Coroutine '" + methodName + "' couldn't be started!"); return null; }
 			IEnumerator routine = (IEnumerator)m.Invoke(this, value == null ? null : new object[] { value });
-			Coroutine co = new Coroutine(this, routine, methodName);
+			Coroutine co = new Coroutine(routine);
 			mCoroutines.Add(co);
 			co.Step();
 			return co;
 		}
-
-		public Coroutine StartCoroutine_Auto(IEnumerator routine) { return StartCoroutine(routine); }
-
-		public void StopCoroutine(string methodName) { foreach (Coroutine c in mCoroutines) if (c.mMethodName == methodName) c.mDone = true; }
-
-		public void StopCoroutine(IEnumerator routine) { foreach (Coroutine c in mCoroutines) if (c.mRoutine == routine) c.mDone = true; }
-
-		public void StopCoroutine(Coroutine routine) { if (routine != null) routine.mDone = true; }
-
-		public void StopAllCoroutines() { foreach (Coroutine c in mCoroutines) c.mDone = true; }
 
 		public void Invoke(string methodName, float time) { mInvokes.Add(new EngineLoop.Invocation(methodName, Time.time + time, -1f)); }
 
@@ -225,10 +183,6 @@ namespace UnityEngine
 		public void CancelInvoke() { mInvokes.Clear(); }
 
 		public void CancelInvoke(string methodName) { mInvokes.RemoveAll(i => i.method == methodName); }
-
-		public bool IsInvoking() { return mInvokes.Count > 0; }
-
-		public bool IsInvoking(string methodName) { return mInvokes.Exists(i => i.method == methodName); }
 	}
 
 	public class YieldInstruction
@@ -254,24 +208,13 @@ namespace UnityEngine
 		}
 	}
 
-	public sealed class WaitForEndOfFrame : YieldInstruction { }
-
-	public sealed class WaitForFixedUpdate : YieldInstruction { }
-
 	public sealed class Coroutine : YieldInstruction
 	{
-		internal readonly MonoBehaviour mOwner;
 		internal readonly IEnumerator mRoutine;
-		internal readonly string mMethodName;
 		internal bool mDone;
 		internal int mLastFrame = -1;
 
-		internal Coroutine(MonoBehaviour owner, IEnumerator routine, string methodName)
-		{
-			mOwner = owner;
-			mRoutine = routine;
-			mMethodName = methodName;
-		}
+		internal Coroutine(IEnumerator routine) { mRoutine = routine; }
 
 		protected internal override bool KeepWaiting { get { return !mDone; } }
 
@@ -306,7 +249,4 @@ namespace UnityEngine
 
 	[AttributeUsage(AttributeTargets.Field)]
 	public sealed class SerializeField : Attribute { }
-
-	[AttributeUsage(AttributeTargets.Field)]
-	public sealed class HideInInspector : Attribute { }
 }

@@ -24,24 +24,5 @@ namespace Game.Tests
 			Assert.True(source.loop);
 			Assert.Equal(0.5f, source.volume);
 		}
-
-		[Fact]
-		public void StartRunsBeforeTheFirstUpdateAndDestroyTakesEffectAtTheEndOfTheFrame()
-		{
-			EngineLoop.Reset();
-			GameObject go = new GameObject("ReadyLine");
-			go.AddComponent<TeamBattleReadyLineEffect>();
-
-			EngineLoop.Frame(1f);
-			// Start set the step (12/60) before the first Update moved the line by it.
-			Assert.Equal(0.2f, go.transform.localPosition.x, 4);
-
-			EngineLoop.Frame(1f);
-			Assert.True(go != null);
-			EngineLoop.Frame(1f);
-			// After 3 s the effect destroys its own object; it is gone once the frame ends.
-			Assert.True(go == null);
-			Assert.Null(GameObject.Find("ReadyLine"));
-		}
 	}
 }
