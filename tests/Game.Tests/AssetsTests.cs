@@ -310,5 +310,30 @@ namespace Game.Tests
 			Assert.False(onceTween.m_Start);
 			Assert.True(loopTween.m_Start);
 		}
+
+		static ExlData_bw MovieSheet(params object[][] rows)
+		{
+			ExlData_bw sheet = new ExlData_bw();
+			sheet.FieldNameList = new Dictionary<string, int> { { "ID", 0 }, { "nextID", 1 }, { "msg", 2 } };
+			sheet.RowList = new ExlRow_bw[rows.Length];
+			for (int i = 0; i < rows.Length; i++) sheet.RowList[i] = new ExlRow_bw { FieldList = rows[i] };
+			sheet.Init();
+			return sheet;
+		}
+
+		[Fact]
+		public void MovieChainFollowsNextIdsUntilAnIdBelow2000()
+		{
+			ExlData_bw sheet = MovieSheet(
+				new object[] { 1001, 0, "end" },
+				new object[] { 2001, 2002, "first" },
+				new object[] { 2005, 1001, "other" },
+				new object[] { 2002, 1001, "second" });
+			List<ExlRow_bw> rows = new List<ExlRow_bw>(sheet.RowList);
+
+			MovieSceneCtrl.GetAllMovie(2001, rows);
+
+			Assert.Equal(new[] { "first", "second", "end" }, rows.ConvertAll(r => r["msg"]));
+		}
 	}
 }

@@ -69,6 +69,30 @@ namespace Game.Tests
 		}
 
 		[Fact]
+		public void GuildBattleKeepsOneEffectPerFighterAndStopsItOnce()
+		{
+			EngineLoop.Reset();
+			GameObject fighter = new GameObject("Fighter");
+			fighter.tag = "Fighter_7";
+			fighter.AddComponent<PlayerPojo_bw>();
+			ActorObjectPojo_bw actor = fighter.AddComponent<ActorObjectPojo_bw>();
+			GameObject effect = Child<TeamBattlingEffectMgr>(fighter, "TeamBattlingEffect").gameObject;
+			effect.SetActive(false);
+			TeamBattlingMgr battling = new GameObject("TeamBattling").AddComponent<TeamBattlingMgr>();
+
+			battling.Play(7, actor);
+			battling.Play(7, actor);
+			Assert.True(effect.activeSelf);
+			battling.Stop(8);
+			Assert.True(effect.activeSelf);
+			battling.Stop(7);
+			Assert.False(effect.activeSelf);
+			battling.Stop(7);
+			battling.Play(7, actor);
+			Assert.True(effect.activeSelf);
+		}
+
+		[Fact]
 		public void SystemButtonClickTurnsFloatingWordsOff()
 		{
 			EngineLoop.Reset();
