@@ -49,12 +49,6 @@ namespace EasyMotion2D
 			mStates[newName] = new SpriteAnimationState(newClip, newName);
 		}
 
-		public SpriteAnimationClip GetClip(string name)
-		{
-			SpriteAnimationState st = GetState(name);
-			return st == null ? null : st.clip;
-		}
-
 		public bool isPlaying
 		{
 			get

@@ -25,12 +25,6 @@ namespace EasyMotion2D
 		public string name { get { return mName; } }
 		public float length { get { return mClip.length; } }
 
-		public float normalizedTime
-		{
-			get { return length > 0f ? time / length : 1f; }
-			set { time = value * length; }
-		}
-
 		/// <summary>The frame shown at the current time, at the clip's frame rate.</summary>
 		public int frame
 		{

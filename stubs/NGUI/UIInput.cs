@@ -29,8 +29,6 @@ public class UIInput : MonoBehaviour
 		if (label != null) mDefaultText = label.text;
 	}
 
-	public string defaultText { get { Init(); return mDefaultText; } set { Init(); mDefaultText = value; UpdateLabel(); } }
-
 	public string text
 	{
 		get { Init(); return mText; }

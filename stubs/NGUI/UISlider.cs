@@ -34,9 +34,6 @@ public class UISlider : MonoBehaviour
 		set { Set(value); }
 	}
 
-	/// <summary>NGUI 2's name for value.</summary>
-	public float sliderValue { get { return value; } set { this.value = value; } }
-
 	/// <summary>The foreground's size at full value (its size when first seen).</summary>
 	Vector2 fullSize { get { InitSize(); return mSize; } }
 

@@ -45,9 +45,6 @@ public abstract class UITweener : MonoBehaviour
 		}
 	}
 
-	/// <summary>Tween factor, 0..1.</summary>
-	public float tweenFactor { get { return mFactor; } set { mFactor = Mathf.Clamp01(value); } }
-
 
 	void Update()
 	{
