@@ -12,16 +12,16 @@ namespace Host
 		{
 			GameObject root = new GameObject("UI Root");
 			UICommonCtrl common = root.AddComponent<UICommonCtrl>();
-			common._Camer = Battle2Child(root, "Camera").AddComponent<Camera>();
+			common._Camer = Child(root, "Camera").AddComponent<Camera>();
 
-			GameObject panel = Battle2Child(root, "AFKAwardPanel");
+			GameObject panel = Child(root, "AFKAwardPanel");
 			AFKAwardUIMgr afk = panel.AddComponent<AFKAwardUIMgr>();
-			afk._DayCount = Battle2Child(panel, "DayCount").AddComponent<UILabel>();
-			afk._NormalExp = Battle2Child(panel, "NormalExp").AddComponent<Gold>();
-			afk._MoreExp = Battle2Child(panel, "MoreExp").AddComponent<Gold>();
-			afk._MostExp = Battle2Child(panel, "MostExp").AddComponent<Gold>();
-			afk._GetMoreCost = Battle2Child(panel, "GetMoreCost").AddComponent<UILabel>();
-			afk._GetMostCost = Battle2Child(panel, "GetMostCost").AddComponent<UILabel>();
+			afk._DayCount = Child(panel, "DayCount").AddComponent<UILabel>();
+			afk._NormalExp = Child(panel, "NormalExp").AddComponent<Gold>();
+			afk._MoreExp = Child(panel, "MoreExp").AddComponent<Gold>();
+			afk._MostExp = Child(panel, "MostExp").AddComponent<Gold>();
+			afk._GetMoreCost = Child(panel, "GetMoreCost").AddComponent<UILabel>();
+			afk._GetMostCost = Child(panel, "GetMostCost").AddComponent<UILabel>();
 		}
 
 		/// <summary>
@@ -31,24 +31,24 @@ namespace Host
 		public static void DemonTower()
 		{
 			GameObject root = new GameObject("UI Root");
-			GameObject main = Battle2Child(root, "DemonMain");
+			GameObject main = Child(root, "DemonMain");
 			appDemonMain demon = main.AddComponent<appDemonMain>();
-			demon.m_Info = Battle2Child(main, "Info").AddComponent<CDemonInfo>();
-			demon.m_DemonMapWnd = Battle2Child(main, "MapWnd").AddComponent<appDemonMapControl>();
-			demon.m_TowerPointWnd = Battle2Child(main, "TowerPointWnd");
+			demon.m_Info = Child(main, "Info").AddComponent<CDemonInfo>();
+			demon.m_DemonMapWnd = Child(main, "MapWnd").AddComponent<appDemonMapControl>();
+			demon.m_TowerPointWnd = Child(main, "TowerPointWnd");
 
-			GameObject map = Battle2Child(demon.m_TowerPointWnd, "TowerMap");
+			GameObject map = Child(demon.m_TowerPointWnd, "TowerMap");
 			appDemonTowerMgr tower = map.AddComponent<appDemonTowerMgr>();
 			tower.m_mainUI = demon;
 			tower.m_cells = new GameObject[5];
 			for (int i = 0; i < tower.m_cells.Length; i++)
 			{
-				tower.m_cells[i] = Battle2Child(map, "Cell_" + i);
+				tower.m_cells[i] = Child(map, "Cell_" + i);
 				tower.m_cells[i].transform.localPosition = new Vector3(-200 + 100 * i, i % 2 == 0 ? 60 : -60, 0);
 			}
 			tower.m_lines = new Transform[tower.m_cells.Length - 1];
 			for (int i = 0; i < tower.m_lines.Length; i++)
-				tower.m_lines[i] = Battle2Child(map, "Line_" + i).transform;
+				tower.m_lines[i] = Child(map, "Line_" + i).transform;
 		}
 
 		/// <summary>
@@ -57,14 +57,7 @@ namespace Host
 		public static void TeamBattleReady()
 		{
 			GameObject root = new GameObject("UI Root");
-			Battle2Child(root, "ReadyLine").AddComponent<TeamBattleReadyLineEffect>();
-		}
-
-		static GameObject Battle2Child(GameObject parent, string name)
-		{
-			GameObject go = new GameObject(name);
-			go.transform.parent = parent.transform;
-			return go;
+			Child(root, "ReadyLine").AddComponent<TeamBattleReadyLineEffect>();
 		}
 	}
 }

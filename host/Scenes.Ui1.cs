@@ -12,47 +12,40 @@ namespace Host
 		public static void Chat()
 		{
 			GameObject root = new GameObject("UI Root");
-			GameObject manager = Ui1Child(root, "Chat");
+			GameObject manager = Child(root, "Chat");
 			ChatManager chat = manager.AddComponent<ChatManager>();
 
-			GameObject small = Ui1Child(manager, "ChatSmallUI");
+			GameObject small = Child(manager, "ChatSmallUI");
 			ChatSmallUI_bw smallUI = small.AddComponent<ChatSmallUI_bw>();
 			smallUI.ChatList = new ChatMsgMgr_bw[3];
 			for (int i = 0; i < smallUI.ChatList.Length; i++)
-				smallUI.ChatList[i] = Ui1Child(small, "MsgList").AddComponent<ChatMsgMgr_bw>();
+				smallUI.ChatList[i] = Child(small, "MsgList").AddComponent<ChatMsgMgr_bw>();
 
-			GameObject main = Ui1Child(manager, "ChatMainUI");
+			GameObject main = Child(manager, "ChatMainUI");
 			ChatUI_bw mainUI = main.AddComponent<ChatUI_bw>();
 			chat.m_mainUI = mainUI;
 			chat.m_simpleUI = smallUI;
 			smallUI.MainUI = mainUI;
 			foreach (ChatMsgMgr_bw list in smallUI.ChatList) list._main = mainUI;
 
-			ChatSelectChannel_bw select = Ui1Child(main, "SelectChannel").AddComponent<ChatSelectChannel_bw>();
+			ChatSelectChannel_bw select = Child(main, "SelectChannel").AddComponent<ChatSelectChannel_bw>();
 			select.chooseButton = new GameObject[4];
 			for (int i = 0; i < select.chooseButton.Length; i++)
 			{
-				select.chooseButton[i] = Ui1Child(select.gameObject, "Channel" + i);
+				select.chooseButton[i] = Child(select.gameObject, "Channel" + i);
 				select.chooseButton[i].AddComponent<UIButton>();
 			}
-			select.currentChannelText = Ui1Child(select.gameObject, "CurrentChannel").AddComponent<UILabel>();
+			select.currentChannelText = Child(select.gameObject, "CurrentChannel").AddComponent<UILabel>();
 
-			ChatInputControl input = Ui1Child(main, "Input").AddComponent<ChatInputControl>();
+			ChatInputControl input = Child(main, "Input").AddComponent<ChatInputControl>();
 			input.m_main = mainUI;
 			input.m_SeletChannel = select;
-			input._chatInput = Ui1Child(input.gameObject, "ChatInput").AddComponent<UIInput>();
-			input.m_FacePannel = Ui1Child(input.gameObject, "FacePanel");
+			input._chatInput = Child(input.gameObject, "ChatInput").AddComponent<UIInput>();
+			input.m_FacePannel = Child(input.gameObject, "FacePanel");
 
-			ChatPopMenu_bw pop = Ui1Child(main, "PopMenu").AddComponent<ChatPopMenu_bw>();
+			ChatPopMenu_bw pop = Child(main, "PopMenu").AddComponent<ChatPopMenu_bw>();
 			pop._objMainUI = main;
-			pop._playerName = Ui1Child(pop.gameObject, "PlayerName").AddComponent<UILabel>();
-		}
-
-		static GameObject Ui1Child(GameObject parent, string name)
-		{
-			GameObject go = new GameObject(name);
-			go.transform.parent = parent.transform;
-			return go;
+			pop._playerName = Child(pop.gameObject, "PlayerName").AddComponent<UILabel>();
 		}
 	}
 }

@@ -12,11 +12,11 @@ namespace Host
 		public static void AwardBox()
 		{
 			GameObject root = new GameObject("UI Root");
-			GameObject box = Ui2Child(root, "AwardBox");
+			GameObject box = Child(root, "AwardBox");
 			UIAwardBox award = box.AddComponent<UIAwardBox>();
-			award.m_labelTitle = Ui2Child(box, "Title").AddComponent<UILabel>();
-			award.m_labelAwardContent = Ui2Child(box, "Content").AddComponent<UILabel>();
-			award.m_labelAutoCloseDesc = Ui2Child(box, "AutoCloseDesc").AddComponent<UILabel>();
+			award.m_labelTitle = Child(box, "Title").AddComponent<UILabel>();
+			award.m_labelAwardContent = Child(box, "Content").AddComponent<UILabel>();
+			award.m_labelAutoCloseDesc = Child(box, "AutoCloseDesc").AddComponent<UILabel>();
 			award.tick_time = 3f;
 		}
 
@@ -27,28 +27,21 @@ namespace Host
 		public static void Package()
 		{
 			GameObject root = new GameObject("UI Root");
-			GameObject package = Ui2Child(root, "Package");
+			GameObject package = Child(root, "Package");
 			package.AddComponent<PackageUIMgr_bw>();
-			GameObject page = Ui2Child(package, "Page");
+			GameObject page = Child(package, "Page");
 			PackagePageMgr_bw pageMgr = page.AddComponent<PackagePageMgr_bw>();
-			pageMgr._PageMgr = Ui2Child(package, "PageSlider").AddComponent<UIPageSliderMgr_bw>();
+			pageMgr._PageMgr = Child(package, "PageSlider").AddComponent<UIPageSliderMgr_bw>();
 			pageMgr._PageIndex = 1;
 			pageMgr._AutoMsgBoxParent = package;
-			Ui2Child(package, "ResortBtn").AddComponent<PackageResortBtn_bw>();
+			Child(package, "ResortBtn").AddComponent<PackageResortBtn_bw>();
 
-			GameObject gemBag = Ui2Child(root, "GemBag");
+			GameObject gemBag = Child(root, "GemBag");
 			GemBagPageMgr_bw gemMgr = gemBag.AddComponent<GemBagPageMgr_bw>();
-			gemMgr._PageMgr = Ui2Child(gemBag, "PageSlider").AddComponent<UIPageSliderMgr_bw>();
+			gemMgr._PageMgr = Child(gemBag, "PageSlider").AddComponent<UIPageSliderMgr_bw>();
 			gemMgr._GemItemList = new GemItemPlus_bw[gemMgr._PageSize];
 			for (int i = 0; i < gemMgr._GemItemList.Length; i++)
-				gemMgr._GemItemList[i] = Ui2Child(gemBag, "Gem" + i).AddComponent<GemItemPlus_bw>();
-		}
-
-		static GameObject Ui2Child(GameObject parent, string name)
-		{
-			GameObject go = new GameObject(name);
-			go.transform.parent = parent.transform;
-			return go;
+				gemMgr._GemItemList[i] = Child(gemBag, "Gem" + i).AddComponent<GemItemPlus_bw>();
 		}
 	}
 }

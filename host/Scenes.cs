@@ -18,6 +18,14 @@ namespace Host
 			return true;
 		}
 
+		/// <summary>A new object of that name under parent, as a scene's hierarchy holds it.</summary>
+		static GameObject Child(GameObject parent, string name)
+		{
+			GameObject go = new GameObject(name);
+			go.transform.parent = parent.transform;
+			return go;
+		}
+
 		public static IEnumerable<string> Names()
 		{
 			foreach (MethodInfo m in typeof(Scenes).GetMethods(BindingFlags.Public | BindingFlags.Static))

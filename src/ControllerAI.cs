@@ -9,10 +9,10 @@ public static class ControllerAI
 	/// <summary>Ids of the pirate bosses of the monster copy; they choose no target of their own.</summary>
 	public static readonly HashSet<uint> _pirateIds = new HashSet<uint>();
 
-	private static bool _eat;
+	public static bool _eat;
 	private static bool _gotoNextOrder;
 	private static bool _chuansong;
-	private static bool _forward;
+	public static bool _forward;
 
 	/// <summary>Collect potions and coins on the way.</summary>
 	public static bool GetEatState() { return _eat; }

@@ -1,3 +1,4 @@
+// Stand-in for the client's file cipher, which the project withholds (see the class comment).
 using System.IO;
 
 /// <summary>

@@ -5,7 +5,7 @@ using System.Collections.Generic;
 /// </summary>
 public static class LogicDataHandler_bw
 {
-	/// <summary>Normal attack skill id of each profession, filled from the role table when the game data loads.</summary>
+	/// <summary>Normal attack skill id of each profession; the game data loading (GameDataLoader_bw) is left empty by the first commit, so nothing fills it yet.</summary>
 	public static readonly Dictionary<int, int> _professionSkillIds = new Dictionary<int, int>();
 
 	/// <summary>The normal attack skill of profession; 0 when the table has none.</summary>

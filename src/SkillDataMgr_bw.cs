@@ -13,7 +13,7 @@ public class SkillDataMgr_bw : Singleton<SkillDataMgr_bw>
 		public string _effect;
 	}
 
-	/// <summary>The skills by id, filled from the skill table when the game data loads.</summary>
+	/// <summary>The skills by id; the game data loading (GameDataLoader_bw) is left empty by the first commit, so nothing fills them yet.</summary>
 	public Dictionary<int, SkillText> _skills = new Dictionary<int, SkillText>();
 
 	public string GetName(int id)

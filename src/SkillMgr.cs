@@ -7,7 +7,7 @@ public class SkillMgr
 {
 	private static SkillMgr _instance;
 
-	/// <summary>The skill rows, filled from the skill table when the game data loads.</summary>
+	/// <summary>The skill rows by id; the game data loading (GameDataLoader_bw) is left empty by the first commit, so nothing fills them yet.</summary>
 	public Dictionary<int, SkillPojo_bw> _skills = new Dictionary<int, SkillPojo_bw>();
 
 	public static SkillMgr GetInstance()

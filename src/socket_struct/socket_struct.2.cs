@@ -265,14 +265,14 @@ namespace socket_struct
         [DefaultValue(default(int))]
         public int spirit { set { } }
 
+        /// <summary>Client side, not on the wire: VIP level and skills of the role.</summary>
+        public int _vipLevel;
+        public List<StructSkill> _skillList = new List<StructSkill>();
         /// <summary>
         /// Holds the fields this contract does not declare, through IExtensible. Because of this,
         /// data from newer server messages is kept instead of lost when the object is written
         /// again.
         /// </summary>
-        /// <summary>Client side, not on the wire: VIP level and skills of the role.</summary>
-        public int _vipLevel;
-        public List<StructSkill> _skillList = new List<StructSkill>();
         private IExtension extensionObject;
         IExtension IExtensible.GetExtensionObject(bool createIfMissing)
         { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }

@@ -58,12 +58,6 @@ namespace EasyMotion2D
 			}
 		}
 
-		public bool IsPlaying(string name)
-		{
-			SpriteAnimationState st = GetState(name);
-			return st != null && st.enabled;
-		}
-
 		/// <summary>Plays the default clip.</summary>
 		public bool Play()
 		{
@@ -82,16 +76,6 @@ namespace EasyMotion2D
 			st.enabled = true;
 			mJustStarted = st;
 			return true;
-		}
-
-		/// <summary>Changes to the named clip; no blending is drawn, so it is a Play unless the
-		/// clip is already playing.</summary>
-		public void CrossFade(string name) { CrossFade(name, 0.3f); }
-
-		public void CrossFade(string name, float fadeLength)
-		{
-			if (IsPlaying(name)) return;
-			Play(name);
 		}
 
 		public void Stop()

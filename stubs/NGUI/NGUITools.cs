@@ -3,35 +3,10 @@ using UnityEngine;
 
 public static class NGUITools
 {
-	/// <summary>Volume of the sounds played through PlaySound.</summary>
-	public static float soundVolume = 1f;
-
-	/// <summary>The last sound PlaySound was asked to play (nothing is heard).</summary>
-	public static AudioClip lastSound;
-
-	/// <summary>Plays a UI sound; state only: the clip is kept as the last sound.</summary>
-	public static AudioSource PlaySound(AudioClip clip) { return PlaySound(clip, 1f); }
-
-	public static AudioSource PlaySound(AudioClip clip, float volume)
-	{
-		volume *= soundVolume;
-		if (clip == null || volume <= 0.01f) return null;
-		lastSound = clip;
-		return null;
-	}
-
 	/// <summary>A new empty child of the parent, at its origin, on its layer.</summary>
 	public static GameObject AddChild(GameObject parent)
 	{
 		GameObject go = new GameObject();
-		Attach(parent, go);
-		return go;
-	}
-
-	/// <summary>A copy of the prefab as a child of the parent, at its origin, on its layer.</summary>
-	public static GameObject AddChild(GameObject parent, GameObject prefab)
-	{
-		GameObject go = (GameObject)Object.Instantiate(prefab);
 		Attach(parent, go);
 		return go;
 	}
@@ -71,21 +46,5 @@ public static class NGUITools
 	public static T FindInParents<T>(Transform trans) where T : class
 	{
 		return trans == null ? null : FindInParents<T>(trans.gameObject);
-	}
-
-	/// <summary>Activates or deactivates the object and every object below it.</summary>
-	public static void SetActive(GameObject go, bool state)
-	{
-		if (go == null) return;
-		if (state)
-		{
-			go.SetActive(true);
-			foreach (Transform child in go.transform) SetActive(child.gameObject, true);
-		}
-		else
-		{
-			foreach (Transform child in go.transform) SetActive(child.gameObject, false);
-			go.SetActive(false);
-		}
 	}
 }

@@ -1,20 +1,11 @@
 // Stand-in for NGUI's UIInput: an input field that keeps its text and shows it on its label
-// (the default text while empty and unselected); selected follows OnSelect. Submit tells
-// onSubmit and eventReceiver's functionName. No keyboard is read.
+// (the default text while empty and unselected); selected follows OnSelect. No keyboard is read.
 using UnityEngine;
 
 public class UIInput : MonoBehaviour
 {
-	public delegate void OnSubmit(string inputString);
-
-	/// <summary>The input being submitted.</summary>
-	public static UIInput current;
-
 	public UILabel label;
 	public int maxChars = 0;
-	public GameObject eventReceiver;
-	public string functionName = "OnSubmit";
-	public OnSubmit onSubmit;
 
 	string mText = "";
 	string mDefaultText = "";
@@ -55,17 +46,5 @@ public class UIInput : MonoBehaviour
 	{
 		if (label == null) return;
 		label.text = (string.IsNullOrEmpty(mText) && !mSelected) ? mDefaultText : mText;
-	}
-
-	/// <summary>The text is entered (the Return key).</summary>
-	public void Submit()
-	{
-		UIInput before = current;
-		current = this;
-		if (onSubmit != null) onSubmit(mText);
-		if (eventReceiver == null) eventReceiver = gameObject;
-		if (!string.IsNullOrEmpty(functionName))
-			eventReceiver.SendMessage(functionName, mText, SendMessageOptions.DontRequireReceiver);
-		current = before;
 	}
 }

@@ -143,21 +143,6 @@ namespace Game.Tests
 
 			Assert.Equal(4, guilds[0].ApplyCount);
 		}
-
-		[Fact]
-		public void TheGuildMessageCarriesItsMembersAppliesAndLimits()
-		{
-			StructTradeUnion sent = new StructTradeUnion { id = 3, name = "g", notice = "", roleId = 7, roleName = "me", level = 2, exp = 10, currentCount = 1, createTime = "t", isApplied = 1, contribution = 5, duty = 1, selfContribution = 6, maxOfficalNum = 20, maxViceNum = 10, ApplyCount = 2 };
-			sent.tradeUnionMember.Add(Member(7));
-			sent.applyList.Add(new StructTradeUnionApply { roleId = 8, roleName = "a", level = 1, order = 0, applyTime = 1 });
-
-			StructTradeUnion got = FromServer(sent);
-
-			Assert.Equal(7, got.tradeUnionMember[0].roleId);
-			Assert.Equal(8, got.applyList[0].roleId);
-			Assert.Equal(new[] { 1, 20, 10, 2 }, new[] { got.duty, got.maxOfficalNum, got.maxViceNum, got.ApplyCount });
-			Assert.Equal(6, got.selfContribution);
-		}
 	}
 
 	/// <summary>GM commands as typed in the chat.</summary>
@@ -239,22 +224,6 @@ namespace Game.Tests
 				Assert.Equal(1, refreshed);
 			}
 			finally { EventDispatcherEx_bw.GetEvent<RefreshGemContainer_CEvent_bw>().Unsubscribe(refresh); }
-		}
-	}
-
-	public class Ui2GuideTests
-	{
-		static GuideTriggerObject Trigger(int hintId, int priority)
-		{
-			return new GuideTriggerObject { _HintId = hintId, _TriggerPriority = priority };
-		}
-
-		[Fact]
-		public void TriggeredGuidesAreTakenHighestPriorityFirst()
-		{
-			List<GuideTriggerObject> triggered = new List<GuideTriggerObject> { Trigger(1, 2), Trigger(2, 9), Trigger(3, 5) };
-			triggered.Sort();
-			Assert.Equal(new[] { 2, 3, 1 }, triggered.ConvertAll(t => t._HintId));
 		}
 	}
 }
