@@ -259,19 +259,20 @@ namespace Game.Tests
 			EngineLoop.Reset();
 			string server = TempDir();
 			Directory.CreateDirectory(server);
-			File.WriteAllBytes(server + "client_1.2.apk", new byte[] { 1, 2, 3, 4 });
+			string apk = "client_" + Guid.NewGuid().ToString("N") + ".apk";   // the apk folder is shared by every run on this machine
+			File.WriteAllBytes(server + apk, new byte[] { 1, 2, 3, 4 });
 			GameObject panel = new GameObject("DownloadApp");
 			DownloadApp app = panel.AddComponent<DownloadApp>();
 			app._loadTxt = panel.AddComponent<UILabel>();
 			app._Jindu = panel.AddComponent<UISlider>();
 			panel.SetActive(false);
 
-			app.Download("file://" + server + "client_1.2.apk");
+			app.Download("file://" + server + apk);
 			Assert.True(panel.activeSelf);
 			RunUntil(() => !panel.activeSelf);
 
 			Assert.False(panel.activeSelf);
-			Assert.Equal(Application.persistentDataPath + "/apk/client_1.2.apk", Parameter.SavePath);
+			Assert.Equal(Application.persistentDataPath + "/apk/" + apk, Parameter.SavePath);
 			Assert.Equal(new byte[] { 1, 2, 3, 4 }, File.ReadAllBytes(Parameter.SavePath));
 		}
 
