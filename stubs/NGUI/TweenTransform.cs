@@ -41,11 +41,6 @@ public class TweenTransform : UITweener
 		TweenTransform comp = Begin<TweenTransform>(go, duration);
 		comp.from = from;
 		comp.to = to;
-		if (duration <= 0f)
-		{
-			comp.Sample(1f, true);
-			comp.enabled = false;
-		}
-		return comp;
+		return EndIfInstant(comp);
 	}
 }

@@ -150,4 +150,15 @@ public abstract class UITweener : MonoBehaviour
 		comp.enabled = true;
 		return comp;
 	}
+
+	/// <summary>A tween begun with no duration jumps to its end and stops, once its from and to are set.</summary>
+	protected static T EndIfInstant<T>(T comp) where T : UITweener
+	{
+		if (comp.duration <= 0f)
+		{
+			comp.Sample(1f, true);
+			comp.enabled = false;
+		}
+		return comp;
+	}
 }
