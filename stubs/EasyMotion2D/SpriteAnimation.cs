@@ -3,12 +3,13 @@
 // clip's _Speed) over the clip's length (frames at its frame rate), going on past the end by
 // its wrap mode, and each event of the clip whose time the play passes is sent, as the event's
 // functionName with the event, to this object's components. Nothing is drawn.
+using System.Collections;
 using System.Collections.Generic;
 using UnityEngine;
 
 namespace EasyMotion2D
 {
-	public class SpriteAnimation : MonoBehaviour
+	public class SpriteAnimation : MonoBehaviour, IEnumerable
 	{
 		/// <summary>The default clip.</summary>
 		public SpriteAnimationClip clip;
@@ -41,6 +42,12 @@ namespace EasyMotion2D
 		}
 
 		public SpriteAnimationState this[string name] { get { return GetState(name); } }
+
+		/// <summary>The states of its clips, in the order they were added.</summary>
+		public IEnumerator GetEnumerator()
+		{
+			foreach (string name in mOrder.ToArray()) yield return mStates[name];
+		}
 
 		public void AddClip(SpriteAnimationClip newClip, string newName)
 		{
