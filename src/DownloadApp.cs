@@ -33,7 +33,6 @@ public class DownloadApp : MonoBehaviour
 
     void webClient_DownloadOver(object sender, AsyncCompletedEventArgs e)
     {
-        gameObject.SetActive(false);
         if (e.Error != null || e.Cancelled)
         {
             PromptWords.BarMessage("文件" + installName + "下载失败,请到官网下载新版客户端");
@@ -42,6 +41,7 @@ public class DownloadApp : MonoBehaviour
         {
             StartCoroutine(Install.InstallApp(Parameter.SavePath));
         }
+        gameObject.SetActive(false);
     }
 
     void webClient_DownloadProgressChanged(object sender, DownloadProgressChangedEventArgs e)

@@ -79,6 +79,7 @@ public class LoadAsset : MonoBehaviour
             {
                 TopLogWindowEx_bw.WndDebug_bw("LoadOneAsset  " + item);
             }
+            m_www = null;
         }      
         TopLogWindowEx_bw.WndDebug_bw("LoadOneAsset end: " + m_sfileName);
     }

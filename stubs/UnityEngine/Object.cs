@@ -155,8 +155,10 @@ namespace UnityEngine
 		internal List<Coroutine> mCoroutines = new List<Coroutine>();
 		internal List<EngineLoop.Invocation> mInvokes = new List<EngineLoop.Invocation>();
 
+		/// <summary>Runs the routine to its first yield; refused (logged, nothing started) on an inactive object, as in Unity.</summary>
 		public Coroutine StartCoroutine(IEnumerator routine)
 		{
+			if (!gameObject.activeInHierarchy) { Debug.LogError("Coroutine couldn't be started because the game object '" + name + "' is inactive!"); return null; }
 			Coroutine co = new Coroutine(routine);
 			mCoroutines.Add(co);
 			co.Step();
@@ -169,11 +171,7 @@ namespace UnityEngine
 		{
 			MethodInfo m = EngineLoop.FindMethod(GetType(), methodName, value == null ? 0 : 1);
 			if (m == null) { Debug.LogError("Coroutine '" + methodName + "' couldn't be started!"); return null; }
-			IEnumerator routine = (IEnumerator)m.Invoke(this, value == null ? null : new object[] { value });
-			Coroutine co = new Coroutine(routine);
-			mCoroutines.Add(co);
-			co.Step();
-			return co;
+			return StartCoroutine((IEnumerator)m.Invoke(this, value == null ? null : new object[] { value }));
 		}
 
 		public void Invoke(string methodName, float time) { mInvokes.Add(new EngineLoop.Invocation(methodName, Time.time + time, -1f)); }

@@ -220,60 +220,45 @@ namespace Game.Tests
 			Assert.EndsWith("line 59", label.text);
 		}
 
-		/// <summary>A top log window whose list holds every line, emptied of what other runs queued.</summary>
-		static UILabel EmptyTopLogWindow()
+		[Fact]
+		public void LoadAssetSceneLoadsBothListedBundlesIntoTheTopLogWindow()
 		{
-			GameObject top = new GameObject("TopLogWindow");
-			UILabel label = top.AddComponent<UILabel>();
-			UITextList list = top.AddComponent<UITextList>();
-			list.textLabel = label;
-			list.maxEntries = 1000;
-			top.AddComponent<TopLogWindowEx_bw>()._UILabelList = list;
-			Program.Run(100);
-			list.Clear();
-			return label;
+			Assert.True(Scenes.Load("LoadAsset"));
+			Program.Run(20);
+
+			string[] lines = GameObject.Find("TopLogWindow").GetComponent<UILabel>().text.Split('\n');
+			Assert.Contains("LoadOneAsset  ui_main_button.png", lines);
+			Assert.Contains("LoadOneAsset  ui_bag_cell.png", lines);
+		}
+
+		/// <summary>Runs the AppUpdate scene until its panel has closed; what it logged meanwhile.</summary>
+		static string RunAppUpdate()
+		{
+			TextWriter console = Console.Out;
+			StringWriter log = new StringWriter();
+			Console.SetOut(log);
+			try
+			{
+				Assert.True(Scenes.Load("AppUpdate"));
+				RunUntil(() => GameObject.Find("AppUpdate") == null);
+			}
+			finally { Console.SetOut(console); }
+			Assert.Null(GameObject.Find("AppUpdate"));
+			return log.ToString();
 		}
 
 		[Fact]
-		public void LoadAssetLoadsTheListedBundleAndLogsItsAssets()
+		public void AppUpdateSceneInstallsTheDownloadedPackageAndClosesThePanel()
 		{
-			EngineLoop.Reset();
-			string local = TempDir();
-			AssetServer.Bundle(local + "bag_bg.unity3d", "bag_bg.png", "", "bag_frame.png", "");
-			BundleConfig.LOCAL_RESOURCE_PATH = local;
-			AssetLoadPathList.sFileNames = new[] { "bag_bg" };
-			UILabel log = EmptyTopLogWindow();
-
-			new GameObject("Bag").AddComponent<LoadAsset>().LoadAllAsset();
-			Program.Run(3);
-
-			string[] lines = log.text.Split('\n');
-			Assert.Contains("LoadOneAsset start: bag_bg", lines);
-			Assert.Contains("LoadOneAsset  bag_bg.png", lines);
-			Assert.Contains("LoadOneAsset  bag_frame.png", lines);
+			Assert.Contains("install package " + Parameter.SavePath, RunAppUpdate());
 		}
 
 		[Fact]
-		public void ClientPackageIsDownloadedIntoTheApkFolderAndThePanelCloses()
+		public void AppUpdateSceneInstallsNothingWhenTheDownloadFails()
 		{
-			EngineLoop.Reset();
-			string server = TempDir();
-			Directory.CreateDirectory(server);
-			string apk = "client_" + Guid.NewGuid().ToString("N") + ".apk";   // the apk folder is shared by every run on this machine
-			File.WriteAllBytes(server + apk, new byte[] { 1, 2, 3, 4 });
-			GameObject panel = new GameObject("DownloadApp");
-			DownloadApp app = panel.AddComponent<DownloadApp>();
-			app._loadTxt = panel.AddComponent<UILabel>();
-			app._Jindu = panel.AddComponent<UISlider>();
-			panel.SetActive(false);
-
-			app.Download("file://" + server + apk);
-			Assert.True(panel.activeSelf);
-			RunUntil(() => !panel.activeSelf);
-
-			Assert.False(panel.activeSelf);
-			Assert.Equal(Application.persistentDataPath + "/apk/" + apk, Parameter.SavePath);
-			Assert.Equal(new byte[] { 1, 2, 3, 4 }, File.ReadAllBytes(Parameter.SavePath));
+			Environment.SetEnvironmentVariable("APP_UPDATE_URL", "file://" + TempDir() + "client.apk");
+			try { Assert.DoesNotContain("install package", RunAppUpdate()); }
+			finally { Environment.SetEnvironmentVariable("APP_UPDATE_URL", null); }
 		}
 
 		[Fact]
