@@ -1,10 +1,13 @@
 // Stand-in for the Unity player's frame loop (not part of Unity's API): it calls the components'
 // messages in Unity's order. Awake and OnEnable when a component comes alive on an active object,
 // Start before its first Update, Update, the Invoke timers and coroutines, LateUpdate, OnGUI;
-// Destroy takes effect at the end of the frame.
+// Destroy takes effect at the end of the frame. Callbacks posted to the main thread's
+// SynchronizationContext (a WebClient's completion, say) run after Update, as Unity runs them.
 using System;
+using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.Reflection;
+using System.Threading;
 
 namespace UnityEngine
 {
@@ -23,6 +26,15 @@ namespace UnityEngine
 		}
 
 		internal static void Register(GameObject go) { sObjects.Add(go); }
+
+		/// <summary>The main thread's context: what other threads post to it waits for the next frame.</summary>
+		sealed class MainThreadContext : SynchronizationContext
+		{
+			internal readonly ConcurrentQueue<KeyValuePair<SendOrPostCallback, object>> mPosted = new ConcurrentQueue<KeyValuePair<SendOrPostCallback, object>>();
+			public override void Post(SendOrPostCallback d, object state) { mPosted.Enqueue(new KeyValuePair<SendOrPostCallback, object>(d, state)); }
+		}
+
+		static readonly MainThreadContext sContext = new MainThreadContext();
 
 		/// <summary>Set by Application.Quit: the player was asked to quit.</summary>
 		public static bool QuitRequested { get; internal set; }
@@ -58,16 +70,20 @@ namespace UnityEngine
 			Time.Reset();
 			Input.Reset();
 			QuitRequested = false;
+			SynchronizationContext.SetSynchronizationContext(sContext);
 		}
 
 		/// <summary>Runs one frame of deltaTime seconds.</summary>
 		public static void Frame(float deltaTime)
 		{
 			Time.Advance(deltaTime);
+			SynchronizationContext.SetSynchronizationContext(sContext);
 			List<MonoBehaviour> live = LiveBehaviours();
 			foreach (MonoBehaviour mb in live)
 				if (!mb.mStarted && IsLive(mb)) { mb.mStarted = true; Call(mb, "Start"); }
 			foreach (MonoBehaviour mb in live) if (IsLive(mb)) Call(mb, "Update");
+			KeyValuePair<SendOrPostCallback, object> posted;
+			while (sContext.mPosted.TryDequeue(out posted)) posted.Key(posted.Value);
 			// Invoke timers and coroutines go on while a behaviour is disabled; only an inactive
 			// object or Destroy stops them, as in Unity.
 			foreach (MonoBehaviour mb in LiveBehaviours(false)) if (IsRunning(mb)) RunTimers(mb);
