@@ -76,11 +76,14 @@ namespace Host
 		}
 
 		/// <summary>
-		/// A cut-scene: the main camera, the sound source, an actor whose animation sends the shake
-		/// event, the curtain that opens over the screen and a panel sorted by UpdateDepth.
+		/// A cut-scene, reached from the first scene (its Global loads the tables): the main camera,
+		/// the sound source, an actor whose animation sends the shake event, the curtain that opens
+		/// over the screen, a panel sorted by UpdateDepth, the text panel and the player of the movie
+		/// sheet.
 		/// </summary>
 		public static void Movie()
 		{
+			Main();
 			GameObject camera = new GameObject("Camera");
 			camera.tag = "MainCamera";
 			camera.AddComponent<Camera>();
@@ -116,6 +119,11 @@ namespace Host
 			NearMapArea_bw._CullingDepth = 10000;
 			MoveArea_bw._MaxDepth = 2000;
 			panel.AddComponent<UpdateDepth>();
+
+			GameObject text = new GameObject("TextPanel");
+			text.AddComponent<UIMovieText>().mLabel = Child(text, "Label").AddComponent<UILabel>();
+			new GameObject("UIPanelManager").AddComponent<UIPanelManager>().mTextPanel = text;
+			new GameObject("MovieScene").AddComponent<MovieSceneCtrl>().mMovieScreenOpenOrClose = screen;
 		}
 
 		/// <summary>

@@ -7,12 +7,14 @@ namespace Host
 	{
 		/// <summary>
 		/// The chat window: the small chat with one message list per channel, the main window with
-		/// its channel chooser, its input line and the player pop menu, which opens with the window.
+		/// its channel chooser, its input line with a face button and the player pop menu, which opens
+		/// with the window.
 		/// </summary>
 		public static void Chat()
 		{
 			GameObject root = new GameObject("UI Root");
-			GameObject manager = Child(root, "Chat");
+			// The spawned chat prefab, whose name the face buttons look for.
+			GameObject manager = Child(root, "chat_ui_s(Clone)");
 			ChatManager chat = manager.AddComponent<ChatManager>();
 
 			GameObject small = Child(manager, "ChatSmallUI");
@@ -42,6 +44,9 @@ namespace Host
 			input.m_SeletChannel = select;
 			input._chatInput = Child(input.gameObject, "ChatInput").AddComponent<UIInput>();
 			input.m_FacePannel = Child(input.gameObject, "FacePanel");
+			ChatFaceButtonMessage face = Child(input.m_FacePannel, "Face_01").AddComponent<ChatFaceButtonMessage>();
+			face.m_key = "#01";
+			face.m_functionName = "OnSetFaceCode";
 
 			ChatPopMenu_bw pop = Child(main, "PopMenu").AddComponent<ChatPopMenu_bw>();
 			pop._objMainUI = main;

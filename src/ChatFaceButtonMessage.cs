@@ -27,9 +27,7 @@ public class ChatFaceButtonMessage : MonoBehaviour
 	{
 		if(m_target != null)
 		{
-			// The message is broadcast on this object and its children, not sent to m_target,
-			// which serves only as a presence check.
-			BroadcastMessage(m_functionName, m_key);
+			m_target.BroadcastMessage(m_functionName, m_key);
 		}
 	}
 }

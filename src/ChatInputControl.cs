@@ -36,5 +36,6 @@ public class ChatInputControl : MonoBehaviour
 
 	void OnSetFaceCode(object key)
 	{
+		_chatInput.text += key;
 	}
 }

@@ -26,6 +26,7 @@ public class Global : MonoBehaviour {
 	public string _uid = "";
 	public string _sid = "";
 		void Start() {
+			ExlDataMgr.Instance.Init();
 		}
 	
 	void Update() {

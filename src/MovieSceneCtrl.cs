@@ -115,12 +115,14 @@ public partial class MovieSceneCtrl : MonoBehaviour
     }
 
     /// <summary>
-    /// The config object is never loaded here, so only the error branch runs.
+    /// Takes the rows of the movie sheet. The config object is never loaded here, so only the error
+    /// branch runs.
     /// </summary>
     private void InitData()
     {
         mSceneConfigName = "NewMovies";
         _MoveArea = new MoveArea_bw();
+        mMovieSheets = new List<ExlRow_bw>(ExlDataMgr.Instance.MovieData.RowList);
         UnityEngine.Object SceneConfigObj = null;
         if (SceneConfigObj != null)
         {

@@ -170,12 +170,15 @@ public class MovieScreenCtrl : MonoBehaviour {
     }
 
     /// <summary>
-    /// Disables the collider until the fade finishes, then swaps the mode and the callback; the
-    /// timers are not reset here.
+    /// Disables the collider until the fade finishes, then swaps the mode and the callback and
+    /// restarts the play's time, delay and callback.
     /// </summary>
     public void MovieScreenPlay(MovieScreenPlayType movieScreenPlayType, MovieCloseOrOpenCallback callback) 
     {
         GetComponent<BoxCollider2D>().enabled = false;
+        mCurrTime = mTime;
+        mCurrDelay = mDelay;
+        mCallbackOver = false;
 
         mMovieScreenPlayType = movieScreenPlayType;
         mCallback = callback;

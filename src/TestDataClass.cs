@@ -1,5 +1,7 @@
 using System;
 using System.Collections.Generic;
+using System.Reflection;
+using System.Text;
 using UnityEngine;
 using EasyMotion2D;
 
@@ -8,8 +10,33 @@ public class ExlDataAsset_bw : ScriptableObject
     [SerializeField]
     private byte[] _bytes;
 
+    public ExlDataAsset_bw(byte[] bytes)
+    {
+        _bytes = bytes;
+    }
+
+    /// <summary>
+    /// The bytes are tab-separated text: the first line the column names, then one row a line. A
+    /// column whose every cell is a whole number is "int" (its cells ints), any other "string".
+    /// </summary>
     public void SetExlDataBytes(ExlData_bw exl)
     {
+        string[] lines = Encoding.UTF8.GetString(_bytes).Replace("\r", "").Split(new[] { '\n' }, StringSplitOptions.RemoveEmptyEntries);
+        string[] names = lines[0].Split('\t');
+        exl.FieldNameList = new Dictionary<string, int>();
+        exl.FieldTypeList = new List<string>();
+        exl.RowList = new ExlRow_bw[lines.Length - 1];
+        for (int r = 0; r < exl.RowList.Length; ++r)
+            exl.RowList[r] = new ExlRow_bw { FieldList = Array.ConvertAll(lines[r + 1].Split('\t'), cell => (object)cell) };
+        for (int c = 0; c < names.Length; ++c)
+        {
+            exl.FieldNameList[names[c]] = c;
+            exl.FieldTypeList.Add(Array.TrueForAll(exl.RowList, row => int.TryParse((string)row.FieldList[c], out _)) ? "int" : "string");
+            if (exl.FieldTypeList[c] == "int")
+                foreach (ExlRow_bw row in exl.RowList)
+                    row.FieldList[c] = int.Parse((string)row.FieldList[c]);
+        }
+        exl.Init();
     }
 }
 
@@ -175,8 +202,22 @@ public class ExlDataMgr : Singleton<ExlDataMgr>
 
     private EquipMakeMgr_bw _equipMakeMgr_bw = new EquipMakeMgr_bw();
 
+    public ExlData_bw MovieData { get { return Exl_Movie; } }
+
+    /// <summary>
+    /// Loads each table whose file ships: Resources/ text named as its field (Exl_Movie.txt).
+    /// </summary>
     public void Init()
     {
+        foreach (FieldInfo field in typeof(ExlDataMgr).GetFields(BindingFlags.NonPublic | BindingFlags.Instance))
+        {
+            TextAsset text = field.FieldType == typeof(ExlData_bw) ? Resources.Load<TextAsset>(field.Name) : null;
+            if (text == null)
+                continue;
+            ExlData_bw exl = new ExlData_bw();
+            new ExlDataAsset_bw(text.bytes).SetExlDataBytes(exl);
+            field.SetValue(this, exl);
+        }
         // init _bw data
         _equipMakeMgr_bw.Init();
     }

@@ -12,6 +12,7 @@ public class UIMovieText : MonoBehaviour
     public void FadeIn(string text)
     {
         mLabel.text = text;
+        Debug.Log("movie text: " + text);
         mTargetAlpha = 1f;
     }
 

@@ -91,7 +91,7 @@ public partial class appDemonTowerMgr : MonoBehaviour
         Vector3 dircetion = new Vector3(dec.x - src.x, dec.y - src.y, 0);
 
         //这里找到方向之间的角度,
-        float my_rad = Mathf.Abs(getAngleBetween2D(dircetion, Vector3.right));
+        float my_rad = getAngleBetween2D(dircetion, Vector3.right);
 
         //下面是求出;起点在直线y=kx+b上的方程是y轴的绝对值之和
         float absy = Mathf.Abs(Mathf.Abs(src.y) + Mathf.Abs(dec.y));
@@ -143,11 +143,12 @@ public partial class appDemonTowerMgr : MonoBehaviour
     }
 	
     /// <summary>
-    /// The angle in degrees (0 to 180) between the two directions in the x/y plane; z is ignored.
+    /// The signed angle in degrees (-180 to 180) turning to onto from in the x/y plane, anticlockwise
+    /// positive; z is ignored.
     /// </summary>
     private float getAngleBetween2D(Vector3 from, Vector3 to)
     {
-        return Vector3.Angle(new Vector3(from.x, from.y, 0), new Vector3(to.x, to.y, 0));
+        return Vector3.Angle(new Vector3(from.x, from.y, 0), new Vector3(to.x, to.y, 0)) * Mathf.Sign(to.x * from.y - to.y * from.x);
     }
 
 	public void SetCurrentNode(int index)

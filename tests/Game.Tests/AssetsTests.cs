@@ -193,6 +193,39 @@ namespace Game.Tests
 		}
 
 		[Fact]
+		public void MovieCurtainPlayedAgainWaitsWidensAndCallsBackAgain()
+		{
+			Assert.True(Scenes.Load("Movie"));
+			MovieScreenCtrl screen = GameObject.Find("MovieScreen").GetComponent<MovieScreenCtrl>();
+			Program.Run(30);
+			int width = screen.mMidd.width;
+			int calls = 0;
+			screen.mDelay = 0.2f;
+			screen.MovieScreenPlay(MovieScreenCtrl.MovieScreenPlayType.FadeIn, () => calls++);
+
+			Program.Run(5);
+			Assert.Equal(width, screen.mMidd.width);
+			Assert.Equal(0, calls);
+			Program.Run(15);
+			Assert.True(screen.mMidd.width > width + 800);
+			Assert.Equal(1, calls);
+		}
+
+		[Fact]
+		public void MovieScenePlaysTheSheetsLinesInChainOrderAndStops()
+		{
+			Assert.True(Scenes.Load("Movie"));
+			List<string> shown = new List<string>();
+			for (int i = 0; i < 300; i++)
+			{
+				Program.Run(1);
+				string text = UIPanelManager.Instance.mTextPanel.GetComponent<UIMovieText>().mLabel.text;
+				if (shown.Count == 0 || shown[shown.Count - 1] != text) shown.Add(text);
+			}
+			Assert.Equal(new[] { "Long ago the demon tower rose over the city.", "Only a hero may climb it.", "The gate of the tower opens." }, shown);
+		}
+
+		[Fact]
 		public void MoviePanelDepthSitsBelowTheCullingDepthByItsAreas()
 		{
 			Assert.True(Scenes.Load("Movie"));

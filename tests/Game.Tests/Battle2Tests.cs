@@ -54,6 +54,8 @@ namespace Game.Tests
 			Assert.Equal(0f, line.localPosition.y, 3);
 			Assert.Equal(5f, line.localPosition.z, 3);
 			Assert.Equal(50.194f, line.localEulerAngles.z, 2);
+			// Cell_0 (-200,60) to Cell_1 (-100,-60) runs down: -50.194 degrees.
+			Assert.Equal(360f - 50.194f, GameObject.Find("Line_0").transform.localEulerAngles.z, 2);
 		}
 
 		[Fact]

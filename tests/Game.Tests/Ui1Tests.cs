@@ -33,6 +33,15 @@ namespace Game.Tests
 		}
 
 		[Fact]
+		public void FaceButtonClickPutsItsCodeOnTheInputLine()
+		{
+			Assert.True(Host.Scenes.Load("Chat"));
+			Host.Program.Run(1);
+			GameObject.Find("Face_01").SendMessage("OnClick");
+			Assert.Equal("#01", GameObject.Find("ChatInput").GetComponent<UIInput>().text);
+		}
+
+		[Fact]
 		public void ChannelChooserTurnsOffEveryChannelButton()
 		{
 			Assert.True(Host.Scenes.Load("Chat"));
