@@ -7,9 +7,9 @@ namespace Host
 	{
 		/// <summary>
 		/// A battle field: the main camera, the player's hero (auto fighting) and one monster, both
-		/// in the fighter registry. The monster carries
-		/// the managers of a fighter, its data row (AI ids and speech from the monster table) and
-		/// its speech bubble; its AI starts standing and then follows its configured AI rows.
+		/// in the fighter registry, each with the sprite animation that plays its action clips. The
+		/// monster carries the managers of a fighter, its data row (AI ids and speech from the monster
+		/// table) and its speech bubble; its AI starts standing and then follows its configured AI rows.
 		/// </summary>
 		public static void Battle()
 		{
@@ -24,6 +24,9 @@ namespace Host
 			AvatarDataMgr.Instance()._playerId = 1;
 			PlayerAIMgr_bw heroAi = hero.AddComponent<PlayerAIMgr_bw>();
 			heroAi.LoadPlayerAIConfig_bw(PlayerAIState_bw.AI_ATTACK.ToString());
+			// The player's auto fight switches: go for the monsters, wherever they are on the field.
+			AutoFightAI.instance().isRushMonsters = true;
+			AutoFightAI.instance().checkNearEnemy = true;
 
 			GameObject monster = Fighter("Monster", FightGlobe.MONSTERSTYLE_ENUM.TEAM_MONSTER, GlobalConfig.TYPE_MONSTER, 1001, battle, new Vector3(200f, 0f, 0f));
 			PlayerPojo_bw data = monster.GetComponent<PlayerPojo_bw>();
@@ -73,6 +76,7 @@ namespace Host
 			actor._commonAttackMgr = go.AddComponent<NormalAttackMgr_bw>();
 			actor._skillMgr = go.AddComponent<SkillAttackMgr_bw>();
 			actor._beAttackMgr = go.AddComponent<BeAttackedMgr_bw>();
+			go.AddComponent<EasyMotion2D.SpriteAnimation>();
 			return go;
 		}
 	}

@@ -462,6 +462,14 @@ public class ActionMgr_bw : MonoBehaviour
     /// </summary>
     void Update()
     {
+        // 只播一次的动作播完: 执行该动作(去掉方向)的结束回调
+        if (_currentAnimationName == null || GetComponent<SpriteAnimation>()[_currentAnimationName].enabled)
+            return;
+        string action = _currentAnimationName.TrimEnd("0123456789".ToCharArray());
+        _currentAnimationName = null;
+        System.Action end;
+        if (GetComponent<EventMgr_bw>()._completeHandlers.TryGetValue(action, out end))
+            end();
     }
 
     /// <summary>
@@ -502,12 +510,18 @@ public class ActionMgr_bw : MonoBehaviour
     }
 
     /// <summary>
-    /// Plays the clip named name (action and direction) as playType at speed; the clips themselves
-    /// (the cartoon tree) are left empty by the first commit, so only the current name is kept.
+    /// Plays the clip named name (action and direction) as playType at speed on the fighter's
+    /// SpriteAnimation; a clip it does not hold yet is loaded from Resources by that name.
     /// </summary>
     public void Play(string name, clipsPlayType_bw playType, float speed)
     {
         _currentAnimationName = name;
+        SpriteAnimation animation = GetComponent<SpriteAnimation>();
+        if (animation[name] == null)
+            animation.AddClip(Resources.Load<SpriteAnimationClip>(name), name);
+        animation.Play(name);
+        animation[name].speed = speed;
+        animation[name].wrapMode = playType == clipsPlayType_bw.loop ? WrapMode.Loop : WrapMode.Once;
     }
 
     public Vector3 StopPoint

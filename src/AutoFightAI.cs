@@ -21,7 +21,7 @@ public class AutoFightAI
 
 	/// <summary>Collect coins too.</summary>
 	public bool loveMoney;
-	/// <summary>Attack only when a monster is near.</summary>
+	/// <summary>Look for enemies over the whole field; off, attack only when a monster is near.</summary>
 	public bool checkNearEnemy;
 	/// <summary>Go for the boss first.</summary>
 	public bool isRushKing;

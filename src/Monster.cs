@@ -83,6 +83,8 @@ public class MonsterAIMgr_bw: BaseBattleMgr_bw
 	private EventMgr_bw m_CEvent;
 	private int	[]	_monsterAiIdList;
 	private List<MonsterAIPojo_bw> 	_monsterAIPoList;
+	/// <summary>The row picked by the weighted roll, after the begin state when one is set.</summary>
+	private List<MonsterAIPojo_bw> 	_pickAIPoList;
 	private List<SpeakPojo_bw> 		_speakPoList = null;
 	
 	private List<SpeakPojo_bw> _skillSpeakPoList;
@@ -224,13 +226,11 @@ public class MonsterAIMgr_bw: BaseBattleMgr_bw
 	}
 
 	/// <summary>
-	/// Stops moving and picks a random stand time in [min, max] as floats.
+	/// Stops moving; the stand time is the one rolled for the AI row (ProcessNextAIState_bw).
 	/// </summary>
 	private void MonsterAIStand(float min,float max)
 	{
 		_actorPo._ifRuning = false;
-		
-		_totalStandTime							= UnityEngine.Random.Range(min,max);
 		
 		_actorPo._actionMgr.StopMove_bw();
 	}
@@ -361,6 +361,7 @@ public class MonsterAIMgr_bw: BaseBattleMgr_bw
 		{
 			_monsterAIPoList.Clear();
 		}
+		_pickAIPoList = _monsterAIPoList;
 	}
 	
 	
@@ -726,8 +727,12 @@ public class MonsterAIMgr_bw: BaseBattleMgr_bw
 				}
 				break;	
 			case MonsterAIState_bw.AI_ATTACK		:
-				// Attack returns here, so the frame-wide state handling below is skipped for it.
-				return;
+				// 没有攻击目标时先找目标
+				if(_actorPo._attackTargetPo == null)
+				{
+					SetAttackTarget_bw();
+				}
+				break;
 			case MonsterAIState_bw.AI_RUN_AWAY		:
 				
 				if(_moveMgr._isStop)
@@ -1355,7 +1360,7 @@ public class MonsterAIMgr_bw: BaseBattleMgr_bw
 	/// <summary>
 	/// Weighted roll: probabilities add up in list order and a roll in 0..99 picks the first entry
 	/// whose running total is higher. Example: 30, 50, 20 give totals 30, 80, 100, so roll 45 picks
-	/// the second. If the totals stay at or below the roll, the list is left unchanged.
+	/// the second. If the totals stay at or below the roll, the last pick is kept.
 	/// </summary>
 	private void SortDataListByProbability()
 	{
@@ -1377,8 +1382,8 @@ public class MonsterAIMgr_bw: BaseBattleMgr_bw
 		{
 			if(value < _monsterAIPoList[i].sort_probability)
 			{
-				// The list becomes the pick alone, with the begin state before it when one is set,
-				// so index 0 is the begin state if it exists.
+				// The pick is held apart from the rows, with the begin state before it when one is
+				// set, so index 0 is the begin state if it exists.
 				_dataList.Insert(0, _monsterAIPoList[i]);
 				if(_beginAIState > 0)
 				{
@@ -1400,7 +1405,7 @@ public class MonsterAIMgr_bw: BaseBattleMgr_bw
 						_ai.gotoID = Mathf.Max(_dataList[0].next_AI, _dataList[0].next_AI2);
 					}
 				}
-				_monsterAIPoList = _dataList;
+				_pickAIPoList = _dataList;
 				break;
 			}
 		}
@@ -1414,7 +1419,7 @@ public class MonsterAIMgr_bw: BaseBattleMgr_bw
 	{
 		_currentTime 			= 0;
 		// Enters every entry whose AI_id equals the head's next_AI.
-		int _returnNextId 		= _monsterAIPoList[0].next_AI;
+		int _returnNextId 		= _pickAIPoList[0].next_AI;
 
 		foreach (MonsterAIPojo_bw _ai in _monsterAIPoList)
 		{
@@ -1450,10 +1455,9 @@ public class MonsterAIMgr_bw: BaseBattleMgr_bw
 		MonsterWaiting_bw();
 		_ifProcessing 				= false;
 		SortDataListByProbability();
-		// After the roll _monsterAIPoList may hold one or two entries, so an empty config throws
-		// here.
-		_currentMonsterAIState		= _monsterAIPoList[0].type;
-		EventProcess_bw(_monsterAIPoList[0].type);
+		// An empty config throws here.
+		_currentMonsterAIState		= _pickAIPoList[0].type;
+		EventProcess_bw(_pickAIPoList[0].Id);
 		
 		
 		_currentTime 				= 0;
@@ -1462,7 +1466,7 @@ public class MonsterAIMgr_bw: BaseBattleMgr_bw
 		_attackCheckCurrentTime		= 0;
 		_attackCheckTotalTime 		= UnityEngine.Random.Range(1,3) * Constant.absolute_cooling/GameConstants.ms;
 		
-		int _returnNextId 			= _monsterAIPoList[0].next_AI;
+		int _returnNextId 			= _pickAIPoList[0].next_AI;
 		
 		foreach (MonsterAIPojo_bw _ai in _monsterAIPoList)
 		{

@@ -449,6 +449,8 @@ public class PlayerAIMgr_bw : BaseBattleMgr_bw
 						int _aiMin 				= UnityEngine.Random.Range(0,1);
 						int _aiMax 				= UnityEngine.Random.Range(_aiMin,1);
 						AIStand_bw(0.0f,0.0f);
+						SetAutoFightAttackTarget();
+						_currentAiState			= PlayerAIState_bw.AI_STAND;
 					}
 					else if(_aiList[i] == PlayerAIState_bw.AI_RUN_AT)
 					{
@@ -456,6 +458,8 @@ public class PlayerAIMgr_bw : BaseBattleMgr_bw
 						int _aiMin 				= UnityEngine.Random.Range(0,1);
 						int _aiMax 				= UnityEngine.Random.Range(_aiMin,1);
 						AIStand_bw(0.0f,0.0f);
+						SetAutoFightAttackTarget();
+						_currentAiState			= PlayerAIState_bw.AI_STAND;
 					}
 				}
 			}
@@ -465,6 +469,7 @@ public class PlayerAIMgr_bw : BaseBattleMgr_bw
 		case PlayerAIState_bw.AI_STAND			:
 			this._actorPo.StopMove_bw();
 			_currentAiState				= PlayerAIState_bw.AI_ATTACK;
+			_playerAttackState			= MonsterAIAttackState_bw.ATTACK_AI_ATTACK;
 			ProcessNextAIState_bw();
 			break;
 		case PlayerAIState_bw.AI_ATTACK			:
@@ -579,7 +584,8 @@ public class PlayerAIMgr_bw : BaseBattleMgr_bw
 	
 	
 	/// <summary>
-	/// Looks up the sibling managers of the fighter, as the monster AI does.
+	/// Looks up the sibling managers of the fighter, as the monster AI does, and ends the normal
+	/// attack when its clip ends.
 	/// </summary>
 	private void Start()
 	{
@@ -588,6 +594,8 @@ public class PlayerAIMgr_bw : BaseBattleMgr_bw
 		_moveMgr 				= gameObject.GetComponent<MoveMgr_bw>();
 		_skillAttackMgr 		= gameObject.GetComponent<SkillAttackMgr_bw>();
 		_beAttackedMgr 			= gameObject.GetComponent<BeAttackedMgr_bw>();
+		//普通攻击动作播完即结束攻击(同怪物AI)
+		_actorPo._Action.SetCompleteHandler_bw(AnimationStatus_bw.ATTACK, _normalAttackMgr.NormalAttackEnd_bw);
 	}
 
 	// Update is called once per frame
@@ -616,7 +624,9 @@ public class PlayerAIMgr_bw : BaseBattleMgr_bw
 					SetAttackTarget_bw();
 				}
 				break;
-			}break;
+			}
+			PlayerAIAttack_bw();
+			break;
 		case PlayerAIState_bw.AI_BLAST			:break;
 		case PlayerAIState_bw.AI_RUN_AT			:break;
 		}

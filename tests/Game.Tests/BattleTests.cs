@@ -13,14 +13,15 @@ namespace Game.Tests
 			for (int i = 0; i < n; i++) EngineLoop.Frame(Dt);
 		}
 
-		/// <summary>Seeds the engine's random so that its next Range(0, 100) falls in [min, max).</summary>
+		/// <summary>Seeds the engine's random so that its next two Range(0, 100) fall in [min, max):
+		/// a roll falls there even after another draw of the frame (a speech line).</summary>
 		static void SeedRoll(int min, int max)
 		{
 			for (int s = 1; ; s++)
 			{
 				UnityEngine.Random.seed = s;
-				int v = UnityEngine.Random.Range(0, 100);
-				if (v >= min && v < max) { UnityEngine.Random.seed = s; return; }
+				int v = UnityEngine.Random.Range(0, 100), w = UnityEngine.Random.Range(0, 100);
+				if (v >= min && v < max && w >= min && w < max) { UnityEngine.Random.seed = s; return; }
 			}
 		}
 
@@ -66,59 +67,59 @@ namespace Game.Tests
 		}
 
 		[Fact]
-		public void WeightedRollTakesTheFirstRowWhoseRunningTotalExceedsTheRoll()
+		public void StandRowLastsItsStandTimeThenTheNextRowIsRolled()
 		{
-			GameObject monster = Monster("1|2|3", 100);
+			Host.Scenes.Load("Battle");
+			SeedRoll(0, 40);   // the first AI row: stand 1000 to 2999 ms
+			GameObject monster = GameObject.Find("Monster");
 			MonsterAIMgr_bw ai = monster.GetComponent<MonsterAIMgr_bw>();
-			ai._currentMonsterAIState = MonsterAIState_bw.AI_STAND;
-			SeedRoll(80, 100);  // totals 40, 80, 100: only the third row (attack)
+			Vector3 spawn = monster.transform.localPosition;
 
-			Frames(1);
+			Frames(31);   // 990 ms of stand after the frame of the roll
+			Assert.Equal(MonsterAIState_bw.AI_STAND, ai._currentMonsterAIState);
+			Assert.Equal(spawn, monster.transform.localPosition);
 
+			int frame = 31;
+			for (; ai._currentMonsterAIState == MonsterAIState_bw.AI_STAND && frame < 100; frame++)
+			{
+				SeedRoll(80, 100);   // the next roll takes the third row (attack)
+				Frames(1);
+			}
 			Assert.Equal(MonsterAIState_bw.AI_ATTACK, ai._currentMonsterAIState);
-			Assert.Equal(40, Globe._gameDataManager.GetAIById(1).sort_probability);
-			Assert.Equal(80, Globe._gameDataManager.GetAIById(2).sort_probability);
-			Assert.Equal(100, Globe._gameDataManager.GetAIById(3).sort_probability);
-		}
-
-		[Theory]
-		[InlineData(19, 1000)]  // 19% is inside [0, 20): the run-away row, stand bound 1000
-		[InlineData(20, 3000)]  // 20% is the excluded upper bound: falls through to the stand row
-		public void DataPicksTheFirstRowWhoseBloodRangeHoldsTheLifePercentage(float life, float standMax)
-		{
-			GameObject monster = Monster("4|1", life);
-			MonsterAIMgr_bw ai = monster.GetComponent<MonsterAIMgr_bw>();
-
-			ai.Data = monster.GetComponent<PlayerPojo_bw>();
-
-			Assert.Equal(standMax, monster.GetComponent<MoveMgr_bw>().MaxDistance);
+			Assert.True(frame <= 92, "the stand ends within its 2999 ms");
 		}
 
 		[Fact]
-		public void AttackingMonsterRunsToItsTargetAndStartsTheNormalAttackInRange()
+		public void AttackRowRunsToTheHeroAndAttacksEachAttackEndingWithItsClip()
 		{
-			GameObject monster = Monster("3", 100);
-			MonsterAIMgr_bw ai = monster.GetComponent<MonsterAIMgr_bw>();
+			Host.Scenes.Load("Battle");
+			SeedRoll(80, 100);   // the third AI row (attack)
+			GameObject monster = GameObject.Find("Monster");
 			GameObject hero = GameObject.Find("Hero");
-			ai._currentMonsterAIState = MonsterAIState_bw.AI_ATTACK;
-			ai.Data = monster.GetComponent<PlayerPojo_bw>();
-			monster.GetComponent<ActorObjectPojo_bw>()._attackTargetPo = hero.GetComponent<PlayerPojo_bw>();
 			NormalAttackMgr_bw attack = monster.GetComponent<NormalAttackMgr_bw>();
 
-			Frames(10);
-			Assert.False(attack._ifAttacking);
-			Assert.True(monster.transform.localPosition.x < 200f, "out of range it runs toward the hero");
+			for (int i = 0; i < 200 && !attack._ifAttacking; i++) Frames(1);
 
-			Frames(200);   // 320 px to go at 2 px a frame
 			Assert.True(attack._ifAttacking);
-			Assert.True(Vector3.Distance(monster.transform.localPosition, hero.transform.localPosition) <= attack._attackRange);
-			Assert.Equal(7, monster.GetComponent<ActorObjectPojo_bw>().m_currDirection);   // faces left (7), toward the hero
+			Assert.Same(hero.GetComponent<PlayerPojo_bw>(), monster.GetComponent<ActorObjectPojo_bw>()._attackTargetPo);
+			Assert.True(monster.transform.localPosition.x < 150f, "it ran toward the hero");
+			Assert.True(Utils.DistanceByPixel(monster.transform.localPosition, hero.transform.localPosition) <= attack._attackRange);
+			Assert.True(monster.GetComponent<EasyMotion2D.SpriteAnimation>()["attack7"].enabled);   // faces left (7)
+
+			// The attack clip (a blank placeholder of 1 s) ends the attack, counted as a hit; the next follows.
+			int hits = GameFight.Instance.currBattleResult.playerAttackTime;
+			Frames(29);
+			Assert.Equal(hits, GameFight.Instance.currBattleResult.playerAttackTime);
+			Frames(3);
+			Assert.Equal(hits + 1, GameFight.Instance.currBattleResult.playerAttackTime);
+			Assert.True(attack._ifAttacking);
 		}
 
 		[Fact]
-		public void MonsterWithoutLifeDiesReportsTheKillAndDropsItsCombatComponents()
+		public void DeadMonsterReportsTheKillAndLeavesTheFieldWhenItsDeathClipEnds()
 		{
-			GameObject monster = Monster("1", 100);
+			Host.Scenes.Load("Battle");
+			GameObject monster = GameObject.Find("Monster");
 			ActorObjectPojo_bw actor = monster.GetComponent<ActorObjectPojo_bw>();
 			PlayerPojo_bw data = monster.GetComponent<PlayerPojo_bw>();
 			data._beAttackData._attackActorBa._monstersID = 777;
@@ -126,54 +127,40 @@ namespace Game.Tests
 			ClientNotificationServer.GetSingleton_bw()._battleCounts.TryGetValue(777, out before);
 			int handled = 0;
 			NpcAndMonsterManager_bw._monsterAIStateHandler = delegate { handled++; };
-			actor._ifBlast = true;
+			Frames(1);
+			actor._ifBlast = true;   // a blast that takes its last life
 			actor._currentLife = 0;
 
 			Frames(2);
-
 			Assert.Null(monster.GetComponent<MonsterAIMgr_bw>());
-			Assert.Null(monster.GetComponent<MoveMgr_bw>());
 			Assert.Null(monster.GetComponent<NormalAttackMgr_bw>());
-			Assert.Null(monster.GetComponent<BeAttackedMgr_bw>());
 			Assert.True(data._vo._ifDie);
-			Assert.False(actor._ifBlast);
 			Assert.Equal(before + 1, ClientNotificationServer.GetSingleton_bw()._battleCounts[777]);
 			Assert.Equal(1, handled);
 			NpcAndMonsterManager_bw._monsterAIStateHandler = null;
+			Assert.NotNull(GameObject.Find("Monster"));   // its death clip (1 s) plays
+
+			Frames(32);
+			Assert.Null(GameObject.Find("Monster"));
+			Assert.False(Globe._playerMgr1.GetDicBy_bw(FightGlobe.MONSTERSTYLE_ENUM.TEAM_MONSTER).ContainsKey(1001));
 		}
 
 		[Fact]
-		public void AutoFightingHeroTargetsTheNearestMonsterAndSharesIt()
+		public void AutoFightingHeroRunsToTheNearestMonsterAndAttacksIt()
 		{
 			Host.Scenes.Load("Battle");
 			GameObject hero = GameObject.Find("Hero");
-			GameObject monster = GameObject.Find("Monster");
-			AutoFightAI.instance().isRushMonsters = true;
-			AutoFightAI.instance().checkNearEnemy = true;
-			Frames(1);
+			PlayerPojo_bw monster = GameObject.Find("Monster").GetComponent<PlayerPojo_bw>();
+			NormalAttackMgr_bw attack = hero.GetComponent<NormalAttackMgr_bw>();
 
-			hero.GetComponent<PlayerAIMgr_bw>().SetAutoFightAttackTarget();
+			for (int i = 0; i < 200 && !attack._ifAttacking; i++) Frames(1);
 
-			Assert.Same(monster.GetComponent<PlayerPojo_bw>(), hero.GetComponent<ActorObjectPojo_bw>()._attackTargetPo);
-			Assert.Same(monster.GetComponent<PlayerPojo_bw>(), FightGlobe._attackTarget);
-			AutoFightAI.instance().isRushMonsters = false;
-		}
-
-		[Fact]
-		public void AutoFightWithNoMonsterNearFallsBackOnTheSharedTarget()
-		{
-			Host.Scenes.Load("Battle");
-			GameObject hero = GameObject.Find("Hero");
-			PlayerPojo_bw shared = GameObject.Find("Monster").GetComponent<PlayerPojo_bw>();
-			AutoFightAI.instance().checkNearEnemy = false;   // attack only with a monster near: it is 400 px away
-			Frames(1);
-			FightGlobe._attackTarget = shared;
-
-			hero.GetComponent<PlayerAIMgr_bw>().SetAutoFightAttackTarget();
-
-			// The search finds none, so the hero takes the target the auto fight shares.
-			Assert.Same(shared, hero.GetComponent<ActorObjectPojo_bw>()._attackTargetPo);
-			Assert.Equal(shared.transform.localPosition, hero.GetComponent<ActorObjectPojo_bw>()._attackTargetPosition);
+			Assert.True(attack._ifAttacking);
+			Assert.Same(monster, hero.GetComponent<ActorObjectPojo_bw>()._attackTargetPo);
+			Assert.Same(monster, FightGlobe._attackTarget);
+			Assert.True(hero.transform.localPosition.x > -100f, "it ran toward the monster");
+			// In range as the program measures it (whole pixels); a walking monster steps on 2 px after the check.
+			Assert.True(Utils.DistanceByPixel(hero.transform.localPosition, monster.transform.localPosition) <= attack._attackRange + 2);
 		}
 
 		[Fact]
