@@ -6,9 +6,9 @@ namespace Host
 	public static partial class Scenes
 	{
 		/// <summary>
-		/// A battle field: the main camera, the player's hero (auto fighting) and one monster, both
-		/// in the fighter registry, each with the sprite animation that plays its action clips. The
-		/// monster carries the managers of a fighter, its data row (AI ids and speech from the monster
+		/// A battle field: the main camera, the player's hero (auto fighting), one monster and a
+		/// second one further off, all in the fighter registry, each with the sprite animation that
+		/// plays its action clips. The first monster carries the managers of a fighter, its data row (AI ids and speech from the monster
 		/// table) and its speech bubble; its AI starts standing and then follows its configured AI rows.
 		/// </summary>
 		public static void Battle()
@@ -42,6 +42,9 @@ namespace Host
 			ai.LoadMonsterAISpeakPo_bw(data.B_Talk);
 			ai._currentMonsterAIState = MonsterAIState_bw.AI_STAND;
 			ai.SetBattleState(true);
+
+			// A second monster further off, not roused yet (no AI): the hero's next target.
+			Fighter("Monster2", FightGlobe.MONSTERSTYLE_ENUM.TEAM_MONSTER, GlobalConfig.TYPE_MONSTER, 1002, battle, new Vector3(450f, 0f, 0f));
 		}
 
 		/// <summary>A fighter object with the components and data rows a spawned fighter has.</summary>

@@ -774,11 +774,11 @@ public class PlayerAIMgr_bw : BaseBattleMgr_bw
 					}
 					if(_actorPo._attackTargetPo == null)
 					{
-						// With no target for over 2 time units, the player stands and starts
-						// again.
+						// With no target for over 2 ms, the player starts again from the target
+						// search, which stands it and takes the next target.
 						if(_CheckAttackTargetPosTime > 2f)
 						{
-							_currentAiState = PlayerAIState_bw.AI_STAND;
+							_currentAiState = PlayerAIState_bw.AI_FIND_TARGET;
 							ProcessNextAIState_bw();
 						}
 						else

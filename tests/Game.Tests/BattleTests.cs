@@ -146,7 +146,7 @@ namespace Game.Tests
 		}
 
 		[Fact]
-		public void AutoFightingHeroRunsToTheNearestMonsterAndAttacksIt()
+		public void AutoFightingHeroRunsToTheNearestMonsterAndAttacksItThenTakesTheNext()
 		{
 			Host.Scenes.Load("Battle");
 			GameObject hero = GameObject.Find("Hero");
@@ -161,6 +161,15 @@ namespace Game.Tests
 			Assert.True(hero.transform.localPosition.x > -100f, "it ran toward the monster");
 			// In range as the program measures it (whole pixels); a walking monster steps on 2 px after the check.
 			Assert.True(Utils.DistanceByPixel(hero.transform.localPosition, monster.transform.localPosition) <= attack._attackRange + 2);
+
+			// The monster's last life goes; once it has left the field the hero runs to the next one.
+			monster.GetComponent<ActorObjectPojo_bw>()._ifBlast = true;
+			monster.GetComponent<ActorObjectPojo_bw>()._currentLife = 0;
+			PlayerPojo_bw next = GameObject.Find("Monster2").GetComponent<PlayerPojo_bw>();
+			for (int i = 0; i < 400 && hero.GetComponent<ActorObjectPojo_bw>()._attackTargetPo != next; i++) Frames(1);
+			Frames(150);   // 430 px at 120 px/s
+			Assert.Same(next, hero.GetComponent<ActorObjectPojo_bw>()._attackTargetPo);
+			Assert.True(Utils.DistanceByPixel(hero.transform.localPosition, next.transform.localPosition) <= attack._attackRange);
 		}
 
 		[Fact]
