@@ -327,7 +327,7 @@ public partial class Game : Singleton<Game>
     private List<StructPlayerInfo> _PlayerInfoList;
     private PVEMoreMgr_bw _MultiplePveMgr;
     private AssistantManager _AssistantMgr;
-    private TradeUnion_bw _TradeUnionMgr;
+    public TradeUnion_bw _TradeUnionMgr;
     private ChartsMgr_bw _ChartsMgr;
     private RevengeMgr _RevengeMgr;
     private MallPromotionMgr _PromotionMgr;
@@ -344,7 +344,7 @@ public partial class Game : Singleton<Game>
     private ClientStockTake_bw _StockTake;
     private ClientItemPublican _ItemDataList;
     private GameBase _ClientInfo;
-    private SocketNetWorkMgr_bw _SocketNetWorkMgr;
+    public SocketNetWorkMgr_bw _SocketNetWorkMgr;
     private MallFriendMgr _mallFriendMgr;
     private BillboardManager _BillboardMgr;
     private DiamondBuyMgr _DiamondBuyMgr;
@@ -2047,6 +2047,7 @@ public partial class Game : Singleton<Game>
 
     public void Update()
     {
+        _SocketNetWorkMgr.ProcessMsg();
     }
 
     /// <summary>
@@ -2064,6 +2065,10 @@ public partial class Game : Singleton<Game>
     //初始化Game
     public void InitData_bw()
     {
+        _TradeUnionMgr = new TradeUnion_bw();
+        _FriendMgr = new FriendManager_bw();
+        _SocketNetWorkMgr = new SocketNetWorkMgr_bw();
+        _SocketNetWorkMgr.SetGameProcessMsgHandle(new GameProcessMsg());
     }
 	#endregion
 

@@ -1,3 +1,5 @@
+using ProtoBuf;
+using socket_struct;
 using UnityEngine;
 
 public class GameProcessMsg : IGameProcess_bw
@@ -5,6 +7,42 @@ public class GameProcessMsg : IGameProcess_bw
 	private GameProcessHandler [] _MsgHandles;
 	public GameProcessMsg()
 	{
+		// 消息Id -> 处理函数 (NetOpcodes_S2C_newEnum)
+		_MsgHandles = new GameProcessHandler[NetOpcodes_S2C_newEnum.MAX];
+		_MsgHandles[NetOpcodes_S2C_newEnum.S2C_TRADEUNION_CREATE_RESP] = CreateTradeUnionProcessMsg_bw;
+		_MsgHandles[NetOpcodes_S2C_newEnum.S2C_TRADEUNION_INIT_RESP] = TradeUnionInitProcessMsg_bw;
+		_MsgHandles[NetOpcodes_S2C_newEnum.S2C_TRADEUNION_INFO_RESP] = TradeUnionListProcessMsg_bw;
+		_MsgHandles[NetOpcodes_S2C_newEnum.S2C_TRADEUNION_DISMISS_SUCCESS_RESP] = TradeUnionDismissProcessMsg_bw;
+		_MsgHandles[NetOpcodes_S2C_newEnum.S2C_TRADEUNION_APPLY_SUCCESS_RESP] = TradeUnionApplySuccessProcessMsg_bw;
+		_MsgHandles[NetOpcodes_S2C_newEnum.S2C_TRADEUNION_QUIT_SUCCESS_RESP] = TradeUnionQuitProcessMsg_bw;
+		_MsgHandles[NetOpcodes_S2C_newEnum.S2C_TRADEUNION_INVITE_RESP] = TradeUnionInviteProcessMsg_bw;
+		_MsgHandles[NetOpcodes_S2C_newEnum.S2C_TRADEUNION_INVITE_ACCEPT_SUCCESS_RESP] = TradeUnionInviteSuccessProcessMsg_bw;
+		_MsgHandles[NetOpcodes_S2C_newEnum.S2C_TRADEUNION_KICK_SUCCESS_RESP] = TradeUnionKickOutProcessMsg_bw;
+		_MsgHandles[NetOpcodes_S2C_newEnum.S2C_TRADEUNION_UPDATE_NOTICE_SUCCESS_RESP] = TradeUnionNoticeProcessMsg_bw;
+		_MsgHandles[NetOpcodes_S2C_newEnum.S2C_TRADEUNION_EXAMINE_APPLY_SUCCESS_RESP] = TradeUnionAffirmApplyProcessMsg_bw;
+		_MsgHandles[NetOpcodes_S2C_newEnum.S2C_TRADEUNION_APPLY_LIST] = TradeUnionApplyListProcessMsg_bw;
+		_MsgHandles[NetOpcodes_S2C_newEnum.S2C_TRADEUNION_APPLY_REFUSE_RESP] = TradeUnionRefuseApplyProcessMsg_bw;
+		_MsgHandles[NetOpcodes_S2C_newEnum.S2C_TRADEUNION_BUFF_LIMIT_RESP] = TradeUnionPunishBuffProcessMsg_bw;
+		_MsgHandles[NetOpcodes_S2C_newEnum.S2C_TRADEUNION_EXP_RESP] = TradeUnionUpdateExpProcessMsg_bw;
+		_MsgHandles[NetOpcodes_S2C_newEnum.S2C_TRADEUNION_LEVEL_RESP] = TradeUnionUpdateLevelProcessMsg_bw;
+		_MsgHandles[NetOpcodes_S2C_newEnum.S2C_TRADEUNION_CONTRIBUTION_RESP] = TradeUnionContributionProcessMsg_bw;
+		_MsgHandles[NetOpcodes_S2C_newEnum.S2C_TRADEUNION_MEMBER_CONTRIBUTION_RESP] = TradeUnionMemberContributionUpdateProcessMsg_bw;
+		_MsgHandles[NetOpcodes_S2C_newEnum.S2C_TRADEUNION_MEMBER_LEFT_CONTRIBUTION_RESP] = TradeUnionMemberLeftContributionProcessMsg_bw;
+		_MsgHandles[NetOpcodes_S2C_newEnum.S2C_TRADEUNION_DIVINE_REWARD_RESP] = TradeUnionDivineRewardProcessMsg_bw;
+		_MsgHandles[NetOpcodes_S2C_newEnum.S2C_TRADEUNION_DIVINE_LIST_RESP] = TradeUnionDivineInfoProcessMsg_bw;
+		_MsgHandles[NetOpcodes_S2C_newEnum.S2C_TRADEUNION_CHANGE_DUTY_RESP] = TradeUnionChangeDutyProcessMsg_bw;
+		_MsgHandles[NetOpcodes_S2C_newEnum.S2C_TRADEUNION_MALL_LIST] = TradeUnionMallListProcessMsg_bw;
+		_MsgHandles[NetOpcodes_S2C_newEnum.S2C_TRADEUNION_SKILL_LIST_RESP] = TradeUnionSkillListProcessMsg_bw;
+		_MsgHandles[NetOpcodes_S2C_newEnum.S2C_TRADEUNION_MALL_ITEM_STATE_RESP] = TradeUnionMallItemProcessMsg_bw;
+		_MsgHandles[NetOpcodes_S2C_newEnum.S2C_FRIEND_EQUIP_LIST_RESP] = FriendEquipInfoProcessMsg_bw;
+	}
+
+	/// <summary>
+	/// The message's body, read as its protobuf class T.
+	/// </summary>
+	private static T Decode<T>(Message_bw message)
+	{
+		return Serializer.Deserialize<T>(message.MessageBody);
 	}
 
 	#region IGameProcess_bw implementation
@@ -15,7 +53,9 @@ public class GameProcessMsg : IGameProcess_bw
 	/// </summary>
 	void IGameProcess_bw.GameMessageProcess (Message_bw msg)
 	{
-
+		// A message id with no entry in the table is dropped.
+		if ((uint)msg.MessageId < (uint)_MsgHandles.Length && _MsgHandles[msg.MessageId] != null)
+			_MsgHandles[msg.MessageId](msg);
 	}
 	#endregion
 
@@ -258,34 +298,44 @@ public class GameProcessMsg : IGameProcess_bw
 
 	private void CreateTradeUnionProcessMsg_bw(Message_bw message)
 	{
+		Game.Instance._TradeUnionMgr.DoCreateTradeUnion(Decode<S2CStructCreateTradeUnionResp>(message).tradeUnion);
 	}
 
 	private void TradeUnionInitProcessMsg_bw(Message_bw message)
 	{
+		Game.Instance._TradeUnionMgr.DoInitTradeUnion(Decode<StructTradeUnion>(message));
 	}
 
 	private void TradeUnionListProcessMsg_bw(Message_bw message)
 	{
+		Game.Instance._TradeUnionMgr.DoUpdateTradeUnionList(Decode<S2CStructTradeUnionList>(message).tradeUnions);
 	}
 
 	private void TradeUnionDismissProcessMsg_bw(Message_bw message)
 	{
+		Game.Instance._TradeUnionMgr.Clear();
 	}
 
 	private void TradeUnionApplySuccessProcessMsg_bw(Message_bw message)
 	{
+		S2CStructTradeUnionApplySuccess data = Decode<S2CStructTradeUnionApplySuccess>(message);
+		Game.Instance._TradeUnionMgr.DoApplyTradeUnionSuccess(data.tradeId, data.flag);
 	}
 
 	private void TradeUnionRefuseApplyProcessMsg_bw(Message_bw message)
 	{
+		Game.Instance._TradeUnionMgr.DoTradeUnionRefuseApply(Decode<S2CStructTradeUnionDelApplyResp>(message).roleId);
 	}
 
 	private void TradeUnionQuitProcessMsg_bw(Message_bw message)
 	{
+		Game.Instance._TradeUnionMgr.DoTradeUnionQuitSuccess(Decode<S2CStructQuitTradeUnion>(message).roleId);
 	}
 
 	private void TradeUnionInviteProcessMsg_bw(Message_bw message)
 	{
+		S2CStructInviteTradeUnion data = Decode<S2CStructInviteTradeUnion>(message);
+		Game.Instance._TradeUnionMgr.DoTradeUnionInvite(data.roleName, data.tradeId, data.tradeName);
 	}
 
 	private void TradeUnionRefuseInviteProcessMsg_bw(Message_bw message)
@@ -294,47 +344,60 @@ public class GameProcessMsg : IGameProcess_bw
 
 	private void TradeUnionContributionProcessMsg_bw(Message_bw message)
 	{
+		Game.Instance._TradeUnionMgr.DoTradeUnionContributionUpdate(Decode<StructLong>(message).value);
 	}
 
 	private void TradeUnionInviteSuccessProcessMsg_bw(Message_bw message)
 	{
+		Game.Instance._TradeUnionMgr.DoTradeUnionInviteSuccess(Decode<S2CStructTradeUnionExamineResp>(message).member);
 	}
 
 	private void TradeUnionKickOutProcessMsg_bw(Message_bw message)
 	{
+		S2CStructTradeUnionKickRole data = Decode<S2CStructTradeUnionKickRole>(message);
+		Game.Instance._TradeUnionMgr.DoTradeUnionKickSuccess(data.roleId, data.kickedRoleId);
 	}
 
 	private void TradeUnionNoticeProcessMsg_bw(Message_bw message)
 	{
+		S2CStructTradeUnionUpdateNotice data = Decode<S2CStructTradeUnionUpdateNotice>(message);
+		Game.Instance._TradeUnionMgr.DoTradeUnionUpdateNotice(data.notice, data.roleName);
 	}
 
 	private void TradeUnionMemberContributionUpdateProcessMsg_bw(Message_bw message)
 	{
+		Game.Instance._TradeUnionMgr.DoTradeUnionMemberContributionUpdate(Decode<StructLong>(message).value);
 	}
 
 	private void TradeUnionMemberLeftContributionProcessMsg_bw(Message_bw message)
 	{
+		Game.Instance._TradeUnionMgr.DoTradeUnionMemberLeftContributionUpdate(Decode<StructLong>(message).value);
 	}
 
 	private void TradeUnionAffirmApplyProcessMsg_bw(Message_bw message)
 	{
+		Game.Instance._TradeUnionMgr.DoTradeUnionAffirmApply(Decode<S2CStructTradeUnionExamineResp>(message).member);
 	}
 
 	private void TradeUnionApplyListProcessMsg_bw(Message_bw message)
 	{
+		Game.Instance._TradeUnionMgr.DoTradeUnionApplyList(Decode<S2CStructTradeUnionApplyList>(message).applies);
 	}
 
 
 	private void TradeUnionPunishBuffProcessMsg_bw(Message_bw message)
 	{
+		Game.Instance._TradeUnionMgr.DoTradeUnionBuffLimit(Decode<StructInt>(message).value);
 	}
 
 	private void TradeUnionDivineRewardProcessMsg_bw(Message_bw message)
 	{
+		Game.Instance._TradeUnionMgr.DoTradeUnionDivineRewardUpdate(Decode<StructRewardList>(message).rewards);
 	}
 
 	private void TradeUnionDivineInfoProcessMsg_bw(Message_bw message)
 	{
+		Game.Instance._TradeUnionMgr.DoTradeUnionDivineInfoUpdate(Decode<StructLongs>(message).ids);
 	}
 
 	private void TradeUnionDivineLogProcessMsg_bw(Message_bw message)
@@ -343,26 +406,33 @@ public class GameProcessMsg : IGameProcess_bw
 
 	private void TradeUnionMallListProcessMsg_bw(Message_bw message)
 	{
+		Game.Instance._TradeUnionMgr.DoTradeUnionMallListUpdate(Decode<StructItemCountList>(message).itemList);
 	}
 
 	private void TradeUnionMallItemProcessMsg_bw(Message_bw message)
 	{
+		Game.Instance._TradeUnionMgr.DoTradeUnionMallItemUpdate(Decode<StructItemCount>(message));
 	}
 
 	private void TradeUnionSkillListProcessMsg_bw(Message_bw message)
 	{
+		Game.Instance._TradeUnionMgr.DoTradeUnionSkillListUpdate(Decode<StructInts>(message).ids);
 	}
 
 	private void TradeUnionChangeDutyProcessMsg_bw(Message_bw message)
 	{
+		StructTradeUnionMember data = Decode<StructTradeUnionMember>(message);
+		Game.Instance._TradeUnionMgr.DoTradeUnionChangeDutySuccess(data.roleId, data.duty);
 	}
 
 	private void TradeUnionUpdateExpProcessMsg_bw(Message_bw message)
 	{
+		Game.Instance._TradeUnionMgr.DoTradeUnionUpdateExp(Decode<StructLong>(message).value);
 	}
 
 	private void TradeUnionUpdateLevelProcessMsg_bw(Message_bw message)
 	{
+		Game.Instance._TradeUnionMgr.DoTradeUnionUpdateLevel(Decode<StructInt>(message).value);
 	}
 
 	private void CreateSessionSuccessProcessMsg_bw(Message_bw message)
@@ -1145,6 +1215,7 @@ public class GameProcessMsg : IGameProcess_bw
 
 	private void FriendEquipInfoProcessMsg_bw(Message_bw message)
 	{
+		Game.Instance._FriendMgr.OtherRoleEquipDelegate(Decode<S2CStructFriendEquipInfo>(message));
 	}
 
 	private void FriendOnlineStateProcessMsg_bw(Message_bw message)

@@ -26,9 +26,11 @@ public class Global : MonoBehaviour {
 	public string _uid = "";
 	public string _sid = "";
 		void Start() {
+			Game.Instance.InitData_bw();
 		}
 	
 	void Update() {
+		Game.Instance.Update();
 	}
 	
 	void OnEscapeKeyDown() {
@@ -67,10 +69,22 @@ public class Global : MonoBehaviour {
 		
 	}
 	
+	/// <summary>
+	/// Connects Game's network manager to the game server of the setting GAME_SERVER=host:port;
+	/// without the setting the client stays offline.
+	/// </summary>
 	public void GameLogin() {
+		string server = System.Environment.GetEnvironmentVariable("GAME_SERVER");
+		if (string.IsNullOrEmpty(server)) {
+			Debug.Log("GAME_SERVER not set: offline");
+			return;
+		}
+		int colon = server.LastIndexOf(':');
+		Game.Instance._SocketNetWorkMgr.Connect(server.Substring(0, colon), ushort.Parse(server.Substring(colon + 1)), ConnectCallBack_bw);
 	}
 
 	void ConnectCallBack_bw(){
+		Debug.Log("connected to the game server");
 	}
 	
 	public void DownJoyLogOutCallback(string info) {

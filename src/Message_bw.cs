@@ -44,15 +44,22 @@ public class Message_bw
 
 			public Message_bw (int msgId, int dataType, MemoryStream msgBody)
 			{
+					_MessageId = msgId;
+					_DataType = dataType;
+					_MessageBody = msgBody;
 			}
 
 			public int MessageId {
+					get { return _MessageId; }
 					set {
+							_MessageId = value;
 					}
 			}
 
 			public MemoryStream MessageBody {
+					get { return _MessageBody; }
 					set {
+							_MessageBody = value;
 					}
 			}
 

@@ -16,6 +16,8 @@ public class MsgProcessMgr_bw
 		/// </summary>
 		public void ProcessMsg (int msgId, int dataType, MemoryStream msgBody)
 		{
+				_msg = new Message_bw (msgId, dataType, msgBody);
+				_GameProcess.GameMessageProcess (_msg);
 		}
 
 		/// <summary>
@@ -23,5 +25,6 @@ public class MsgProcessMgr_bw
 		/// </summary>
 		public void SetGameProcess (IGameProcess_bw gameProcess)
 		{
+				_GameProcess = gameProcess;
 		}
 }

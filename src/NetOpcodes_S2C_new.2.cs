@@ -12,7 +12,7 @@ public class NetOpcodes_S2C_newEnum
 	/// These are static readonly fields, not const, so they cannot be used as case labels in a
 	/// switch statement; dispatch on them has to use if comparisons or a lookup keyed by the value.
 	/// The values are not contiguous: 3, 6, 7 and 17 are skipped in the C2C block, and nothing is
-	/// defined between 32 and 199 or between 403 and 504. Each value must stay unique, and a new
+	/// defined between 32 and 199 or between 414 and 504. Each value must stay unique, and a new
 	/// code should take an unused slot below MAX. Changing an existing number changes which message
 	/// the client reads, so both ends of the connection have to agree on it.
 	/// </summary>
@@ -248,6 +248,17 @@ public class NetOpcodes_S2C_newEnum
 	S2C_SYN_SYS_ACTIVITY_RESP = 400,
 	S2C_GET_SYS_ACTIVITY_REWARD_RESP = 401,
 	S2C_NEW_SYS_ACTIVITY_REWARD = 402,
+	S2C_TRADEUNION_EXP_RESP = 403,
+	S2C_TRADEUNION_LEVEL_RESP = 404,
+	S2C_TRADEUNION_CONTRIBUTION_RESP = 405,
+	S2C_TRADEUNION_MEMBER_CONTRIBUTION_RESP = 406,
+	S2C_TRADEUNION_MEMBER_LEFT_CONTRIBUTION_RESP = 407,
+	S2C_TRADEUNION_DIVINE_REWARD_RESP = 408,
+	S2C_TRADEUNION_DIVINE_LIST_RESP = 409,
+	S2C_TRADEUNION_CHANGE_DUTY_RESP = 410,
+	S2C_TRADEUNION_MALL_LIST = 411,
+	S2C_TRADEUNION_SKILL_LIST_RESP = 412,
+	S2C_TRADEUNION_MALL_ITEM_STATE_RESP = 413,
 
 	MAX = 505;
 }

@@ -7,6 +7,12 @@ public class SocketNetWorkMgr_bw
 
     public SocketNetWorkMgr_bw()
     {
+        _SocketNetWork = new SocketNetWork_bw();
+    }
+
+    public void Connect(string ip, ushort port, ConnectedHandler_bw handler)
+    {
+        _SocketNetWork.Connect(ip, port, handler);
     }
 
     public void RegisterNetWorkStateLister(SocketStateHandler_bw handler)
@@ -31,6 +37,7 @@ public class SocketNetWorkMgr_bw
 
     public void ProcessMsg()
     {
+        _SocketNetWork.ProcessMsg();
     }
 
     public void DisConnectSocket(string error)
@@ -43,5 +50,6 @@ public class SocketNetWorkMgr_bw
 
     public void SetGameProcessMsgHandle(IGameProcess_bw handle)
     {
+        _SocketNetWork.SetGameProcessMsgHandle(handle);
     }
 }

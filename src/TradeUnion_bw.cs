@@ -201,6 +201,7 @@ public class TradeUnion_bw
 
     public long Id
     {
+        get { return m_Id; }
         set
         {
             m_Id = value;
@@ -209,6 +210,7 @@ public class TradeUnion_bw
 
     public string name
     {
+        get { return _Name; }
         set { _Name = value; }
     }
 
@@ -267,6 +269,7 @@ public class TradeUnion_bw
 
     public List<StructTradeUnionMember> memberList
     {
+        get { return m_MemList; }
         set { m_MemList = value; }
     }
 
@@ -295,6 +298,7 @@ public class TradeUnion_bw
 
     public List<StructTradeUnionApply> applyList
     {
+        get { return m_ApplyList; }
         set { m_ApplyList = value; }
     }
 
@@ -305,10 +309,10 @@ public class TradeUnion_bw
     {
         if (m_ApplyList == null)
             return;
-        for (int i = 0; i < m_ApplyList.Count; i++)
+        for (int i = m_ApplyList.Count - 1; i >= 0; i--)
         {
             if (m_ApplyList[i].roleId == roleId)
-                m_ApplyList.Remove(m_ApplyList[i]);
+                m_ApplyList.RemoveAt(i);
         }
     }
 

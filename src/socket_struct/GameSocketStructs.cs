@@ -578,6 +578,11 @@ namespace socket_struct
 	public class StructRewardList : IExtensible
 	{
 		private readonly List<StructReward> _rewards = new List<StructReward>();
+		[ProtoMember(1, Name = "rewards", DataFormat = DataFormat.Default)]
+		public List<StructReward> rewards
+		{
+			get { return _rewards; }
+		}
 
 		private IExtension extensionObject;
 		IExtension IExtensible.GetExtensionObject(bool createIfMissing)

@@ -17,24 +17,28 @@ namespace socket_struct
         [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"roleId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public long roleId
         {
+            get { return _roleId; }
             set { _roleId = value; }
         }
         private string _roleName;
         [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name=@"roleName", DataFormat = global::ProtoBuf.DataFormat.Default)]
         public string roleName
         {
+            get { return _roleName; }
             set { _roleName = value; }
         }
         private int _profession;
         [global::ProtoBuf.ProtoMember(3, IsRequired = true, Name=@"profession", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public int profession
         {
+            get { return _profession; }
             set { _profession = value; }
         }
         private int _level;
         [global::ProtoBuf.ProtoMember(4, IsRequired = true, Name=@"level", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public int level
         {
+            get { return _level; }
             set { _level = value; }
         }
         /// <summary>
@@ -54,6 +58,7 @@ namespace socket_struct
         [global::System.ComponentModel.DefaultValue(null)]
         public StructFightAttribute attribute
         {
+            get { return _attribute; }
             set { _attribute = value; }
         }
         /// <summary>
@@ -64,6 +69,7 @@ namespace socket_struct
         [global::ProtoBuf.ProtoMember(7, IsRequired = true, Name=@"statge", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public int statge
         {
+            get { return _statge; }
             set { _statge = value; }
         }
         private int _tradeUnionLevel;
@@ -71,6 +77,7 @@ namespace socket_struct
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int tradeUnionLevel
         {
+            get { return _tradeUnionLevel; }
             set { _tradeUnionLevel = value; }
         }
         /// <summary>
@@ -81,6 +88,7 @@ namespace socket_struct
         [global::System.ComponentModel.DefaultValue("")]
         public string tradeUnionName
         {
+            get { return _tradeUnionName; }
             set { _tradeUnionName = value; }
         }
         private int _tradeUnionProfession;
@@ -88,6 +96,7 @@ namespace socket_struct
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int tradeUnionProfession
         {
+            get { return _tradeUnionProfession; }
             set { _tradeUnionProfession = value; }
         }
         /// <summary>
@@ -97,6 +106,7 @@ namespace socket_struct
         [global::ProtoBuf.ProtoMember(11, IsRequired = true, Name=@"keyNum", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public int keyNum
         {
+            get { return _keyNum; }
             set { _keyNum = value; }
         }
         private global::ProtoBuf.IExtension extensionObject;

@@ -635,6 +635,10 @@ namespace socket_struct {
   public partial class StructItemCountList : global::ProtoBuf.IExtensible {
       public StructItemCountList() {}
     private readonly global::System.Collections.Generic.List<StructItemCount> _itemList = new global::System.Collections.Generic.List<StructItemCount>();
+    [global::ProtoBuf.ProtoMember(1, Name=@"itemList", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    public global::System.Collections.Generic.List<StructItemCount> itemList {
+    	get { return _itemList; }
+    }
     private global::ProtoBuf.IExtension extensionObject;
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
     { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }

@@ -112,6 +112,11 @@ namespace socket_struct
         /// Never reassigned, so the list is never null. An empty message means an empty id list.
         /// </summary>
         private readonly List<long> _ids = new List<long>();
+        [global::ProtoBuf.ProtoMember(1, Name=@"ids", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        public List<long> ids
+        {
+            get { return _ids; }
+        }
         private IExtension extensionObject;
         IExtension IExtensible.GetExtensionObject(bool createIfMissing)
         { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
@@ -121,6 +126,11 @@ namespace socket_struct
   public partial class StructInts : IExtensible
   {
       private readonly List<int> _ids = new List<int>();
+      [global::ProtoBuf.ProtoMember(1, Name=@"ids", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+      public List<int> ids
+      {
+          get { return _ids; }
+      }
       private IExtension extensionObject;
       IExtension IExtensible.GetExtensionObject(bool createIfMissing)
       { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
@@ -136,6 +146,7 @@ namespace socket_struct
       [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"value", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
       public long value
        {
+            get { return _value; }
             set { _value = value; }
         }
       private IExtension extensionObject;
@@ -369,6 +380,7 @@ namespace socket_struct
         [global::ProtoBuf.ProtoMember(17, IsRequired = true, Name = @"fightCapacity", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public long fightCapacity
         {
+            get { return _fightCapacity; }
             set { _fightCapacity = value; }
         }
         /// <summary>
@@ -379,12 +391,14 @@ namespace socket_struct
         [global::ProtoBuf.ProtoMember(18, IsRequired = false, Name = @"damage", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public long damage
         {
+            get { return _damage; }
             set { _damage = value; }
         }
         [DefaultValue(0L)]
         [global::ProtoBuf.ProtoMember(19, IsRequired = false, Name = @"leftBlood", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public long leftBlood
         {
+            get { return _leftBlood; }
             set { _leftBlood = value; }
         }
         /// <summary>Client side, not on the wire: the account, level and skills these attributes belong to.</summary>
@@ -437,6 +451,7 @@ namespace socket_struct
         [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"value", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public int value
         {
+            get { return _value; }
             set { _value = value; }
         }
         private IExtension extensionObject;
@@ -560,17 +575,16 @@ namespace socket_struct
             get { return _fightAttr; }
             set { _fightAttr = value; }
         }
+        public List<socket_struct.StructSkill> skills
+        {
+            get { return _skills; }
+        }
 
         /// <summary>
         /// Field 9 is skipped between fightAttr and pvp_win_times. Reusing number 9 for a new
         /// member must not clash with what the server sends under it.
         /// </summary>
         [DefaultValue(default(int))]
-        [global::ProtoBuf.ProtoMember(9, Name=@"skills", DataFormat = global::ProtoBuf.DataFormat.Default)]
-        public List<socket_struct.StructSkill> skills
-        {
-            get { return _skills; }
-        }
         [global::ProtoBuf.ProtoMember(10, IsRequired = false, Name=@"pvp_win_times", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public int pvp_win_times
         {
@@ -640,11 +654,13 @@ namespace socket_struct
         [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"item_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public int item_id
         {
+            get { return _item_id; }
             set { _item_id = value; }
         }
         [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name=@"number", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public int number
         {
+            get { return _number; }
             set { _number = value; }
         }
         [global::ProtoBuf.ProtoMember(3, IsRequired = true, Name=@"ext_data", DataFormat = global::ProtoBuf.DataFormat.Default)]
@@ -656,6 +672,7 @@ namespace socket_struct
         [global::ProtoBuf.ProtoMember(4, IsRequired = true, Name=@"destroy_time", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public int destroy_time
         {
+            get { return _destroy_time; }
             set { _destroy_time = value; }
         }
         private IExtension extensionObject;
@@ -764,17 +781,20 @@ namespace socket_struct
         [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"type", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public int type
         {
+            get { return _type; }
             set { _type = value; }
         }
         [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name=@"arg1", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public long arg1
         {
+            get { return _arg1; }
             set { _arg1 = value; }
         }
         [DefaultValue(default(int))]
         [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"arg2", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public int arg2
         {
+            get { return _arg2; }
             set { _arg2 = value; }
         }
         private IExtension extensionObject;

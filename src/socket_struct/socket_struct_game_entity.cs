@@ -73,6 +73,11 @@ namespace socket_struct {
     /// Readonly and created with the instance, so this list is never null.
     /// </summary>
     private readonly global::System.Collections.Generic.List<StructTradeUnion> _tradeUnions = new global::System.Collections.Generic.List<StructTradeUnion>();
+    [global::ProtoBuf.ProtoMember(1, Name=@"tradeUnions", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    public global::System.Collections.Generic.List<StructTradeUnion> tradeUnions
+    {
+      get { return _tradeUnions; }
+    }
     private global::ProtoBuf.IExtension extensionObject;
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
     { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
@@ -177,6 +182,11 @@ namespace socket_struct {
     /// Readonly and created with the instance, so this list is never null.
     /// </summary>
     private readonly global::System.Collections.Generic.List<StructTradeUnionMember> _member = new global::System.Collections.Generic.List<StructTradeUnionMember>();
+    [global::ProtoBuf.ProtoMember(1, Name=@"member", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    public global::System.Collections.Generic.List<StructTradeUnionMember> member
+    {
+      get { return _member; }
+    }
     private global::ProtoBuf.IExtension extensionObject;
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
     { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
@@ -210,6 +220,11 @@ namespace socket_struct {
     /// Readonly and created with the instance, so this list is never null.
     /// </summary>
     private readonly global::System.Collections.Generic.List<StructTradeUnionApply> _applies = new global::System.Collections.Generic.List<StructTradeUnionApply>();
+    [global::ProtoBuf.ProtoMember(1, Name=@"applies", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    public global::System.Collections.Generic.List<StructTradeUnionApply> applies
+    {
+      get { return _applies; }
+    }
     private global::ProtoBuf.IExtension extensionObject;
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
     { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }

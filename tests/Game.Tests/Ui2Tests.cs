@@ -125,10 +125,10 @@ namespace Game.Tests
 			guild.DoApplyTradeUnionSuccess(5, 1);
 			Assert.Equal(new[] { 4, 5 }, guilds.ConvertAll(g => g.ApplyCount));
 
-			List<StructTradeUnionApply> applies = new List<StructTradeUnionApply> { new StructTradeUnionApply { roleId = 8 }, new StructTradeUnionApply { roleId = 9 } };
+			List<StructTradeUnionApply> applies = new List<long> { 20, 21, 21, 22 }.ConvertAll(id => new StructTradeUnionApply { roleId = id });
 			guild.DoTradeUnionApplyList(applies);
-			guild.DoTradeUnionRefuseApply(8);
-			Assert.Equal(new long[] { 9 }, applies.ConvertAll(a => a.roleId));
+			guild.DoTradeUnionRefuseApply(21);
+			Assert.Equal(new long[] { 20, 22 }, applies.ConvertAll(a => a.roleId));
 		}
 
 		[Fact]
