@@ -8,8 +8,9 @@ namespace Host
 		/// <summary>
 		/// A battle field: the main camera, the player's hero (auto fighting), one monster and a
 		/// second one further off, all in the fighter registry, each with the sprite animation that
-		/// plays its action clips. The first monster carries the managers of a fighter, its data row (AI ids and speech from the monster
-		/// table) and its speech bubble; its AI starts standing and then follows its configured AI rows.
+		/// plays its action clips. The first monster carries the managers of a fighter, its data row
+		/// (AI ids and speech from the monster table) and its speech bubble; its AI starts standing
+		/// and then follows its configured AI rows.
 		/// </summary>
 		public static void Battle()
 		{

@@ -77,7 +77,6 @@ namespace UnityEngine
 		public static void Frame(float deltaTime)
 		{
 			Time.Advance(deltaTime);
-			SynchronizationContext.SetSynchronizationContext(sContext);
 			List<MonoBehaviour> live = LiveBehaviours();
 			foreach (MonoBehaviour mb in live)
 				if (!mb.mStarted && IsLive(mb)) { mb.mStarted = true; Call(mb, "Start"); }
