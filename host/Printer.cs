@@ -1,6 +1,7 @@
 // The host's screen: the stand-ins draw nothing, so after the frames (and every so many frames when
 // asked) the host prints the scene as the screen would show it: each active object under its parent,
-// with its local position (and scale when not 1) and the visible state of what it holds.
+// with its local position (its turn when not 0, its scale when not 1) and the visible state of what
+// it holds.
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -27,6 +28,9 @@ namespace Host
 			if (!t.gameObject.activeInHierarchy) return;
 			StringBuilder line = new StringBuilder(new string(' ', depth * 2));
 			line.Append(t.name).Append(' ').Append(Vec(t.localPosition));
+			float turn = t.localEulerAngles.z;
+			if (turn > 180f) turn -= 360f;
+			if (Num(turn) != "0") line.Append(" turn ").Append(Num(turn));
 			if (t.localScale != Vector3.one) line.Append(" scale ").Append(Vec(t.localScale));
 			foreach (Component c in t.gameObject.GetComponents<Component>())
 			{
@@ -41,9 +45,9 @@ namespace Host
 		static string State(Component c)
 		{
 			UILabel label = c as UILabel;
-			if (label != null) return "label \"" + label.text.Replace("\n", "\\n") + "\" alpha " + Num(label.alpha);
+			if (label != null) return "label \"" + label.text.Replace("\n", "\\n") + "\"" + Colour(label);
 			UISprite sprite = c as UISprite;
-			if (sprite != null) return "sprite \"" + sprite.spriteName + "\" width " + sprite.width + " alpha " + Num(sprite.alpha);
+			if (sprite != null) return "sprite \"" + sprite.spriteName + "\" width " + sprite.width + Colour(sprite);
 			UISlider slider = c as UISlider;
 			if (slider != null) return "slider " + Num(slider.value);
 			AudioSource audio = c as AudioSource;
@@ -57,6 +61,14 @@ namespace Host
 			}
 			if (c is Camera) return "camera";
 			return null;
+		}
+
+		/// <summary>The widget's alpha, and its colour when not white.</summary>
+		static string Colour(UIWidget w)
+		{
+			Color c = w.color;
+			string rgb = c.r == 1f && c.g == 1f && c.b == 1f ? "" : " colour (" + Num(c.r) + ", " + Num(c.g) + ", " + Num(c.b) + ")";
+			return rgb + " alpha " + Num(c.a);
 		}
 
 		static string Vec(Vector3 v) { return "(" + Num(v.x) + ", " + Num(v.y) + ", " + Num(v.z) + ")"; }

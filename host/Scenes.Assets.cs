@@ -70,8 +70,10 @@ namespace Host
 			GameObject loading = new GameObject("Loading");
 			loading.AddComponent<AssetProgressBar>();
 			GameObject logWindow = new GameObject("LogWindow");
-			logWindow.AddComponent<UITextList>().maxEntries = 200;
-			logWindow.AddComponent<TopLogWindowEx_bw>()._UILabelList = logWindow.GetComponent<UITextList>();
+			UITextList list = logWindow.AddComponent<UITextList>();
+			list.maxEntries = 200;
+			list.textLabel = logWindow.AddComponent<UILabel>();
+			logWindow.AddComponent<TopLogWindowEx_bw>()._UILabelList = list;
 			loading.AddComponent<BundleDownLoadControl>().InitNew();
 		}
 

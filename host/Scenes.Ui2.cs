@@ -7,7 +7,8 @@ namespace Host
 	{
 		/// <summary>
 		/// An award pop-up as its prefab holds it: the box with its title, content and close-hint
-		/// labels, and the close interval set in the inspector (3 s). It counts down, fades and closes.
+		/// labels, opened as its callers open it, with a title, a content text and the close interval
+		/// (3 s). It counts down, fades and closes.
 		/// </summary>
 		public static void AwardBox()
 		{
@@ -17,7 +18,7 @@ namespace Host
 			award.m_labelTitle = Child(box, "Title").AddComponent<UILabel>();
 			award.m_labelAwardContent = Child(box, "Content").AddComponent<UILabel>();
 			award.m_labelAutoCloseDesc = Child(box, "AutoCloseDesc").AddComponent<UILabel>();
-			award.tick_time = 3f;
+			award.PutData2UI("Daily reward", "Gold x500", 3f);
 		}
 
 		/// <summary>

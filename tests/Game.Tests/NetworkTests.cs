@@ -17,6 +17,7 @@ namespace Game.Tests
 	{
 		const string Create = "S2C_TRADEUNION_CREATE_RESP S2CStructCreateTradeUnionResp {\"tradeUnion\": {\"id\": 3, \"name\": \"Dawn\", \"tradeUnionMember\": [{\"roleId\": 7}, {\"roleId\": 8}]}}";
 		const string Applies = "S2C_TRADEUNION_APPLY_LIST S2CStructTradeUnionApplyList {\"applies\": [{\"roleId\": 20}, {\"roleId\": 21}, {\"roleId\": 22}]}";
+		const string Promotion = "S2C_TRADEUNION_CHANGE_DUTY_RESP StructTradeUnionMember {\"roleId\": 8, \"duty\": 2}";
 		const string Refusal = "S2C_TRADEUNION_APPLY_REFUSE_RESP S2CStructTradeUnionDelApplyResp {\"roleId\": 21}";
 
 		static TradeUnion_bw Guild { get { return GameT.Instance._TradeUnionMgr; } }
@@ -98,11 +99,11 @@ namespace Game.Tests
 		{
 			Serve(client =>
 			{
-				client.Send(WithCode(9999, Applies).Concat(WithCode(NetOpcodes_S2C_newEnum.S2C_FRIEND_LIST_RESP, Applies)).Concat(GameServer.Server.Frame(Create)).ToArray());
-				RunUntil(() => Guild.name != null);
+				client.Send(GameServer.Server.Frame(Create).Concat(WithCode(9999, Applies)).Concat(WithCode(NetOpcodes_S2C_newEnum.S2C_FRIEND_LIST_RESP, Applies)).Concat(GameServer.Server.Frame(Promotion)).ToArray());
+				RunUntil(() => Guild.memberList != null && Guild.memberList.Any(m => m.duty == 2));
 			});
 
-			Assert.Equal("Dawn", Guild.name);
+			Assert.Equal(new[] { 0, 2 }, Guild.memberList.Select(m => m.duty));
 			Assert.Empty(Guild.applyList);
 		}
 	}
