@@ -30,7 +30,7 @@ namespace Host
 			line.Append(t.name).Append(' ').Append(Vec(t.localPosition));
 			float turn = t.localEulerAngles.z;
 			if (turn > 180f) turn -= 360f;
-			if (Num(turn) != "0") line.Append(" turn ").Append(Num(turn));
+			if (Math.Abs(turn) >= 0.005f) line.Append(" turn ").Append(Num(turn));
 			if (t.localScale != Vector3.one) line.Append(" scale ").Append(Vec(t.localScale));
 			foreach (Component c in t.gameObject.GetComponents<Component>())
 			{
