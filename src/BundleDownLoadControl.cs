@@ -447,6 +447,10 @@ public partial class BundleDownLoadControl : MonoBehaviour
 		
 		string path = PathTool_bw.GetLocalResRoot() + kv.Key;
 		var ab = _bUsedAssetBundleSystem ? _dictLocalCatchs[kv.Key] : AssetBundle.CreateFromMemoryImmediate(File.ReadAllBytes(path));
+		if (!_bUsedAssetBundleSystem && ab != null)
+		{
+			ab.Unload(false);
+		}
 		
 		if (_localResourceControl._dictCatchFileMD5.ContainsKey(kv.Key))
 		{
