@@ -135,8 +135,6 @@ public class DependControl : Singleton<DependControl>
         }
         else
         {
-            XmlElement xe = xd.CreateElement(dpInfo._Type);
-            parent.AppendChild(xe);
             return;
         }
     }
@@ -147,7 +145,9 @@ public class DependControl : Singleton<DependControl>
         foreach (string node in nodeList)
         {
             DependInfo_bw dpInfo;
-			if (_dictDepends.TryGetValue(node, out dpInfo))
+            DependInfo_bw protoInfo;
+			if (_dictDepends.TryGetValue(node, out dpInfo)
+                || (_dictDepends.TryGetValue("proto", out protoInfo) && protoInfo._dictDepends.TryGetValue(node, out dpInfo)))
             {
                 FindBundleDepends(dpInfo, allAssetList);
             }
