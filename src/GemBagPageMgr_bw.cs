@@ -75,14 +75,16 @@ public class GemBagPageMgr_bw : MonoBehaviour {
 
     void Start()
     {
-        // Start repeats the same subscriptions that OnEnable has already made, then fires a
-        // refresh of the gem container.
+        // Start repeats the same subscriptions that OnEnable has already made (an event would hold
+        // the package-size handler twice, so it is taken off first), then fires a refresh of the gem
+        // container.
         EventDispatcherEx_bw.GetEvent<CEvent.ItemQuantityChanged>().Subscribe(OnChangeGemItemQuantityChange_bw);
         EventDispatcherEx_bw.GetEvent<CEvent.ItemAddedToContainer>().Subscribe(OnSetGemItem_bw);
         EventDispatcherEx_bw.GetEvent<CEvent.ItemCreated>().Subscribe(OnCreateGemItem_bw);
         EventDispatcherEx_bw.GetEvent<CEvent.ItemDeleted>().Subscribe(OnDeleteGemItem_bw);
         EventDispatcherEx_bw.GetEvent<LoadItem_CEvent>().Subscribe(OnLoadGemItem_bw);
         EventDispatcherEx_bw.GetEvent<CEvent.ModifyPropertyChanged>().Subscribe(OnChangeGemItem_bw);
+        UiManager.getInstance().OnJewelPackageSizeChanged -= ChangeJewelPackageSizeDelegate;
         UiManager.getInstance().OnJewelPackageSizeChanged += ChangeJewelPackageSizeDelegate;
         //刷新宝石面板
         EventDispatcherEx_bw.GetEvent<RefreshGemContainer_CEvent_bw>().Fire();
