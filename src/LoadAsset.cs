@@ -36,9 +36,9 @@ public class LoadAsset : MonoBehaviour
 
     void Update()
     {
-        if (!m_bLoadEnd)
+        if (!m_bLoadEnd && m_IsLoadAsset)
         {
-            if (m_iIndex >= m_fileNames.Length)
+            if (m_iIndex >= m_fileNames.Length && m_www == null)
             {
                 m_bLoadEnd = true;
                 m_IsLoadAsset = false;
@@ -55,7 +55,11 @@ public class LoadAsset : MonoBehaviour
     private void LoadOneAsset()
     {
         if (m_www != null)
+        {
+            if (m_www.isDone)
+                ShowAssetNames();
             return;
+        }
 
         m_sfileName = string.Copy(m_fileNames[m_iIndex]);
         ++m_iIndex;
@@ -72,15 +76,22 @@ public class LoadAsset : MonoBehaviour
             var pathman = PathTool_bw.GetLocalRawRoot() + m_sfileName;
             m_www = new WWW(pathman);
         }
-        if (m_www != null)
+    }
+
+    /// <summary>
+    /// Lists the assets of the finished download, then lets the next file start.
+    /// </summary>
+    private void ShowAssetNames()
+    {
+        if (m_www.assetBundle != null)
         {
             var str = m_www.assetBundle.GetAllAssetNames();
             foreach (string item in str)
             {
                 TopLogWindowEx_bw.WndDebug_bw("LoadOneAsset  " + item);
             }
-            m_www = null;
         }      
+        m_www = null;
         TopLogWindowEx_bw.WndDebug_bw("LoadOneAsset end: " + m_sfileName);
     }
 }
