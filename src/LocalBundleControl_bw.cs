@@ -98,6 +98,7 @@ public partial class LocalBundleControl_bw
 		{
 			return;
 		}
+        lock (LocalVersion.locker)
 		{
 
 			if (BundleDownLoadControl._bUsedAssetBundleSystem)
