@@ -105,7 +105,6 @@ public partial class MovieSceneCtrl : MonoBehaviour
         {
             Vector3 position = Camera.main.ScreenToWorldPoint(Input.mousePosition);
             Midelio.Tool.Log(position + "");
-            NGUITools.FindInParents<GameObject>(Camera.main.gameObject).transform.localPosition = new Vector2(position.x * 10, position.y * 10);
         }
     }
 
