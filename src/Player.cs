@@ -244,8 +244,9 @@ public class PlayerAIMgr_bw : BaseBattleMgr_bw
 	}
 	
 	/// <summary>
-	/// Runs the step for the current state; target search rewrites each attack entry of _aiList
-	/// into the action chosen for this pass.
+	/// Runs the step for the current state. Target search chooses an action for each attack entry
+	/// of _aiList and runs the first one chosen (an attack on a build item by way of stand); a
+	/// run-at choice stays in the list, for the run-at entry to handle on the next pass.
 	/// </summary>
 	private void ProcessNextAIState_bw()
 	{
@@ -358,6 +359,7 @@ public class PlayerAIMgr_bw : BaseBattleMgr_bw
 						}
 						else
 						{
+							currentBuildGood = AutoFightAI.instance().GetCurrentBuildGood();
 							if(currentBuildGood != null)
 							{
 								_aiList[i] = PlayerAIState_bw.AI_ATTACK;
@@ -421,6 +423,7 @@ public class PlayerAIMgr_bw : BaseBattleMgr_bw
 								}
 								else if(ControllerAI.GetIfChuansongState())
 								{
+									this.currentChuansong = AutoFightAI.instance().FindChuansong();
 									if(this.currentChuansong != null)
 										_aiList[i] = PlayerAIState_bw.AI_GOTO_NEXT_ORDER;
 									else 
@@ -435,6 +438,13 @@ public class PlayerAIMgr_bw : BaseBattleMgr_bw
 									_aiList[i] = PlayerAIState_bw.AI_RUN_AT;
 								}
 							}
+						}
+						if(_aiList[i] != PlayerAIState_bw.AI_RUN_AT && (_aiList[i] != PlayerAIState_bw.AI_ATTACK || currentBuildGood != null))
+						{
+							_currentAiState = _aiList[i] == PlayerAIState_bw.AI_ATTACK ? PlayerAIState_bw.AI_STAND : _aiList[i];
+							_aiList[i] = PlayerAIState_bw.AI_ATTACK;
+							ProcessNextAIState_bw();
+							return;
 						}
 					}
 					else if (_aiList[i] == PlayerAIState_bw.AI_TRIGGER)
@@ -482,7 +492,10 @@ public class PlayerAIMgr_bw : BaseBattleMgr_bw
 			ProcessNextAIState_bw();
 			break;
 		case PlayerAIState_bw.AI_GOTO_NEXT_ORDER : 
-			GotoNextOrder();
+			if(ControllerAI.GetGotoNextOrderState())
+				GotoNextOrder();
+			else
+				GotoChuansong();
 			break;
 		case PlayerAIState_bw.AI_GET_BLOOD:
 			if(currentBloodGood != null)
