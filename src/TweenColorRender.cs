@@ -50,7 +50,8 @@ public class TweenColorRender : MonoBehaviour
 		{
 			if(isLoop)
 			{
-				reverseSpeed();
+				changeSpeed();
+				isReversed = -isReversed;
 			}			
 			return;
 		}
@@ -74,7 +75,7 @@ public class TweenColorRender : MonoBehaviour
 	{
 		Color fromColor = color;
 		fromColor.a = 0.0f;
-		duration = duration * (1 - color.a);
+		if(color.a < 1) duration = duration * (1 - color.a);
 		gameObject.guiText.color = fromColor;
 		changeSpeed();
 	}
