@@ -106,8 +106,10 @@ public partial class appDemonTowerMgr : MonoBehaviour
         float dircetinY = dec.y - src.y;
 
         // This loop runs at least once and ends only when the two ends lie on opposite sides of y
-        // = 0. If dircetinY is zero, or dec is moving away from the x axis, the condition never
-        // becomes true and the loop never ends.
+        // = 0. If dircetinY is zero, or dec is moving away from the x axis, the condition could never
+        // become true, so both loops are skipped and the plain midpoint is used.
+        if ((src.y > 0 && dircetinY < 0) || (src.y < 0 && dircetinY > 0))
+        {
         while (true)
         {
             dec.x += 2f *dircetinX /100.0f;
@@ -134,6 +136,7 @@ public partial class appDemonTowerMgr : MonoBehaviour
         
         
 
+        }
         //下面是执行线的运动轨迹
         line.localEulerAngles = new Vector3(0, 0, my_rad);
         
