@@ -83,7 +83,7 @@ namespace socket_struct
         /// <summary>
         /// The optional string defaults to an empty string rather than null when omitted.
         /// </summary>
-        private string _tradeUnionName;
+        private string _tradeUnionName = "";
         [global::ProtoBuf.ProtoMember(9, IsRequired = false, Name=@"tradeUnionName", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue("")]
         public string tradeUnionName
