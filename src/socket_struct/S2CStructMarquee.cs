@@ -13,7 +13,7 @@ namespace socket_struct
         /// </summary>
         public S2CStructMarquee() {}
         
-        private string _role_name;
+        private string _role_name = "";
         [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"role_name", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue("")]
         public string role_name
