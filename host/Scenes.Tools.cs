@@ -1,6 +1,8 @@
 // Scenes of the asset tools: the bag screen's bundle test-loader and the client package update.
 using System;
+using System.Collections;
 using System.IO;
+using System.Threading;
 using UnityEngine;
 
 namespace Host
@@ -9,7 +11,8 @@ namespace Host
 	{
 		/// <summary>
 		/// The bundle test-loader over a local resource folder (a temp folder) of two bundles, loading
-		/// them all as the bag screen's test does; their asset names go to the top log window.
+		/// them all as the bag screen's test does; their asset names go to the top log window. Its
+		/// frames take real time (1/30 s), as the player's do, so that each file is read while they run.
 		/// </summary>
 		public static void LoadAsset()
 		{
@@ -23,7 +26,18 @@ namespace Host
 			UITextList list = top.AddComponent<UITextList>();
 			list.textLabel = top.AddComponent<UILabel>();
 			top.AddComponent<TopLogWindowEx_bw>()._UILabelList = list;
-			new GameObject("BagTest").AddComponent<global::LoadAsset>().LoadAllAsset();
+			global::LoadAsset bag = new GameObject("BagTest").AddComponent<global::LoadAsset>();
+			bag.LoadAllAsset();
+			bag.StartCoroutine(RealTimeFrames());
+		}
+
+		static IEnumerator RealTimeFrames()
+		{
+			while (true)
+			{
+				Thread.Sleep(33);
+				yield return null;
+			}
 		}
 
 		/// <summary>

@@ -61,12 +61,12 @@ namespace UnityEngine
 
 		public string text { get { return Encoding.UTF8.GetString(bytes); } }
 
-		/// <summary>The fetched zip as an AssetBundle; null when the fetch failed.</summary>
+		/// <summary>The fetched zip as an AssetBundle; null while the fetch runs or when it failed.</summary>
 		public AssetBundle assetBundle
 		{
 			get
 			{
-				mTask.Wait();
+				if (!isDone) return null;
 				if (mBundle == null && mBytes != null) mBundle = AssetBundle.CreateFromMemoryImmediate(mBytes);
 				return mBundle;
 			}

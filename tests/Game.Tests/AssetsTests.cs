@@ -264,6 +264,19 @@ namespace Game.Tests
 			Assert.Contains("LoadOneAsset  ui_bag_cell.png", lines);
 		}
 
+		[Fact]
+		public void LoadAssetNotYetAskedToLoadWaitsWithoutAnError()
+		{
+			EngineLoop.Reset();
+			new GameObject("BagTest").AddComponent<global::LoadAsset>();
+			TextWriter console = Console.Out;
+			StringWriter log = new StringWriter();
+			Console.SetOut(log);
+			try { Program.Run(2); }
+			finally { Console.SetOut(console); }
+			Assert.DoesNotContain("Exception", log.ToString());
+		}
+
 		/// <summary>Runs the AppUpdate scene until its panel has closed; what it logged meanwhile.</summary>
 		static string RunAppUpdate()
 		{
