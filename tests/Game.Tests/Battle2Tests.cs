@@ -1,4 +1,5 @@
 using System.IO;
+using System.Threading.Tasks;
 using ProtoBuf;
 using socket_struct;
 using UnityEngine;
@@ -56,6 +57,15 @@ namespace Game.Tests
 			Assert.Equal(50.194f, line.localEulerAngles.z, 2);
 			// Cell_0 (-200,60) to Cell_1 (-100,-60) runs down: -50.194 degrees.
 			Assert.Equal(360f - 50.194f, GameObject.Find("Line_0").transform.localEulerAngles.z, 2);
+		}
+
+		[Fact]
+		public void TowerMapLaysALineBetweenTwoNodesAtOneHeightAtTheirMidpoint()
+		{
+			Host.Scenes.Load("DemonTower");
+			GameObject.Find("Cell_2").transform.localPosition = new Vector3(0, -60, 0);
+			Assert.True(Task.Run(() => Host.Program.Run(1)).Wait(5000), "the tower map froze");
+			Assert.Equal(new Vector3(-50, -60, 5), GameObject.Find("Line_1").transform.localPosition);
 		}
 
 		[Fact]
