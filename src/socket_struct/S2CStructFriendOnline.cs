@@ -56,7 +56,7 @@ namespace socket_struct
         /// The optional string defaults to an empty string, so absence and an empty value read the
         /// same.
         /// </summary>
-        private string _sign_state;
+        private string _sign_state = "";
         [global::ProtoBuf.ProtoMember(7, IsRequired = false, Name=@"sign_state", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue("")]
         public string sign_state

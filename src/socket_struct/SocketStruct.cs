@@ -545,7 +545,7 @@ namespace socket_struct {
     /// <summary>
     /// desc and conn_ID default to the empty string and are left out when empty.
     /// </summary>
-    private string _desc;
+    private string _desc = "";
     [global::ProtoBuf.ProtoMember(6, IsRequired = false, Name=@"desc", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue("")]
     public string desc {
@@ -560,7 +560,7 @@ namespace socket_struct {
     public int recommend {
     	set { _recommend = value; }
     }
-    private string _conn_ID;
+    private string _conn_ID = "";
     [global::ProtoBuf.ProtoMember(8, IsRequired = false, Name=@"conn_ID", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue("")]
     public string conn_ID {

@@ -522,7 +522,7 @@ namespace socket_struct
             {
             }
         }
-        private string _roleName;
+        private string _roleName = "";
         /// <summary>
         /// DefaultValue("") makes protobuf-net skip an empty name. An empty string and an absent
         /// field therefore reach the server the same way.
@@ -708,7 +708,7 @@ namespace socket_struct
     [Serializable, ProtoContract(Name = "C2SAppStoreBook")]
     public class C2SAppStoreBook : IExtensible
     {
-        private string _book_id;
+        private string _book_id = "";
         [ProtoMember(1, IsRequired = false, Name = @"book_id", DataFormat = DataFormat.Default), DefaultValue("")]
         public string book_id
         {
@@ -716,7 +716,7 @@ namespace socket_struct
             {
             }
         }
-        private string _order_id;
+        private string _order_id = "";
         [ProtoMember(2, IsRequired = false, Name = @"order_id", DataFormat = DataFormat.Default), DefaultValue("")]
         public string order_id
         {

@@ -129,17 +129,17 @@ namespace socket_struct
         [System.ComponentModel.DefaultValue("")]
         public string open_chapters { set { } }
 
-        private string _unpass_chapter;
+        private string _unpass_chapter = "";
         [ProtoMember(19, IsRequired = false, Name = @"unpass_chapter", DataFormat = DataFormat.Default)]
         [System.ComponentModel.DefaultValue("")]
         public string unpass_chapter { set { } }
 
-        private string _open_copies;
+        private string _open_copies = "";
         [ProtoMember(20, IsRequired = false, Name = @"open_copies", DataFormat = DataFormat.Default)]
         [System.ComponentModel.DefaultValue("")]
         public string open_copies { set { } }
 
-        private string _unpass_copies;
+        private string _unpass_copies = "";
         [ProtoMember(21, IsRequired = false, Name = @"unpass_copies", DataFormat = DataFormat.Default)]
         [System.ComponentModel.DefaultValue("")]
         public string unpass_copies { set { } }
@@ -174,7 +174,7 @@ namespace socket_struct
         [System.ComponentModel.DefaultValue(default(int))]
         public int glyphs_open_size { set { } }
 
-        private string _chapter_reward;
+        private string _chapter_reward = "";
         [ProtoMember(28, IsRequired = false, Name = @"chapter_reward", DataFormat = DataFormat.Default)]
         [System.ComponentModel.DefaultValue("")]
         public string chapter_reward { set { } }
@@ -236,7 +236,7 @@ namespace socket_struct
         [System.ComponentModel.DefaultValue(default(long))]
         public long friendship { set { } }
 
-        private string _sign_state;
+        private string _sign_state = "";
         [ProtoMember(38, IsRequired = false, Name = @"sign_state", DataFormat = DataFormat.Default)]
         [System.ComponentModel.DefaultValue("")]
         public string sign_state { set { } }
@@ -679,7 +679,7 @@ namespace socket_struct
         [ProtoMember(1, IsRequired = true, Name = @"roleId", DataFormat = DataFormat.TwosComplement)]
         public long roleId { set { } }
 
-        private string _role_name;
+        private string _role_name = "";
         [ProtoMember(2, IsRequired = false, Name = @"role_name", DataFormat = DataFormat.Default)]
         [System.ComponentModel.DefaultValue("")]
         public string role_name { set { } }
@@ -712,7 +712,7 @@ namespace socket_struct
         [System.ComponentModel.DefaultValue(default(long))]
         public long fight_capacity { set { } }
 
-        private string _sign_state;
+        private string _sign_state = "";
         [ProtoMember(8, IsRequired = false, Name = @"sign_state", DataFormat = DataFormat.Default)]
         [System.ComponentModel.DefaultValue("")]
         public string sign_state { set { } }

@@ -41,7 +41,7 @@ namespace socket_struct
             set{}
         }
 
-        private string _activity_title;
+        private string _activity_title = "";
         [global::System.ComponentModel.DefaultValue("")]
         [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name = @"activity_title", DataFormat = global::ProtoBuf.DataFormat.Default)]
         public string activity_title
@@ -49,7 +49,7 @@ namespace socket_struct
             set{}
         }
 
-        private string _activity_content;
+        private string _activity_content = "";
         [global::System.ComponentModel.DefaultValue("")]
         [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name = @"activity_content", DataFormat = global::ProtoBuf.DataFormat.Default)]
         public string activity_content
@@ -306,7 +306,7 @@ namespace socket_struct
         {
         }
 
-        private string _pack_name;
+        private string _pack_name = "";
         [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name = @"pack_name", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue("")]
         public string pack_name
@@ -314,7 +314,7 @@ namespace socket_struct
             set{}
         }
 
-        private string _good_id;
+        private string _good_id = "";
         [global::System.ComponentModel.DefaultValue("")]
         [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name = @"good_id", DataFormat = global::ProtoBuf.DataFormat.Default)]
         public string good_id
@@ -322,7 +322,7 @@ namespace socket_struct
             set{}
         }
 
-        private string _token;
+        private string _token = "";
         [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name = @"token", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue("")]
         public string token
@@ -387,7 +387,7 @@ namespace socket_struct
             set { }
         }
 
-        private string _timing_name;
+        private string _timing_name = "";
         [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name = @"timing_name", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue("")]
         public string timing_name
@@ -395,7 +395,7 @@ namespace socket_struct
             set { }
         }
 
-        private string _timing_tip;
+        private string _timing_tip = "";
         [global::System.ComponentModel.DefaultValue("")]
         [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name = @"timing_tip", DataFormat = global::ProtoBuf.DataFormat.Default)]
         public string timing_tip
