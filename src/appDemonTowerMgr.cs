@@ -105,37 +105,34 @@ public partial class appDemonTowerMgr : MonoBehaviour
         float dircetinX = dec.x - src.x;
         float dircetinY = dec.y - src.y;
 
-        // This loop runs at least once and ends only when the two ends lie on opposite sides of y
-        // = 0. If dircetinY is zero, or dec is moving away from the x axis, the condition could never
-        // become true, so both loops are skipped and the plain midpoint is used.
+        // The first loop stretches dec until the two ends lie on opposite sides of y = 0. It runs
+        // only when it can get there: if dircetinY is zero, or dec moves away from the x axis, both
+        // loops are skipped and the plain midpoint is used.
         if ((src.y > 0 && dircetinY < 0) || (src.y < 0 && dircetinY > 0))
         {
-        while (true)
-        {
-            dec.x += 2f *dircetinX /100.0f;
-            dec.y += 2f *dircetinY /100.0f;
-
-            if ((dec.y < 0 && src.y > 0) ||  (src.y < 0 && dec.y > 0))
+            while (true)
             {
-                break;
+                dec.x += 2f *dircetinX /100.0f;
+                dec.y += 2f *dircetinY /100.0f;
+
+                if ((dec.y < 0 && src.y > 0) ||  (src.y < 0 && dec.y > 0))
+                {
+                    break;
+                }
             }
-        }
-        // After the first loop the ends already straddle y = 0, so this loop always runs exactly
-        // once. Example: src (0,10), dec (10,-10) gives a step of (0.2,-0.4). dec becomes
-        // (10.2,-10.4) after one pass and src becomes (-0.2,10.4), so the midpoint stays at (5,0).
-        while (true)
-        {
-            src.x -= 2f *dircetinX /100.0f;
-            src.y -= 2f * dircetinY / 100.0f;
+            // After the first loop the ends already straddle y = 0, so this loop always runs exactly
+            // once. Example: src (0,10), dec (10,-10) gives a step of (0.2,-0.4). dec becomes
+            // (10.2,-10.4) after one pass and src becomes (-0.2,10.4), so the midpoint stays at (5,0).
+            while (true)
+            {
+                src.x -= 2f *dircetinX /100.0f;
+                src.y -= 2f * dircetinY / 100.0f;
             
-            if ((dec.y < 0 && src.y > 0) ||  (src.y < 0 && dec.y > 0))
-            {
-                break;
+                if ((dec.y < 0 && src.y > 0) ||  (src.y < 0 && dec.y > 0))
+                {
+                    break;
+                }
             }
-        }
-        
-        
-
         }
         //下面是执行线的运动轨迹
         line.localEulerAngles = new Vector3(0, 0, my_rad);
