@@ -1,311 +1,276 @@
+using UnityEngine;
 using System.Collections.Generic;
 
 /// <summary>
-/// Message codes the server sends to the client. Like the request table, these are static readonly
-/// ints, not const, so they cannot be switch case labels.
+/// Numeric message codes for the client's network layer. Codes 0 to 31 carry the C2C prefix and
+/// codes from 200 upward carry S2C, so the prefix and the range together tell a player-to-player
+/// code apart from a server response code.
 /// </summary>
-public class NetOpcodes_S2CEnum
+public class NetOpcodes_S2C_newEnum
 {
-    /// <summary>
-    /// The only zero code in this table, so an unset int reads as this message.
-    /// </summary>
-    public static readonly int S2C_TEST_0_RESP = 0;
-    /// <summary>
-    /// The server uses these numbers to tag its outgoing messages. Changing a value here alone
-    /// makes the client handle incoming messages under the wrong name.
-    /// </summary>
-    public static readonly int S2C_SESSION_CREATED = 536871168;
-    public static readonly int S2C_GET_SERVER_TIME_RESP = 536871185;
-    public static readonly int S2C_WALK_NOTIFY = 536871187;
-    public static readonly int S2C_WALK_STOP_NOTIFY = 536871188;
-    public static readonly int S2C_ATTACK_START_NOTIFY = 536871189;
-    public static readonly int S2C_UNDER_ATTACK_NOTIFY = 536871190;
-    public static readonly int S2C_UNDER_ATTACK_MOVE_NOTIFY = 536871191;
-    public static readonly int S2C_UNDER_ATTACK_FLY_NOTIFY = 536871192;
-    public static readonly int S2C_SKILL_START_NOTIFY = 536871193;
-    public static readonly int S2C_ATTACK_STOP_POINT_NOTIFY = 536871194;
-    public static readonly int S2C_DEATH_NOTIFY = 536871196;
-    public static readonly int S2C_DEATH_FLY_NOTIFY = 536871197;
-    public static readonly int S2C_BULLET_CLEAR_NOTIFY = 536871198;
-    public static readonly int S2C_SKILL_WALK_NOTIFY = 536871199;
-    public static readonly int S2C_SKILL_WALK_STOP_NOTIFY = 536871200;
-    public static readonly int S2C_INTERIM_NOTIFY = 536871202;
-    public static readonly int S2C_PING_TIME_RESP = 536871186;
-    public static readonly int S2C_GET_PLAYER_ATTR = 536871205;
-    public static readonly int S2C_UNDER_ATTACK_COLOR_NOTIFY = 536871206;
-    public static readonly int S2C_PLAYER_RELIVE = 536871208;
-    public static readonly int S2C_PLAY_EFFECT = 536871209;
-    public static readonly int S2C_UNDER_ATTACK_FLY_MOVE_NOTIFY = 536871210;
-    public static readonly int S2C_ROOM_LIST = 536871736;
-    public static readonly int S2C_PVP_ROOM_OPENED = 536871737;
-    public static readonly int S2C_ROOM_PLAYERS = 536871738;
-    public static readonly int S2C_ROOM_OUTED = 536871739;
-    public static readonly int S2C_ROOM_KICK_ROLE = 536871740;
-    public static readonly int S2C_ROOM_SEAT_MOVED = 536871741;
-    public static readonly int S2C_ROOM_PLAYER_READYED = 536871742;
-    public static readonly int S2C_ROOM_PLAYER_UNREADYED = 536871743;
-    public static readonly int S2C_ROOM_PVP_GAME_STARTED = 536871744;
-    public static readonly int S2C_ROOM_PVP_GAME_LOADED = 536871745;
-    public static readonly int S2C_ROOM_PVP_GAME_CANCELED = 536871746;
-    public static readonly int S2C_ROOM_PVP_GAME_ENDED = 536871747;
-    public static readonly int S2C_ROOM_PLAYER_DEAD = 536871748;
-    public static readonly int S2C_ROOM_FAST_ENTERED = 536871749;
-    public static readonly int S2C_ROOM_PVP_AWARDED = 536871750;
-    public static readonly int S2C_PVP_COUNT_ADDED = 536871752;
-    public static readonly int S2C_ROOM_PVP_TIMEUP = 536871753;
-    /// <summary>
-    /// This table is not sorted by value: this entry is lower than the room codes above it. Search
-    /// by name when adding a code, and check that the new number is not already in use.
-    /// </summary>
-    public static readonly int S2C_SECNE_ENTERED = 536871280;
-    public static readonly int S2C_SECNE_PASSED = 536871281;
-    public static readonly int S2C_ARENA_OPENED = 536871776;
-    public static readonly int S2C_ARENA_RECORD = 536871777;
-    public static readonly int S2C_ARENA_RANK = 536871778;
-    public static readonly int S2C_ARENA_ENDED = 536871779;
-    public static readonly int S2C_ARENA_RANK_AWARDS = 536871780;
-    public static readonly int S2C_ARENA_COUNT_ADDED = 536871781;
-    public static readonly int S2C_ARENA_STARTED = 536871782;
-    public static readonly int S2C_ARENA_TIMEUP = 536871783;
-    public static readonly int S2C_QUEST_LIST = 536873170;
-    public static readonly int S2C_QUEST_TAKED = 536873171;
-    public static readonly int S2C_QUEST_COMPLETED = 536873172;
-    public static readonly int S2C_QUEST_DATA = 536873173;
-    public static readonly int S2C_ERROR_CODE = 536872518;
-    public static readonly int S2C_SPRITE_SAVE_ATTRIBUTE = 536872645;
-    public static readonly int S2C_PVP_START_NOTIFY = 536871782;
-    public static readonly int S2C_ROOM_MEMBER_OFFLINE = 536871783;
-    public static readonly int S2C_ROLE_TRAINING_RESP = 536871698;
-    public static readonly int S2C_ROLE_TRAINING_SAVE_RESP = 536871699;
-    public static readonly int S2C_AUTH_RESP = 536871201;
-    public static readonly int S2C_ENTER_RESP = 536871202;
-    public static readonly int S2C_PLAYER_BATTLE_ATTR = 536872512;
-    public static readonly int S2C_BUFFS = 536872513;
-    public static readonly int S2C_SKILLS = 536872514;
-    public static readonly int S2C_ATTR_CHANGE = 536872515;
-    public static readonly int S2C_MONEY = 536872516;
-    public static readonly int S2C_EXP = 536872517;
-    public static readonly int S2C_LEVEL = 536872518;
-    /// <summary>
-    /// This value, 536861700, lies below 536870912, unlike the other nonzero codes here. Any range
-    /// check that assumes a lower bound of 536870912 would exclude it.
-    /// </summary>
-    public static readonly int S2C_STORY = 536861700;
-    public static readonly int S2C_SPRITE_TRAINING_RESP = 536872523;
-    public static readonly int S2C_SPRITE_SAVE_TRAINING_RESP = 536872524;
-    public static readonly int S2C_CREATE_USER_RESP = 536871188;
-    public static readonly int S2C_CREATE_ROLE_RESP = 536871189;
-    public static readonly int S2C_SYSTEM_CHAT_MESSAGE = 536871214;
-    public static readonly int S2C_CHAT_MESSAGE = 536871215;
-    public static readonly int S2C_TEST_NETWORK_RESP = 536871216;
-    public static readonly int S2C_SKILL_UPDATE_RESP = 536872777;
-    public static readonly int S2C_DIAMOND = 536872521;
-    public static readonly int S2C_SPRITES = 536872515;
-    public static readonly int S2C_HONOR = 536872526;
-    public static readonly int S2C_SPRITE_SKILL_EQUIP_RESP = 536872642;
-    public static readonly int S2C_STARSTONE = 536871538;
-    public static readonly int S2C_ROOM_PLAYER_BATTLE_ATTR = 536871722;
-    public static readonly int S2C_GODPOWER = 536872645;
-    public static readonly int S2C_GODPOWER_EQUIP_OPEN_SIZE = 536872646;
-    public static readonly int S2C_GODPOWER_EQUIP = 536872647;
-    public static readonly int S2C_POWER_GENERATE_BATCH_RESP = 536872643;
-    public static readonly int S2C_POWER_SELL_RESP = 536871814;
-    public static readonly int S2C_POWER_COLLECT_RESP = 536871818;
-    public static readonly int S2C_POWER_MERGE_MESSAGE = 536871891;
-    public static readonly int S2C_ACHI_COMPLETE = 536871893;
-    public static readonly int S2C_ACHI_ALL_COMPLETE = 536871894;
-    public static readonly int S2C_BROADCAST_ACHI = 536871895;
-    public static readonly int S2C_CONSTELLATION = 536871682;
-    public static readonly int S2C_CONSTELLATION_STAR_OPENED = 536871683;
-    public static readonly int S2C_PRESTIG = 536871684;
-    public static readonly int S2C_PRIVATE_CHAT_PLAYER = 536871186;
-    public static readonly int S2C_PVP_COUNT = 536871662;
-    public static readonly int S2C_ARENA_COUNT = 536871668;
-    public static readonly int S2C_PVP_INFO = 536871665;
-    public static readonly int S2C_SPRITE_EXP = 536871687;
-    public static readonly int S2C_TOTEM = 536871688;
-    public static readonly int S2C_TOTEM_MAKEUP = 536871689;
-    public static readonly int S2C_PASSPORT = 536871702;
-    public static readonly int S2C_AUTH = 536872509;
-    public static readonly int S2C_BIND_DEVICE_PASSPORT = 536872598;
-    public static readonly int S2C_INCREASE_GODPOWER_BAG = 536872836;
-    public static readonly int S2C_DELETE_ROLE = 536871177;
-    public static readonly int S2C_LOGIN = 536871184;
-    public static readonly int S2C_CITY_ENTER_NOTIFY = 536871685;
-    public static readonly int S2C_CITY_ENTER = 536871686;
-    public static readonly int S2C_CITY_QUIT_NOTIFY = 536871687;
-    public static readonly int S2C_CITY_MOVE_NOTIFY = 536871688;
-    public static readonly int S2C_CITY_EQUIP = 536871776;
-    public static readonly int S2C_CITY_SPRITE = 536871777;
-    public static readonly int S2C_VIP = 536871696;
-    public static readonly int S2C_OFFLINE_EXP = 536871689;
-    public static readonly int S2C_STAMINA = 536871698;
-    public static readonly int S2C_CITY_DISPLAY = 536871699;
-    public static readonly int S2C_CITY_HIDDEN = 536871700;
-    public static readonly int S2C_ALCHEMY_MONEY = 536871698;
-    public static readonly int S2C_DAILY_AWARD_DRAW = 536871698;
-    public static readonly int S2C_SCENE_RELIVE = 536871280;
-    public static readonly int S2C_HANG_BEGIN = 536872965;
-    public static readonly int S2C_HANG_ACTION = 536872966;
-    public static readonly int S2C_HANG_CANCEL = 536872967;
-    public static readonly int S2C_HANG_ACCELERATE = 536872968;
-    public static readonly int S2C_HANG_OFFLINE_ACTION = 536872973;
-    public static readonly int S2C_DAY_COUNT = 536871311;
-    public static readonly int S2C_DAILY_DATA_RESET = 536871312;
-    public static readonly int S2C_SLOTMACHINE_START = 536871313;
-    public static readonly int S2C_DATA_COUNT = 536871315;
-    public static readonly int S2C_SPRITE_STIRPS = 536871701;
-    public static readonly int S2C_SPRITE_FEED = 536871698;
-    public static readonly int S2C_SPRITE_ADVANCE_PROBABILITY = 536871704;
-    public static readonly int S2C_SPRITE_ADVANCE = 536871705;
-    public static readonly int S2C_SKILL_STUDY = 536872779;
-    public static readonly int S2C_QUEST_ABANDON = 536873174;
-    public static readonly int S2C_SPLURGE = 536873176;
-    public static readonly int S2C_BULLETIN = 536873177;
-    public static readonly int S2C_QUEST_UPDATE_LEVEL = 536873282;
-    public static readonly int S2C_QUEST_FINISH_DAILY_QUEST_DIRECT = 536873218;
-    public static readonly int S2C_QUEST_FINISH_DAILY_QUEST = 536873219;
-    public static readonly int S2C_QUEST_TAKE_DAILY_QUEST = 536873220;
-    public static readonly int S2C_QUEST_DAILY_QUEST = 536873222;
-    public static readonly int S2C_CITY_PRESTIGE = 536871697;
-    public static readonly int S2C_CITY_LEVELUP = 536871698;
-    public static readonly int S2C_QUEST_CONDITION = 536873216;
-    public static readonly int S2C_QUEST_STATE = 536873217;
-    public static readonly int S2C_SCENE_DAY_COUNT = 536871281;
-    public static readonly int S2C_AUTH_SUCCESS = 536871172;
-    public static readonly int S2C_PLAYER_LOGOUT = 536871186;
-    public static readonly int S2C_GEM_MERGE = 536873410;
-    public static readonly int S2C_INCREASE_GEM_BAG = 536873411;
-    public static readonly int S2C_GEM_EMBED = 536873412;
-    public static readonly int S2C_GEM_UNLOAD = 536873413;
-    public static readonly int S2C_GEM_MAKE_SLOT = 536873414;
-    /// <summary>
-    /// This value, 536871155, is also lower than S2C_SESSION_CREATED. Do not assume the first
-    /// nonzero entry is the minimum.
-    /// </summary>
-    public static readonly int S2C_MONITOR_ALIVE = 536871155;
-    public static readonly int S2C_CONSTELLATION_OPEN_PRO = 536873290;
-    public static readonly int S2C_RUNE_STONE = 536873290;
-    public static readonly int S2C_RUNE_OPEN_SIZE = 536873547;
-    public static readonly int S2C_RUNE_EMBED = 536873564;
-    public static readonly int S2C_RUNE_UNLOAD = 536873565;
-    public static readonly int S2C_RUNE_OPEN_ATTR = 536873567;
-    public static readonly int S2C_RUNE_LOCK_ATTR = 536873566;
-    public static readonly int S2C_RUNE_FRESH_ATTR = 536873566;
-    public static readonly int S2C_RUNE_INHERIT = 536873569;
-    public static readonly int S2C_ROOM_BROADCAST = 536871728;
-    public static readonly int S2C_SCENE_BATTLE_AWARD = 536871424;
-    public static readonly int S2C_SPRITE_SKILL_GEN = 536872761;
-    public static readonly int S2C_SKILL_EQUIP = 536872769;
-    public static readonly int S2C_SKILL_UNLOAD = 536872787;
-    public static readonly int S2C_SERVER_WILL_SHUTDOWN = 536873296;
-    public static readonly int S2C_TOTAL_CHARGE = 536872711;
-    public static readonly int S2C_BATTLE_AWARD_NOTIFY = 536871185;
-    public static readonly int S2C_ESERVICE_INSERT_QUESTION_FROM_CLIENT = 536872711;
-    public static readonly int S2C_ESERVICE_LIST_QUERY_GAME_QUESTIONS = 536872710;
-    public static readonly int S2C_FRIEND_ADD = 536873682;
-    public static readonly int S2C_FRIEND_REMOVE = 536873683;
-    public static readonly int S2C_FRIEND_LIST = 536873684;
-    public static readonly int S2C_AWARD_LOGIN_GAIN = 536873687;
-    public static readonly int S2C_AWARD_VIP_GAIN = 536873688;
-    public static readonly int S2C_FRIEND_ADD_NAME = 536873689;
-    public static readonly int S2C_FRIEND_BROADCAST = 536873690;
-    public static readonly int S2C_ALCHEMY_STONE = 536872518;
-    public static readonly int S2C_TICKET = 536872530;
-    public static readonly int S2C_FRIEND_EQUIP_LIST = 536873693;
-    public static readonly int S2C_FRIEND_ONLINE_STATE = 536873695;
-    public static readonly int S2C_FRIEND_APPLY_FRIEND = 536873696;
-    public static readonly int S2C_FRIEND_APPLY_SUCCESS = 536873697;
-    public static readonly int S2C_FRIEND_DELETE_SUCCESS = 536873698;
-    public static readonly int S2C_CREATE_ITEM = 536872708;
-    public static readonly int S2C_SET_ITEM = 536872709;
-    public static readonly int S2C_UPDATE_ITEM_QUALITY = 536872536;
-    public static readonly int S2C_DELETE_ITEM = 536872710;
-    public static readonly int S2C_SYSTEMCD = 536872712;
-    public static readonly int S2C_UPDATE_ITEM_DATA = 536872714;
-    public static readonly int S2C_INCREASE_BAG = 536872715;
-    public static readonly int S2C_UPDATE_TREASURE_LIST = 536871778;
-    /// <summary>
-    /// The PVE server codes fall in the same numeric region as the PVE request codes. Direction is
-    /// told apart by which table the code is looked up in, not by the number itself.
-    /// </summary>
-    public static readonly int S2C_PVE_GET_ROOM_LIST = 536874021;
-    public static readonly int S2C_PVE_ENTER_ROOM = 536874022;
-    public static readonly int S2C_PVE_ENTER_ROOM_SEAT = 536874023;
-    public static readonly int S2C_PVE_ROOM_START = 536874048;
-    public static readonly int S2C_PVE_GAME_SCENE_LOADED = 536874049;
-    public static readonly int S2C_PVE_CREATE_ROOM = 536874024;
-    public static readonly int S2C_PVE_QUIT_ROOM = 536874035;
-    public static readonly int S2C_PVE_CLOSE_ROOM = 536874036;
-    public static readonly int S2C_PVE_LOAD_SCENE_CONFIG = 536874037;
-    public static readonly int S2C_PVE_OPERATE_ROOM_SEAT = 536874025;
-    public static readonly int S2C_PVE_GAME_SCENE_MAIN_AI = 536874040;
-    public static readonly int S2C_PVE_ADD_MONSTER = 536874041;
-    public static readonly int S2C_PVE_GO = 536874048;
-    public static readonly int S2C_PVE_END = 536874054;
-    public static readonly int S2C_PVE_BEFORE_INIT = 536874055;
-    public static readonly int S2C_PVE_CROSS = 536874056;
-    public static readonly int S2C_PVE_PLAYER_DEAD = 536874057;
-    public static readonly int S2C_PVE_GAME_INIT_SCENE = 536874060;
-    public static readonly int S2C_PVE_CLEAR_CROSS = 536874061;
-    public static readonly int S2C_PVE_GAME_SCENE_ORDER = 536874062;
-    public static readonly int S2C_PVE_GAME_SET_LEFT = 536874064;
-    public static readonly int S2C_PVE_GAME_POSITION = 536874067;
-    public static readonly int S2C_BUFFERS = 536872528;
-    public static readonly int S2C_BUYITEM = 536872706;
-    /// <summary>
-    /// Here each server message code equals its matching request code in the C2S table, for example
-    /// S2C_TRADEUNION_CREATE and C2S_TRADEUNION_CREATE are both 536874100. This matching holds only
-    /// for these blocks, so do not rely on it elsewhere.
-    /// </summary>
-    public static readonly int S2C_TRADEUNION_CREATE = 536874100;
-    public static readonly int S2C_TRADEUNION_INIT = 536874101;
-    public static readonly int S2C_TRADEUNION_INFO = 536874102;
-    public static readonly int S2C_TRADEUNION_DISMISS_SUCCESS = 536874103;
-    public static readonly int S2C_TRADEUNION_APPLY_SUCCESS = 536874104;
-    public static readonly int S2C_TRADEUNION_QUIT_SUCCESS = 536874105;
-    public static readonly int S2C_TRADEUNION_INVITE = 536874106;
-    public static readonly int S2C_TRADEUNION_INVITE_ACCEPT_SUCCESS = 536874107;
-    public static readonly int S2C_TRADEUNION_KICK_SUCCESS = 536874108;
-    public static readonly int S2C_TRADEUNION_UPDATE_NOTICE_SUCCESS = 536874109;
-    public static readonly int S2C_TRADEUNION_EXAMINE_APPLY_SUCCESS = 536874110;
-    public static readonly int S2C_TRADEUNION_APPLY_LIST = 536874111;
-    public static readonly int S2C_TRADEUNION_INVITE_REFUSE = 536874112;
-    public static readonly int S2C_TRADEUNION_APPLY_REFUSE = 536874113;
-    public static readonly int S2C_TRADEUNION_BUFF_LIMIT = 536874114;
-    public static readonly int S2C_MALL_LIST = 536874185;
-    public static readonly int S2C_MALL_RESULT = 536874186;
-    public static readonly int S2C_ONLINE_HANG_BEGIN = 536874120;
-    public static readonly int S2C_ONLINE_HANG_END = 536874121;
-    public static readonly int S2C_ONLINE_HANG_EXP = 536874122;
-    public static readonly int S2C_ONLINE_HANG_OFFLINE_EXP = 536874123;
-    public static readonly int S2C_ASSISTANT_ALL = 536874163;
-    public static readonly int S2C_ASSISTANT_TYPE = 536874164;
-    public static readonly int S2C_ASSISTANT_AWARD = 536874165;
-    /// <summary>
-    /// The tower codes also equal their request counterparts, for example 536874240 in both tables,
-    /// up to S2C_TOWER_REFRESH. From S2C_TOWER_ENTER_SCENE onward the numbers diverge from the C2S
-    /// list.
-    /// </summary>
-    public static readonly int S2C_TOWER_INFO = 536874240;
-    public static readonly int S2C_TOWER_HANG_AWARD = 536874241;
-    public static readonly int S2C_TOWER_REFRESH = 536874242;
-    public static readonly int S2C_TOWER_ENTER_SCENE = 536874245;
-    public static readonly int S2C_TOWER_OUT_SCENE = 536874246;
-    /// <summary>
-    /// The upper bound is taken from NetOpcodes_S2C_newEnum when this type is first initialised.
-    /// </summary>
-    public static readonly int MAX = NetOpcodes_S2C_newEnum.MAX;
+	/// <summary>
+	/// These are static readonly fields, not const, so they cannot be used as case labels in a
+	/// switch statement; dispatch on them has to use if comparisons or a lookup keyed by the value.
+	/// The values are not contiguous: 3, 6, 7 and 17 are skipped in the C2C block, and nothing is
+	/// defined between 32 and 199 or between 414 and 504. Each value must stay unique, and a new
+	/// code should take an unused slot below MAX. Changing an existing number changes which message
+	/// the client reads, so both ends of the connection have to agree on it.
+	/// </summary>
+	public static readonly int
+	C2C_WALK_TRANSMIT = 0,
+	C2C_WALK_STOP_TRANSMIT = 1,
+	C2C_ATTACK_BEGIN_TRANSMIT = 2,
+	C2C_BE_ATTACKED_TRANSMIT = 4,
+	C2C_BE_ATTACKED_COLOR_TRANSMIT = 5,
+	C2C_BE_ATTACKED_MOVE_TRANSMIT = 8,
+	C2C_BE_ATTACKED_FLY_TRANSMIT = 9,
+	C2C_SKILL_START_TRANSMIT = 10,
+	C2C_ATTACK_STOP_POSITION_TRANSMIT = 11,
+	C2C_DEATH_TRANSMIT = 12,
+	C2C_BULLET_CLEAR_TRANSMIT = 13,
+	C2C_SKILL_WALK_TRANSMIT = 14,
+	C2C_SKILL_WALK_STOP_TRANSMIT = 15,
+	C2C_INTERIM_TRANSMIT = 16,
+	C2C_ROLE_RELIVE = 18,
+	C2C_PLAY_EFFECT = 19,
+	C2C_UNDER_ATTACK_FLY_MOVE_TRANSMIT = 20,
+	C2C_PVE_LOAD_COPY_CONFIG_TRANSMIT = 21,
+	C2C_PVE_ADD_MONSTER_TRANSMIT = 22,
+	C2C_PVE_BEFORE_INIT_TRANSMIT = 23,
+	C2C_PVE_GO_TRANSMIT = 24,
+	C2C_PVE_CROSS_TRANSMIT = 25,
+	C2C_PVE_PLAYER_DEAD_TRANSMIT = 26,
+	C2C_PVE_GAME_INIT_COPY_TRANSMIT = 27,
+	C2C_PVE_CLEAR_CROSS_TRANSMIT = 28,
+	C2C_PVE_GAME_SET_LEFT_TRANSMIT = 29,
+	C2C_PVE_GAME_POSITION_TRANSMIT = 30,
+	C2C_BUFFERS_TRANSMIT = 31,
+	S2C_GM_COMMAND_RESP = 200,
+	S2C_REGISTER_RESP = 201,
+	S2C_LOGIN_RESP = 202,
+	S2C_GET_LOGIN_SERVER_RESP = 203,
+	S2C_AUTH_RESP = 204,
+	S2C_SESSION_CREATED = 205,
+	S2C_ERR_CODE = 206,
+	S2C_ROLE_CREATE_RESP = 207,
+	S2C_ROLE_DELETE_RESP = 208,
+	S2C_ROLE_LOGOUT_RESP = 209,
+	S2C_ENTER_GAME_RESP = 210,
+	S2C_GAIN_SERVER_TIME_RESP = 211,
+	S2C_PING_VALUE_RESP = 212,
+	S2C_PING_ALIVE = 213,
+	S2C_TALK_MESSAGE_RESP = 214,
+	S2C_MARQUEE_RESP = 215,
+	S2C_NOTICE_RESP = 216,
+	S2C_SERVER_WILL_SHUTDOWN_RESP = 217,
+	S2C_TOTAL_CHARGE_RESP = 218,
+	S2C_TOWN_ENTER_RESP = 219,
+	S2C_TOWN_ENTER_NOTIFY_RESP = 220,
+	S2C_SKILLS_RESP = 221,
+	S2C_SKILL_LEVEL_UP_RESP = 222,
+	S2C_ENERGY_RESP = 223,
+	S2C_MONEY_RESP = 224,
+	S2C_EXP_RESP = 225,
+	S2C_LEVEL_RESP = 226,
+	S2C_CRYSTAL_RESP = 227,
+	S2C_TICKET_RESP = 228,
+	S2C_EXPLOIT_RESP = 229,
+	S2C_FINESTONE_RESP = 230,
+	S2C_ROLE_TRAINING_RESP = 231,
+	S2C_ROLE_TRAINING_SAVE_RESP = 232,
+	S2C_ITEM_CREATE_RESP = 233,
+	S2C_ITEM_SET_RESP = 234,
+	S2C_ITEM_UPDATE_NUMNER_RESP = 235,
+	S2C_ITEM_DESTROY_RESP = 236,
+	S2C_CD_RESP = 237,
+	S2C_ITEM_UPDATE_DATA_RESP = 238,
+	S2C_ADD_MAIN_BAG_SIZE_RESP = 239,
+	S2C_ITEM_GIFT_COUNT_RESP = 240,
+	S2C_CHAPTER_REWARD_RESP = 241,
+	S2C_CHAPTER_REWARD_NOTIFY_RESP = 242,
+	S2C_ROLE_FIGHT_ATTR_RESP = 243,
+	S2C_SKILL_PUT_ON_RESP = 244,
+	S2C_SKILL_PUT_OFF_RESP = 245,
+	S2C_VIP_RESP = 246,
+	S2C_OFFLINE_EXP_RESP = 247,
+	S2C_DAILY_COUNT_RESP = 248,
+	S2C_DAILY_DATA_RESET_RESP = 249,
+	S2C_DATA_COUNT_RESP = 250,
+	S2C_HONOR_RESP = 251,
+	S2C_LIFESTONE_RESP = 252,
+	S2C_LIFESTONE_OPEN_EQUIP_SIZE_RESP = 253,
+	S2C_LIFESTONE_PUT_ON_RESP = 254,
+	S2C_LIFESTONE_BATCH_REFINE_RESP = 255,
+	S2C_LIFESTONE_SELL_RESP = 256,
+	S2C_LIFESTONE_PICK_UP_RESP = 257,
+	S2C_LIFESTONE_MIX_RESP = 258,
+	S2C_ADD_LIFESTONE_BAG_SIZE_RESP = 259,
+	S2C_DRAGON_BALL_GET_RESP = 260,
+	S2C_DRAGON_BALL_LIGHT_RESP = 261,
+	S2C_TOWN_DISPLAY_RESP = 262,
+	S2C_TOWN_HIDDEN_RESP = 263,
+	S2C_TOWN_QUIT_NOTIFY_RESP = 264,
+	S2C_TOWN_MOVE_NOTIFY_RESP = 265,
+	S2C_TOWN_EQUIP_NOTIFY_RESP = 266,
+	S2C_TOWN_ROLE_TITLE_RESP = 267,
+	S2C_TOWN_ROLE_LEVELUP_RESP = 268,
+	S2C_GOLD_APPLE_MONEY_RESP = 269,
+	S2C_GOLD_APPLE_EXPLOIT_RESP = 270,
+	S2C_GET_DAILY_REWARD_RESP = 271,
+	S2C_COPY_ENTER_RESP = 272,
+	S2C_COPY_OUT_RESP = 273,
+	S2C_COPY_RELIVE = 274,
+	S2C_COPY_AFK_BEGIN_RESP = 275,
+	S2C_COPY_AFK_CALL_RESULT_RESP = 276,
+	S2C_COPY_AFK_CANCEL_RESP = 277,
+	S2C_COPY_AFK_SPEED_UP_RESP = 278,
+	S2C_COPY_AFK_OFFLINE_RESULT_RESP = 279,
+	S2C_COPY_AFK_LAST_CHECK_RESP = 280,
+	S2C_COPY_DAILY_COUNT = 281,
+	S2C_MISSION_GET_RESP = 282,
+	S2C_MISSION_DELIVER_RESP = 283,
+	S2C_MISSION_DELIVER_DAILY_RESP = 284,
+	S2C_MISSION_INIT_DAILY_RESP = 285,
+	S2C_MISSION_REQUIRE = 286,
+	S2C_MISSION_STATE = 287,
+	S2C_GEM_COMBINE_RESP = 288,
+	S2C_ADD_GEM_BAG_SIZE_RESP = 289,
+	S2C_GEM_FILL_RESP = 290,
+	S2C_GEM_TAKE_DOWN_RESP = 291,
+	S2C_GEM_OPEN_HOLE_RESP = 292,
+	S2C_GLYPHS_STONE_RESP = 293,
+	S2C_GLYPHS_OPEN_SIZE_RESP = 294,
+	S2C_GLYPHS_FILL_RESP = 295,
+	S2C_GLYPHS_UNLOAD = 296,
+	S2C_GLYPHS_ACTIVE_ATTR = 297,
+	S2C_GLYPHS_LOCK_ATTR = 298,
+	S2C_GLYPHS_REFRESH_ATTR = 299,
+	S2C_FRIEND_ADD_RESP = 300,
+	S2C_FRIEND_REMOVE_RESP = 301,
+	S2C_FRIEND_LIST_RESP = 302,
+	S2C_COMMON_REWARD_LOGIN_RESP = 303,
+	S2C_COMMON_REWARD_VIP_RESP = 304,
+	S2C_FRIEND_ADD_NAME_RESP = 305,
+	S2C_FRIEND_EQUIP_LIST_RESP = 306,
+	S2C_FRIEND_ONLINE_STATE_RESP = 307,
+	S2C_FRIEND_APPLY_FRIEND_RESP = 308,
+	S2C_FRIEND_APPLY_SUCCESS_RESP = 309,
+	S2C_FRIEND_DELETE_SUCCESS_RESP = 310,
+	S2C_BATTLEROOM_BROADCAST = 311,
+	S2C_PVP_ROOM_LIST_RESP = 312,
+	S2C_PVP_OPEN_ROOM_RESP = 313,
+	S2C_PVP_ENTER_ROOM_RESP = 314,
+	S2C_PVP_OUT_ROOM_RESP = 315,
+	S2C_PVP_KICK_ROLE_RESP = 316,
+	S2C_PVP_MOVE_PLACE_RESP = 317,
+	S2C_PVP_DO_READYED_RESP = 318,
+	S2C_PVP_DO_UNREADYED_RESP = 319,
+	S2C_PVP_BEGIN_PK_RESP = 320,
+	S2C_PVP_LOAD_GAME_RESP = 321,
+	S2C_PVP_CANCEL_GAME_RESP = 322,
+	S2C_PVP_ROOM_PVP_GAME_END_RESP = 323,
+	S2C_PVP_ROLE_DEAD_RESP = 324,
+	S2C_PVP_QUICK_ENTER_ROOM_RESP = 325,
+	S2C_PVP_ROLE_REWARD_RESP = 326,
+	S2C_PVP_BUY_DAILY_COUNT_RESP = 327,
+	S2C_PVP_TIMEUP_RESULT = 328,
+	S2C_PVP_INFO_RESP = 329,
+	S2C_PVAI_INIT_RESP = 330,
+	S2C_PVAI_LOG_RESP = 331,
+	S2C_PVAI_END_RESP = 332,
+	S2C_PVAI_GET_RANK_REWARDS_RESP = 333,
+	S2C_PVAI_BUY_DAILY_COUNT_RESP = 334,
+	S2C_PVAI_BEGIN_RESP = 335,
+	S2C_PVAI_TIMEUP_RESP = 336,
+	S2C_PVE_GET_ROOM_LIST_RESP = 337,
+	S2C_PVE_ENTER_ROOM_RESP = 338,
+	S2C_PVE_ENTER_ROOM_SEAT_RESP = 339,
+	S2C_PVE_START_GAME_RESP = 340,
+	S2C_PVE_GAME_LOAD_RESP = 341,
+	S2C_PVE_CREATE_ROOM_RESP = 342,
+	S2C_PVE_LEAVE_ROOM_RESP = 343,
+	S2C_PVE_CLOSE_ROOM_RESP = 344,
+	S2C_PVE_OPERATE_ROOM_PLACE_RESP = 345,
+	S2C_PVE_GAME_COPY_MAIN_AI_RESP = 346,
+	S2C_PVE_GAME_END_RESP = 347,
+	S2C_PVE_GAME_COPY_ORDER_RESP = 348,
+	S2C_PVE_PLAYER_DEAD_RESP = 349,
+	S2C_TRADEUNION_CREATE_RESP = 350,
+	S2C_TRADEUNION_INIT_RESP = 351,
+	S2C_TRADEUNION_INFO_RESP = 352,
+	S2C_TRADEUNION_DISMISS_SUCCESS_RESP = 353,
+	S2C_TRADEUNION_APPLY_SUCCESS_RESP = 354,
+	S2C_TRADEUNION_QUIT_SUCCESS_RESP = 355,
+	S2C_TRADEUNION_INVITE_RESP = 356,
+	S2C_TRADEUNION_INVITE_ACCEPT_SUCCESS_RESP = 357,
+	S2C_TRADEUNION_KICK_SUCCESS_RESP = 358,
+	S2C_TRADEUNION_UPDATE_NOTICE_SUCCESS_RESP = 359,
+	S2C_TRADEUNION_EXAMINE_APPLY_SUCCESS_RESP = 360,
+	S2C_TRADEUNION_APPLY_LIST = 361,
+	S2C_TRADEUNION_INVITE_REFUSE_RESP = 362,
+	S2C_TRADEUNION_APPLY_REFUSE_RESP = 363,
+	S2C_TRADEUNION_BUFF_LIMIT_RESP = 364,
+	S2C_MALL_LIST_RESP = 365,
+	S2C_MALL_RESULT_RESP = 366,
+	S2C_ONLINE_AFK_BEGIN_RESP = 367,
+	S2C_ONLINE_AFK_END_RESP = 368,
+	S2C_ONLINE_AFK_EXP_RESP = 369,
+	S2C_ONLINE_AFK_OFFLINE_EXP_RESP = 370,
+	S2C_ASSISTANT_ALL_RESP = 371,
+	S2C_ASSISTANT_TYPE_RESP = 372,
+	S2C_ASSISTANT_REWARD_RESP = 373,
+	S2C_TOWER_INFO_RESP = 374,
+	S2C_TOWER_AFK_REWARD_RESP = 375,
+	S2C_TOWER_REFRESH_RESP = 376,
+	S2C_TOWER_ENTER_COPY_RESP = 377,
+	S2C_TOWER_OUT_COPY_RESP = 378,
+	S2C_GODLAMP_CALL_FRIENDS_RESP = 379,
+	S2C_GODLAMP_BLESS_RESP = 380,
+	S2C_GODLAMP_VOW_RESP = 381,
+	S2C_GODLAMP_GET_MONEY_RESP = 382,
+	S2C_GODLAMP_CALL_FRIENDS_CD_RESP = 383,
+	S2C_GODLAMP_BE_BLESSED = 384,
+	S2C_GODLAMP_INFO_RESP = 385,
+	S2C_GODLAMP_REWARD_RESP = 386,
+	S2C_GODLAMP_RESET_RESP = 387,
+	S2C_GARDEN_SHOW_RESP = 388,
+	S2C_GARDEN_UP_LAND_RESP = 389,
+	S2C_GARDEN_BUY_SEED_RESP = 390,
+	S2C_GARDEN_REFRESH_SEED_RESP = 391,
+	S2C_GARDEN_REFRESH_FULL_RESP = 392,
+	S2C_GARDEN_GROW_RESP = 393,
+	S2C_GARDEN_HARVEST_RESP = 394,
+	S2C_GARDEN_RESET_LAND_CD_RESP = 395,
+	S2C_LIMIT_ACTIVITY_BEGIN = 396,
+	S2C_LIMIT_ACTIVITY_END = 397,
+	S2C_LIMIT_ACTIVITY_LOGIN = 398,
+	S2C_SERIAL_NO_RESP = 399,
+	S2C_SYN_SYS_ACTIVITY_RESP = 400,
+	S2C_GET_SYS_ACTIVITY_REWARD_RESP = 401,
+	S2C_NEW_SYS_ACTIVITY_REWARD = 402,
+	S2C_TRADEUNION_EXP_RESP = 403,
+	S2C_TRADEUNION_LEVEL_RESP = 404,
+	S2C_TRADEUNION_CONTRIBUTION_RESP = 405,
+	S2C_TRADEUNION_MEMBER_CONTRIBUTION_RESP = 406,
+	S2C_TRADEUNION_MEMBER_LEFT_CONTRIBUTION_RESP = 407,
+	S2C_TRADEUNION_DIVINE_REWARD_RESP = 408,
+	S2C_TRADEUNION_DIVINE_LIST_RESP = 409,
+	S2C_TRADEUNION_CHANGE_DUTY_RESP = 410,
+	S2C_TRADEUNION_MALL_LIST = 411,
+	S2C_TRADEUNION_SKILL_LIST_RESP = 412,
+	S2C_TRADEUNION_MALL_ITEM_STATE_RESP = 413,
+
+	MAX = 505;
 }
 
 /// <summary>
-/// Per-process lookup from a server message code back to its field name, shared through the
-/// Singleton base.
+/// Keeps the name lookup for these codes as a single shared instance through Singleton.
 /// </summary>
-public class NetOpcodes_S2CString : Singleton<NetOpcodes_S2CString>
+public class NetOpcodes_S2C_newString : Singleton<NetOpcodes_S2C_newString>
 {
 	/// <summary>
-	/// Keyed by the int code, so each code resolves to a single name.
+	/// Maps a code's integer value to its name. The map holds at most one name per code, so two
+	/// codes that share a value cannot both be listed in it.
 	/// </summary>
 	private Dictionary<int, string> m_StringMap;
 }
