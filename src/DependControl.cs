@@ -133,10 +133,6 @@ public class DependControl : Singleton<DependControl>
                 AddChildDependInfo_bw(item, xe, xd);
             }
         }
-        else
-        {
-            return;
-        }
     }
 
     //查找文件依赖，文件名= ab名（包含.unity3d）
