@@ -1,5 +1,5 @@
 using System.IO;
-using System.Threading.Tasks;
+using System.Threading;
 using ProtoBuf;
 using socket_struct;
 using UnityEngine;
@@ -64,7 +64,9 @@ namespace Game.Tests
 		{
 			Host.Scenes.Load("DemonTower");
 			GameObject.Find("Cell_2").transform.localPosition = new Vector3(0, -60, 0);
-			Assert.True(Task.Run(() => Host.Program.Run(1)).Wait(5000), "the tower map froze");
+			Thread frame = new Thread(() => Host.Program.Run(1)) { IsBackground = true };
+			frame.Start();
+			Assert.True(frame.Join(5000), "the tower map froze");
 			Assert.Equal(new Vector3(-50, -60, 5), GameObject.Find("Line_1").transform.localPosition);
 		}
 
