@@ -1,7 +1,6 @@
 // Scene "Online": Main against the game server of the setting GAME_SERVER=host:port.
 using System;
 using System.Collections;
-using System.Threading;
 using UnityEngine;
 
 namespace Host
@@ -19,6 +18,7 @@ namespace Host
 			Main();
 			Global global = GameObject.Find("Global").GetComponent<Global>();
 			global.StartCoroutine(LogIn(global));
+			global.StartCoroutine(RealTimeFrames());
 		}
 
 		static IEnumerator LogIn(Global global)
@@ -30,7 +30,6 @@ namespace Host
 			{
 				string state = OnlineState();
 				if (state != shown) Console.WriteLine(shown = state);
-				Thread.Sleep(33);
 				yield return null;
 			}
 		}

@@ -1,8 +1,6 @@
 // Scenes of the asset tools: the bag screen's bundle test-loader and the client package update.
 using System;
-using System.Collections;
 using System.IO;
-using System.Threading;
 using UnityEngine;
 
 namespace Host
@@ -29,15 +27,6 @@ namespace Host
 			global::LoadAsset bag = new GameObject("BagTest").AddComponent<global::LoadAsset>();
 			bag.LoadAllAsset();
 			bag.StartCoroutine(RealTimeFrames());
-		}
-
-		static IEnumerator RealTimeFrames()
-		{
-			while (true)
-			{
-				Thread.Sleep(33);
-				yield return null;
-			}
 		}
 
 		/// <summary>

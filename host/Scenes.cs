@@ -1,7 +1,9 @@
 // The scenes the host can build, each a short method standing in for a Unity scene file.
 using System;
+using System.Collections;
 using System.Collections.Generic;
 using System.Reflection;
+using System.Threading;
 using UnityEngine;
 
 namespace Host
@@ -24,6 +26,16 @@ namespace Host
 			GameObject go = new GameObject(name);
 			go.transform.parent = parent.transform;
 			return go;
+		}
+
+		/// <summary>Makes each frame take real time (1/30 s), as the player's do.</summary>
+		static IEnumerator RealTimeFrames()
+		{
+			while (true)
+			{
+				Thread.Sleep(33);
+				yield return null;
+			}
 		}
 
 		public static IEnumerable<string> Names()
