@@ -269,28 +269,30 @@ namespace Game.Tests
 		{
 			EngineLoop.Reset();
 			new GameObject("BagTest").AddComponent<global::LoadAsset>();
+			Assert.DoesNotContain("Exception", Logged(() => Program.Run(2)));
+		}
+
+		/// <summary>What run wrote to the console.</summary>
+		static string Logged(Action run)
+		{
 			TextWriter console = Console.Out;
 			StringWriter log = new StringWriter();
 			Console.SetOut(log);
-			try { Program.Run(2); }
+			try { run(); }
 			finally { Console.SetOut(console); }
-			Assert.DoesNotContain("Exception", log.ToString());
+			return log.ToString();
 		}
 
 		/// <summary>Runs the AppUpdate scene until its panel has closed; what it logged meanwhile.</summary>
 		static string RunAppUpdate()
 		{
-			TextWriter console = Console.Out;
-			StringWriter log = new StringWriter();
-			Console.SetOut(log);
-			try
+			string log = Logged(() =>
 			{
 				Assert.True(Scenes.Load("AppUpdate"));
 				RunUntil(() => GameObject.Find("AppUpdate") == null);
-			}
-			finally { Console.SetOut(console); }
+			});
 			Assert.Null(GameObject.Find("AppUpdate"));
-			return log.ToString();
+			return log;
 		}
 
 		[Fact]
