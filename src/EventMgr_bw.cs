@@ -21,7 +21,7 @@ public class EventMgr_bw : MonoBehaviour {
 
 	/// <summary>What runs when an action's clip ends, by action name; setting one again replaces it.</summary>
 	public Dictionary<string, System.Action> _completeHandlers = new Dictionary<string, System.Action>();
-	/// <summary>What runs at a point (0..1 of the clip) of an action, by action name.</summary>
+	/// <summary>What runs at a point (0..1 of the clip) of an action, by action name; one handler a point, as a later one replaces it.</summary>
 	public Dictionary<string, List<KeyValuePair<float, System.Action>>> _triggers = new Dictionary<string, List<KeyValuePair<float, System.Action>>>();
 
 	public void SetCompleteHandler_bw(string action, System.Action handler)
@@ -37,6 +37,7 @@ public class EventMgr_bw : MonoBehaviour {
 			list = new List<KeyValuePair<float, System.Action>>();
 			_triggers[action] = list;
 		}
+		list.RemoveAll(t => t.Key == time);
 		list.Add(new KeyValuePair<float, System.Action>(time, handler));
 	}
     

@@ -39,4 +39,37 @@ public class ExlField_Item
 	public static readonly int UseRole_1;
 	public static readonly int UseRole_2;
 	public static readonly int ItemIcon;
+
+	static ExlField_Item()
+	{
+		ItemID = 0;
+		ItemName = 1;
+		Text = 2;
+		Class = 3;
+		P_1 = 4;
+		P_2 = 5;
+		P_3 = 6;
+		P_4 = 7;
+		Spend = 8;
+		Buy_1 = 9;
+		Buy_2 = 10;
+		Buy_3 = 11;
+		Sale_1 = 12;
+		Sale_2 = 13;
+		ItemLv = 14;
+		TakeMax = 15;
+		Group = 16;
+		Destroy = 17;
+		Sold = 18;
+		UsaRange = 19;
+		LastTime = 20;
+		UseCd = 21;
+		DropWay = 22;
+		DropBag = 23;
+		UseLevel_1 = 24;
+		UseLevel_2 = 25;
+		UseRole_1 = 26;
+		UseRole_2 = 27;
+		ItemIcon = 28;
+	}
 }

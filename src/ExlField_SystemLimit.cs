@@ -11,4 +11,16 @@ public class ExlField_SystemLimit
 	public static readonly int RewardType_1;
 	public static readonly int Reward_1_1;
 	public static readonly int Reward_1_2;
+
+	static ExlField_SystemLimit()
+	{
+		Id = 0;
+		LimitTpye = 1;
+		Limit_1 = 2;
+		Limit_2 = 3;
+		Limit_3 = 4;
+		RewardType_1 = 5;
+		Reward_1_1 = 6;
+		Reward_1_2 = 7;
+	}
 }

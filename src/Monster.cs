@@ -561,10 +561,9 @@ public class MonsterAIMgr_bw: BaseBattleMgr_bw
 				{
 					DebugScript.Log_bw("AI_ATTACK Finish ==" + Time.time);
 					//新增结束特效
-					if (string.IsNullOrEmpty(_actorPo._baseMonsterData._target_end_effect) == false)
+					if (string.IsNullOrEmpty(_actorPo._baseMonsterData._target_end_effect) == false && _actorPo._attackTargetPo != null)
 					{
-						// Needs a live attack target; the facing direction comes from the monster
-						// and target positions.
+						// The facing direction comes from the monster and target positions.
 						int dir = IsoToolMgr_bw.Instance().GetDiectionWithPositions(_actorPo.gameObject.transform.position, _actorPo._attackTargetPo.gameObject.transform.position);
 						_normalAttackMgr.PlayEndEffect(_actorPo._baseMonsterData._target_end_effect,dir);
 					}
@@ -843,8 +842,7 @@ public class MonsterAIMgr_bw: BaseBattleMgr_bw
 				DestroyImmediate(gameObject.GetComponent<MonsterAIMgr_bw>());
 				
 			}
-			
-			if(_actorPo._ifRun)
+			else if(_actorPo._ifRun)
 			{
 				if(_currentMonsterAIState != MonsterAIState_bw.AI_SKILL_ATTACK)
 				{
@@ -861,12 +859,13 @@ public class MonsterAIMgr_bw: BaseBattleMgr_bw
 					{
 						
 						// A living monster set to flee starts running away with a default model,
-						// which fills the stand timer from that model's stand_time.
+						// which fills the stand timer from that model's stand bounds.
 						_currentMonsterAIState	= MonsterAIState_bw.AI_RUN_AWAY;
 						ProcessNextAIState_bw(new MonsterAIPojo_bw());
 					}
 				}
 			}
+			else
 			{
 				enabled 					= true;
 			}
@@ -1182,15 +1181,14 @@ public class MonsterAIMgr_bw: BaseBattleMgr_bw
 						Dictionary<uint, PlayerObject_bw> _players =  Globe._playerMgr1.GetDicBy_bw(FightGlobe.MONSTERSTYLE_ENUM.TEAM_NPC_1);
 						PlayerPojo_bw minHp = null;
 						
-						// The inner loop checks every NPC, so one NPC within range_cross_distance
-						// skips all candidates.
+						// A candidate within range_cross_distance of the monster is skipped.
 						foreach(var player in _players)
 						{
 							bool flag = true;
 							foreach(KeyValuePair<uint,PlayerObject_bw> play in _players)
 							{
 								PlayerPojo_bw _monsterArtemis = play.Value._Player;
-								if(_monsterArtemis != null)
+								if(_monsterArtemis != null && play.Key == player.Key)
 								{
 									int distance = Utils.DistanceByPixel(_actorPo.transform.localPosition, _monsterArtemis.transform.localPosition);
 									if(distance <= Constant.range_cross_distance)
@@ -1310,9 +1308,9 @@ public class MonsterAIMgr_bw: BaseBattleMgr_bw
 			{
 				for(int j = 0; j < _objs1.Count; j++)
 				{
-					_chosenPlayer = _objs1[j];
-					if(_actorPo._curBattle.IsTeamMemberAbortion_bw(_chosenPlayer._vo) == false)	// 不得攻击队友
+					if(_actorPo._curBattle.IsTeamMemberAbortion_bw(_objs1[j]._vo) == false)	// 不得攻击队友
 					{
+						_chosenPlayer = _objs1[j];
 						break;
 					}
 				}

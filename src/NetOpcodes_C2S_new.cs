@@ -30,7 +30,7 @@ public class NetOpcodes_C2S_newEnum
     /// Code values are the wire contract with the server. Change one only together with the server,
     /// because the server picks its handler by this number alone.
     /// </summary>
-    public static readonly int C2S_PING_ALIVE = 536871168;
+    public static readonly int C2S_PING_ALIVE = 536871187;
     public static readonly int C2S_TALK_WORLD_CHANNEL = 536871193;
     public static readonly int C2S_TALK_TRADEUNION_CHANNEL = 536871194;
     public static readonly int C2S_TALK_PRIVATE_CHANNEL = 536871195;
@@ -69,7 +69,7 @@ public class NetOpcodes_C2S_newEnum
     public static readonly int C2S_ADD_LIFESTONE_BAG_SIZE = 536871836;
     public static readonly int C2S_DRAGON_BALL_GET = 536871893;
     public static readonly int C2S_DRAGON_BALL_LIGHT = 536871894;
-    public static readonly int C2S_ROLE_FIGHT_ATTR = 536871894;
+    public static readonly int C2S_ROLE_FIGHT_ATTR = 536871895;
     public static readonly int C2S_TOWN_HIDE_OTHERS = 536871897;
     public static readonly int C2S_GOLD_APPLY_MONEY = 536871968;
     public static readonly int C2S_GOLD_APPLY_EXPLOIT = 536871969;
@@ -118,7 +118,7 @@ public class NetOpcodes_C2S_newEnum
     public static readonly int C2S_PVP_OPEN_ROOM = 536873800;
     public static readonly int C2S_PVP_ENTER_ROOM = 536873801;
     public static readonly int C2S_PVP_QUICK_ENTER_ROOM = 536873802;
-    public static readonly int C2S_PVP_OUT_ROOM = 536873802;
+    public static readonly int C2S_PVP_OUT_ROOM = 536873811;
     public static readonly int C2S_PVP_KICK_ROLE = 536873803;
     public static readonly int C2S_PVP_MOVE_PLACE = 536873804;
     public static readonly int C2S_PVP_DO_READY = 536873805;
@@ -143,7 +143,7 @@ public class NetOpcodes_C2S_newEnum
     public static readonly int C2S_PVE_GAME_LOAD = 536874050;
     public static readonly int C2S_PVE_LEAVE_ROOM = 536874051;
     public static readonly int C2S_PVE_OPERATE_PLACE = 536874024;
-    public static readonly int C2S_PVE_RELIVE = 536874051;
+    public static readonly int C2S_PVE_RELIVE = 536874053;
     public static readonly int C2S_PVE_DEAD = 536874052;
     public static readonly int C2S_PVE_GAME_END = 536874058;
     public static readonly int C2S_PVE_WAIT_FOR_PLAYER_SYNC = 536874063;

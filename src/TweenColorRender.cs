@@ -13,6 +13,10 @@ public class TweenColorRender : MonoBehaviour
 	
 	private int isReversed = 1;
 
+	// The colours tweened between; red and green until setFromColor or setToColor sets them.
+	private Color _fromColor = Color.green;
+	private Color _toColor = Color.red;
+
 	void Start () 
 	{
 
@@ -38,10 +42,10 @@ public class TweenColorRender : MonoBehaviour
 	
 	private void changeSpeed()
 	{
-		_mRedSpeed = 2 * (Color.red - Color.green).r / duration;
-		_mGreenSpeed = 2 * (Color.red - Color.green).g / duration;
-		_mBlueSpeed = 2 * (Color.red - Color.green).b / duration;
-		_mAlphaSpeed = 2 * (Color.red - Color.green).a / duration;
+		_mRedSpeed = 2 * (_toColor - _fromColor).r / duration;
+		_mGreenSpeed = 2 * (_toColor - _fromColor).g / duration;
+		_mBlueSpeed = 2 * (_toColor - _fromColor).b / duration;
+		_mAlphaSpeed = 2 * (_toColor - _fromColor).a / duration;
 	}
 	
 	void Update()
@@ -64,7 +68,7 @@ public class TweenColorRender : MonoBehaviour
 			
 		gameObject.guiText.color = tempColor;
 			
-		if((tempColor.r >= Color.red.r && tempColor.g >= Color.red.g && tempColor.a >= Color.red.a) || (tempColor.r <= Color.green.r && tempColor.g <= Color.green.g && tempColor.a <= Color.green.a))
+		if((tempColor.r >= _toColor.r && tempColor.g >= _toColor.g && tempColor.a >= _toColor.a) || (tempColor.r <= _fromColor.r && tempColor.g <= _fromColor.g && tempColor.a <= _fromColor.a))
 		{
 			zeroSpeed();
 		}
@@ -77,6 +81,7 @@ public class TweenColorRender : MonoBehaviour
 		fromColor.a = 0.0f;
 		if(color.a < 1) duration = duration * (1 - color.a);
 		gameObject.guiText.color = fromColor;
+		_fromColor = fromColor;
 		changeSpeed();
 	}
 	
@@ -85,7 +90,7 @@ public class TweenColorRender : MonoBehaviour
 	{
 		Color toColor = color;
 		toColor.a = 0.0f;
-		gameObject.guiText.color = toColor;
+		_toColor = toColor;
 		changeSpeed();
 	}
 	

@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using UnityEngine;
 using Xunit;
 
@@ -113,6 +114,29 @@ namespace Game.Tests
 			Frames(3);
 			Assert.Equal(hits + 1, GameFight.Instance.currBattleResult.playerAttackTime);
 			Assert.True(attack._ifAttacking);
+
+			// An attack with an end effect still ends when its target was dropped meanwhile.
+			ActorObjectPojo_bw actor = monster.GetComponent<ActorObjectPojo_bw>();
+			actor._baseMonsterData._target_end_effect = "hit_end";
+			actor._attackTargetPo = null;
+			Frames(30);
+			Assert.Equal(hits + 2, GameFight.Instance.currBattleResult.playerAttackTime);
+		}
+
+		[Fact]
+		public void AnNpcBesideTheMonsterIsPassedOverForTheHeroFurtherOff()
+		{
+			GameObject monster = Monster("3", 100);
+			GameObject ally = new GameObject("Ally");
+			ally.transform.localPosition = new Vector3(150f, 0f, 0f);   // 50 px from the monster
+			Dictionary<uint, PlayerObject_bw> npcs = Globe._playerMgr1.GetDicBy_bw(FightGlobe.MONSTERSTYLE_ENUM.TEAM_NPC_1);
+			npcs[2] = new PlayerObject_bw { _Player = ally.AddComponent<PlayerPojo_bw>() };
+			monster.GetComponent<MonsterAIMgr_bw>()._currentMonsterAIState = MonsterAIState_bw.AI_ATTACK;
+
+			Frames(1);
+			npcs.Remove(2);
+
+			Assert.Same(GameObject.Find("Hero").GetComponent<PlayerPojo_bw>(), monster.GetComponent<ActorObjectPojo_bw>()._attackTargetPo);
 		}
 
 		[Fact]
@@ -122,6 +146,7 @@ namespace Game.Tests
 			GameObject monster = GameObject.Find("Monster");
 			ActorObjectPojo_bw actor = monster.GetComponent<ActorObjectPojo_bw>();
 			PlayerPojo_bw data = monster.GetComponent<PlayerPojo_bw>();
+			MonsterAIMgr_bw ai = monster.GetComponent<MonsterAIMgr_bw>();
 			data._beAttackData._attackActorBa._monstersID = 777;
 			int before;
 			ClientNotificationServer.GetSingleton_bw()._battleCounts.TryGetValue(777, out before);
@@ -133,6 +158,7 @@ namespace Game.Tests
 
 			Frames(2);
 			Assert.Null(monster.GetComponent<MonsterAIMgr_bw>());
+			Assert.False(ai.enabled);   // not woken again once destroyed
 			Assert.Null(monster.GetComponent<NormalAttackMgr_bw>());
 			Assert.True(data._vo._ifDie);
 			Assert.Equal(before + 1, ClientNotificationServer.GetSingleton_bw()._battleCounts[777]);
